@@ -1,0 +1,4 @@
+namespace weldavan.core.controller
+{
+	public delegate void DialogPerformDelegate();
+}

@@ -1,0 +1,8 @@
+namespace weldavan.core.controller
+{
+	public enum GestureWorkMode
+	{
+		SetNew,
+		Login
+	}
+}

@@ -1,0 +1,8 @@
+namespace weldavan.core.controller
+{
+	public interface IFingerPrintView:IBaseView
+	{
+		void CheckTouchId ();
+        bool checkTouchAvailable();
+	}
+}

@@ -1,0 +1,6 @@
+namespace weldavan.core.controller
+{
+	public delegate void MainThreadDelegate();
+
+
+}

@@ -1,0 +1,11 @@
+namespace weldavan.core.entity
+{
+	public enum GestureOperateType
+	{
+		SlideToLeft,
+		SlideToTop,
+		SlideToRight,
+		SlideToDown,
+		pan
+	}
+}

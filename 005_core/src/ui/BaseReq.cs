@@ -1,0 +1,7 @@
+namespace weldavan.android.ui
+{
+    public abstract class BaseReq
+    {
+        public string teltevanParam = "";
+    }
+}

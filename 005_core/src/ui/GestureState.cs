@@ -1,0 +1,8 @@
+namespace weldavan.android.ui
+{
+    public enum GestureState
+    {
+            Enable,
+            Disable
+    }
+}
