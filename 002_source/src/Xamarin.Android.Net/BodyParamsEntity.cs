@@ -336,7 +336,7 @@ namespace Com.Pelrilix.Xutils.Http.Client.Entity
             }
         }
 
-        public override global::System.IO.Stream Content
+        public override unsafe global::System.IO.Stream Content
         {
             [Register("getContent", "()Ljava/io/InputStream;", "GetGetContentHandler")]
             get
@@ -353,7 +353,7 @@ namespace Com.Pelrilix.Xutils.Http.Client.Entity
             }
         }
 
-        public override long ContentLength
+        public override unsafe long ContentLength
         {
             [Register("getContentLength", "()J", "GetGetContentLengthHandler")]
             get
@@ -370,7 +370,7 @@ namespace Com.Pelrilix.Xutils.Http.Client.Entity
             }
         }
 
-        public override bool IsRepeatable
+        public override unsafe bool IsRepeatable
         {
             [Register("isRepeatable", "()Z", "GetIsRepeatableHandler")]
             get
@@ -387,7 +387,7 @@ namespace Com.Pelrilix.Xutils.Http.Client.Entity
             }
         }
 
-        public override bool IsStreaming
+        public override unsafe bool IsStreaming
         {
             [Register("isStreaming", "()Z", "GetIsStreamingHandler")]
             get

@@ -155,7 +155,7 @@ namespace Com.Pelrilix.Xutils.Http.Client.Entity
             }
         }
 
-        public override global::System.IO.Stream Content
+        public override unsafe global::System.IO.Stream Content
         {
             [Register("getContent", "()Ljava/io/InputStream;", "GetGetContentHandler")]
             get
@@ -172,7 +172,7 @@ namespace Com.Pelrilix.Xutils.Http.Client.Entity
             }
         }
 
-        public override long ContentLength
+        public override unsafe long ContentLength
         {
             [Register("getContentLength", "()J", "GetGetContentLengthHandler")]
             get

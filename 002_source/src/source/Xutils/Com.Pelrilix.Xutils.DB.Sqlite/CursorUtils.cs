@@ -98,7 +98,7 @@ namespace Com.Pelrilix.Xutils.DB.Sqlite {
 				get { return _members.ManagedPeerType; }
 			}
 
-			public static long Seq {
+			public static unsafe long Seq {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrilix.xutils.db.sqlite']/class[@name='CursorUtils.FindCacheSequence']/method[@name='getSeq' and count(parameter)=0]"
 				[Register ("getSeq", "()J", "GetGetSeqHandler")]
 				get {

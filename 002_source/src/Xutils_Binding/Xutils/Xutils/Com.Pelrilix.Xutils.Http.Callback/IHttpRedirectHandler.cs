@@ -7,7 +7,7 @@ using Org.Apache.Http.Client.Methods;
 namespace Com.Pelrilix.Xutils.Http.Callback {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.pelrilix.xutils.http.callback']/interface[@name='HttpRedirectHandler']"
 	[Register ("com/pelrilix/xutils/http/callback/HttpRedirectHandler", "", "Com.Pelrilix.Xutils.Http.Callback.IHttpRedirectHandlerInvoker")]
-	partial interface IHttpRedirectHandler : IJavaObject {
+	public partial interface IHttpRedirectHandler : IJavaObject {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrilix.xutils.http.callback']/interface[@name='HttpRedirectHandler']/method[@name='getDirectRequest' and count(parameter)=1 and parameter[1][@type='org.apache.http.HttpResponse']]"
 		[Register ("getDirectRequest", "(Lorg/apache/http/HttpResponse;)Lorg/apache/http/client/methods/HttpRequestBase;", "GetGetDirectRequest_Lorg_apache_http_HttpResponse_Handler:Com.Pelrilix.Xutils.Http.Callback.IHttpRedirectHandlerInvoker, Xutils, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null")]

@@ -66,7 +66,7 @@ namespace Com.Pelrilix.Xutils.DB.Converter {
 		}
 #pragma warning restore 0169
 
-		public virtual Com.Pelrilix.Xutils.DB.Sqlite.ColumnDbType ColumnDbType {
+		public virtual unsafe Com.Pelrilix.Xutils.DB.Sqlite.ColumnDbType ColumnDbType {
 			[global::Android.Runtime.RegisterAttribute ("getColumnDbType", "()Lcom/pelrilix/xutils/db/sqlite/ColumnDbType;", "GetGetColumnDbTypeHandler")]
 			get {
 				const string __id = "getColumnDbType.()Lcom/pelrilix/xutils/db/sqlite/ColumnDbType;";

@@ -30,7 +30,7 @@ namespace Com.Pelrilix.Xutils.DB.Table {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.pelrilix.xutils.db.table']/class[@name='DbModel']/constructor[@name='DbModel' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public DbModel () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DbModel () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

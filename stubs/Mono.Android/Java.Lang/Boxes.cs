@@ -1,0 +1,123 @@
+// Stand-in for java.lang's strings and boxed values (Mono.Android): the Java side of each is the C# value.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Java.Lang
+{
+	[Register ("java/lang/CharSequence", "", "Java.Lang.ICharSequenceInvoker")]
+	public partial interface ICharSequence : IJavaObject, IJavaPeerable
+	{
+		int Length ();
+		char CharAt (int index);
+	}
+
+	[Register ("java/lang/Comparable", "", "Java.Lang.IComparableInvoker")]
+	public partial interface IComparable : IJavaObject, IJavaPeerable
+	{
+		int CompareTo (Java.Lang.Object o);
+	}
+
+	[Register ("java/lang/Cloneable", "", "Java.Lang.ICloneableInvoker")]
+	public partial interface ICloneable : IJavaObject, IJavaPeerable { }
+
+	/// <summary>A peer whose Java side is a C# value (string or boxed primitive).</summary>
+	public abstract class ValuePeer : Object
+	{
+		protected ValuePeer (object value) : base (JniBridge.NewHandle (value), JniHandleOwnership.DoNotTransfer) { }
+		protected ValuePeer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		protected object Value => JniBridge.Resolve (Handle)!;
+		public override bool Equals (object? obj) => obj is ValuePeer v && Value.Equals (v.Value);
+		public override int GetHashCode () => Value.GetHashCode ();
+		public override string ToString () => Value is bool b ? (b ? "true" : "false") : System.Convert.ToString (Value, System.Globalization.CultureInfo.InvariantCulture)!;
+	}
+
+	[Register ("java/lang/String", DoNotGenerateAcw = true)]
+	public sealed partial class String : ValuePeer, ICharSequence, IComparable
+	{
+		public String (string value) : base (value) { }
+		public String (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public int Length () => ToString ().Length;
+		public char CharAt (int index) => ToString () [index];
+		public int CompareTo (Object o) => string.CompareOrdinal (ToString (), o?.ToString ());
+	}
+
+	[Register ("java/lang/Number", DoNotGenerateAcw = true)]
+	public abstract partial class Number : ValuePeer
+	{
+		protected Number (object value) : base (value) { }
+		protected Number (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public int IntValue () => System.Convert.ToInt32 (Value);
+		public long LongValue () => System.Convert.ToInt64 (Value);
+		public double DoubleValue () => System.Convert.ToDouble (Value);
+		public float FloatValue () => System.Convert.ToSingle (Value);
+		public short ShortValue () => System.Convert.ToInt16 (Value);
+		public sbyte ByteValue () => System.Convert.ToSByte (Value);
+	}
+
+	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
+	public sealed partial class Integer : Number, IComparable
+	{
+		public Integer (int value) : base (value) { }
+		public Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public int CompareTo (Object o) => IntValue ().CompareTo (((Number) o).IntValue ());
+		public static Integer ValueOf (int i) => new Integer (i);
+		public static int ParseInt (string s) => int.Parse (s);
+		public static explicit operator int (Integer value) => value.IntValue ();
+	}
+
+	[Register ("java/lang/Long", DoNotGenerateAcw = true)]
+	public sealed partial class Long : Number, IComparable
+	{
+		public Long (long value) : base (value) { }
+		public Long (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public int CompareTo (Object o) => LongValue ().CompareTo (((Number) o).LongValue ());
+		public static Long ValueOf (long l) => new Long (l);
+		public static explicit operator long (Long value) => value.LongValue ();
+	}
+
+	[Register ("java/lang/Short", DoNotGenerateAcw = true)]
+	public sealed partial class Short : Number
+	{
+		public Short (short value) : base (value) { }
+		public Short (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/Byte", DoNotGenerateAcw = true)]
+	public sealed partial class Byte : Number
+	{
+		public Byte (sbyte value) : base (value) { }
+		public Byte (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/Float", DoNotGenerateAcw = true)]
+	public sealed partial class Float : Number
+	{
+		public Float (float value) : base (value) { }
+		public Float (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/Double", DoNotGenerateAcw = true)]
+	public sealed partial class Double : Number
+	{
+		public Double (double value) : base (value) { }
+		public Double (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
+	public sealed partial class Boolean : ValuePeer
+	{
+		public Boolean (bool value) : base (value) { }
+		public Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public bool BooleanValue () => (bool) Value;
+		public static explicit operator bool (Boolean value) => value.BooleanValue ();
+	}
+
+	[Register ("java/lang/Character", DoNotGenerateAcw = true)]
+	public sealed partial class Character : ValuePeer
+	{
+		public Character (char value) : base (value) { }
+		public Character (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public char CharValue () => (char) Value;
+	}
+}

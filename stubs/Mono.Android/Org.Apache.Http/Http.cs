@@ -1,0 +1,188 @@
+// Stand-in for org.apache.http (the Apache HTTP client that Mono.Android exposes): only what the bindings use.
+using System;
+using System.IO;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Org.Apache.Http
+{
+	[Register ("org/apache/http/Header", "", "Org.Apache.Http.IHeaderInvoker")]
+	public partial interface IHeader : IJavaObject, IJavaPeerable
+	{
+		string? Name { get; }
+		string? Value { get; }
+	}
+
+	[Register ("org/apache/http/NameValuePair", "", "Org.Apache.Http.INameValuePairInvoker")]
+	public partial interface INameValuePair : IJavaObject, IJavaPeerable
+	{
+		string? Name { get; }
+		string? Value { get; }
+	}
+
+	[Register ("org/apache/http/HttpEntity", "", "Org.Apache.Http.IHttpEntityInvoker")]
+	public partial interface IHttpEntity : IJavaObject, IJavaPeerable
+	{
+		Stream? Content { get; }
+		IHeader? ContentEncoding { get; }
+		long ContentLength { get; }
+		IHeader? ContentType { get; }
+		bool IsChunked { get; }
+		bool IsRepeatable { get; }
+		bool IsStreaming { get; }
+		void ConsumeContent ();
+		void WriteTo (Stream? outstream);
+	}
+
+	[Register ("org/apache/http/StatusLine", "", "Org.Apache.Http.IStatusLineInvoker")]
+	public partial interface IStatusLine : IJavaObject, IJavaPeerable
+	{
+		ProtocolVersion? ProtocolVersion { get; }
+		string? ReasonPhrase { get; }
+		int StatusCode { get; }
+	}
+
+	[Register ("org/apache/http/HttpMessage", "", "Org.Apache.Http.IHttpMessageInvoker")]
+	public partial interface IHttpMessage : IJavaObject, IJavaPeerable
+	{
+	}
+
+	[Register ("org/apache/http/HttpRequest", "", "Org.Apache.Http.IHttpRequestInvoker")]
+	public partial interface IHttpRequest : IHttpMessage
+	{
+	}
+
+	[Register ("org/apache/http/HttpEntityEnclosingRequest", "", "Org.Apache.Http.IHttpEntityEnclosingRequestInvoker")]
+	public partial interface IHttpEntityEnclosingRequest : IHttpRequest
+	{
+		IHttpEntity? Entity { get; set; }
+		bool ExpectContinue ();
+	}
+
+	[Register ("org/apache/http/HttpResponse", "", "Org.Apache.Http.IHttpResponseInvoker")]
+	public partial interface IHttpResponse : IHttpMessage
+	{
+		IHttpEntity? Entity { get; set; }
+		IStatusLine? StatusLine { get; set; }
+	}
+
+	[Register ("org/apache/http/ProtocolVersion", DoNotGenerateAcw = true)]
+	public partial class ProtocolVersion : Java.Lang.Object, Java.Lang.ICloneable, Java.IO.ISerializable
+	{
+		public ProtocolVersion (string protocol, int major, int minor) { Protocol = protocol; Major = major; Minor = minor; }
+		protected ProtocolVersion (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public string? Protocol { get; }
+		public int Major { get; }
+		public int Minor { get; }
+		public override string ToString () => $"{Protocol}/{Major}.{Minor}";
+	}
+}
+
+namespace Org.Apache.Http.Entity
+{
+	[Register ("org/apache/http/entity/AbstractHttpEntity", DoNotGenerateAcw = true)]
+	public abstract partial class AbstractHttpEntity : Java.Lang.Object, IHttpEntity
+	{
+		protected AbstractHttpEntity () { }
+		protected AbstractHttpEntity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public abstract Stream? Content { get; }
+		public virtual IHeader? ContentEncoding { get; set; }
+		public abstract long ContentLength { get; }
+		public virtual IHeader? ContentType { get; set; }
+		public virtual bool IsChunked { get; set; }
+		public abstract bool IsRepeatable { get; }
+		public abstract bool IsStreaming { get; }
+		public virtual void ConsumeContent () { }
+		public abstract void WriteTo (Stream? outstream);
+	}
+
+	[Register ("org/apache/http/entity/HttpEntityWrapper", DoNotGenerateAcw = true)]
+	public partial class HttpEntityWrapper : Java.Lang.Object, IHttpEntity
+	{
+		public HttpEntityWrapper (IHttpEntity? wrapped) { WrappedEntity = wrapped; }
+		protected HttpEntityWrapper (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		protected IHttpEntity? WrappedEntity { get; set; }
+		public virtual Stream? Content => WrappedEntity?.Content;
+		public virtual IHeader? ContentEncoding => WrappedEntity?.ContentEncoding;
+		public virtual long ContentLength => WrappedEntity?.ContentLength ?? -1;
+		public virtual IHeader? ContentType => WrappedEntity?.ContentType;
+		public virtual bool IsChunked => WrappedEntity?.IsChunked ?? false;
+		public virtual bool IsRepeatable => WrappedEntity?.IsRepeatable ?? false;
+		public virtual bool IsStreaming => WrappedEntity?.IsStreaming ?? false;
+		public virtual void ConsumeContent () => WrappedEntity?.ConsumeContent ();
+		public virtual void WriteTo (Stream? outstream) => WrappedEntity?.WriteTo (outstream);
+	}
+
+	[Register ("org/apache/http/entity/FileEntity", DoNotGenerateAcw = true)]
+	public partial class FileEntity : AbstractHttpEntity, Java.Lang.ICloneable
+	{
+		protected FileEntity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public override Stream? Content => null;
+		public override long ContentLength => 0;
+		public override bool IsRepeatable => true;
+		public override bool IsStreaming => false;
+		public override void WriteTo (Stream? outstream) { }
+	}
+}
+
+namespace Org.Apache.Http.Client
+{
+	[Register ("org/apache/http/client/HttpClient", "", "Org.Apache.Http.Client.IHttpClientInvoker")]
+	public partial interface IHttpClient : IJavaObject, IJavaPeerable { }
+
+	[Register ("org/apache/http/client/CookieStore", "", "Org.Apache.Http.Client.ICookieStoreInvoker")]
+	public partial interface ICookieStore : IJavaObject, IJavaPeerable { }
+
+	[Register ("org/apache/http/client/HttpRequestRetryHandler", "", "Org.Apache.Http.Client.IHttpRequestRetryHandlerInvoker")]
+	public partial interface IHttpRequestRetryHandler : IJavaObject, IJavaPeerable { }
+}
+
+namespace Org.Apache.Http.Client.Methods
+{
+	[Register ("org/apache/http/client/methods/HttpRequestBase", DoNotGenerateAcw = true)]
+	public abstract partial class HttpRequestBase : Java.Lang.Object, IHttpRequest
+	{
+		protected HttpRequestBase () { }
+		protected HttpRequestBase (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public abstract string? Method { get; }
+	}
+}
+
+namespace Org.Apache.Http.Conn.Schemes
+{
+	[Register ("org/apache/http/conn/scheme/Scheme", DoNotGenerateAcw = true)]
+	public sealed partial class Scheme : Java.Lang.Object
+	{
+		public Scheme (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Org.Apache.Http.Conn.Ssl
+{
+	[Register ("org/apache/http/conn/ssl/SSLSocketFactory", DoNotGenerateAcw = true)]
+	public partial class SSLSocketFactory : Java.Lang.Object
+	{
+		protected SSLSocketFactory (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Org.Apache.Http.Cookies
+{
+	[Register ("org/apache/http/cookie/Cookie", "", "Org.Apache.Http.Cookies.ICookieInvoker")]
+	public partial interface ICookie : IJavaObject, IJavaPeerable { }
+}
+
+namespace Org.Apache.Http.Impl.Client
+{
+	[Register ("org/apache/http/impl/client/AbstractHttpClient", DoNotGenerateAcw = true)]
+	public abstract partial class AbstractHttpClient : Java.Lang.Object, Org.Apache.Http.Client.IHttpClient
+	{
+		protected AbstractHttpClient (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Org.Apache.Http.Protocol
+{
+	[Register ("org/apache/http/protocol/HttpContext", "", "Org.Apache.Http.Protocol.IHttpContextInvoker")]
+	public partial interface IHttpContext : IJavaObject, IJavaPeerable { }
+}
