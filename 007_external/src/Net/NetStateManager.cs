@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Com.Jalvabex.Talnenex.Sdk.Net {
 	[global::Android.Runtime.Register ("com/jalvabex/talnenex/sdk/net/NetStateManager", DoNotGenerateAcw=true)]
-	public class NetStateManager : global::Java.Lang.Object {
+	public partial class NetStateManager : global::Java.Lang.Object {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {

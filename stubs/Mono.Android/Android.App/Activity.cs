@@ -1,13 +1,221 @@
-// Stand-in for android.app (Mono.Android): activities.
+// Stand-in for android.app (Mono.Android): the application, activities and their lifecycle, the
+// attributes of the manifest. ActivityThread (ActivityThread.cs) runs the lifecycle.
 using System;
+using System.Collections.Generic;
+using Android.Content;
+using Android.OS;
 using Android.Runtime;
+using Android.Views;
 
 namespace Android.App
 {
-	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
-	public partial class Activity : Android.Content.Context
+	public enum Result { Canceled = 0, Ok = -1, FirstUser = 1 }
+
+	[AttributeUsage (AttributeTargets.Class)]
+	public sealed class ActivityAttribute : Attribute
 	{
+		public string? Label { get; set; }
+		public string? Name { get; set; }
+		public bool MainLauncher { get; set; }
+		public string? Icon { get; set; }
+		public string? Theme { get; set; }
+		public bool Exported { get; set; }
+		public Android.Views.SoftInput WindowSoftInputMode { get; set; }
+		public Android.Content.PM.ScreenOrientation ScreenOrientation { get; set; }
+		public Android.Content.PM.LaunchMode LaunchMode { get; set; }
+		public Android.Content.PM.ConfigChanges ConfigurationChanges { get; set; }
+		public string? TaskAffinity { get; set; }
+		public bool NoHistory { get; set; }
+	}
+
+	[AttributeUsage (AttributeTargets.Class)]
+	public sealed class ApplicationAttribute : Attribute
+	{
+		public bool UsesCleartextTraffic { get; set; }
+		public bool Debuggable { get; set; }
+		public bool AllowBackup { get; set; }
+		public string? Label { get; set; }
+		public string? Icon { get; set; }
+		public string? Theme { get; set; }
+	}
+
+	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Assembly, AllowMultiple = true)]
+	public sealed class MetaDataAttribute : Attribute
+	{
+		public MetaDataAttribute (string name) { Name = name; }
+		public string Name { get; }
+		public string? Value { get; set; }
+		public string? Resource { get; set; }
+	}
+
+	[AttributeUsage (AttributeTargets.Class, AllowMultiple = true)]
+	public sealed class IntentFilterAttribute : Attribute
+	{
+		public IntentFilterAttribute (string [] actions) { Actions = actions; }
+		public string [] Actions { get; }
+		public string []? Categories { get; set; }
+		public string? DataScheme { get; set; }
+		public string? DataHost { get; set; }
+		public string? DataPathPrefix { get; set; }
+	}
+
+	[Register ("android/app/Application", DoNotGenerateAcw = true)]
+	public partial class Application : ContextWrapper
+	{
+		public Application () { }
+		protected Application (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		/// <summary>The application context of the running app.</summary>
+		public static Context Context => ActivityThread.Application ?? throw new InvalidOperationException ("no application is running");
+
+		public virtual void OnCreate () { }
+		public virtual void OnLowMemory () { }
+		public virtual void OnTerminate () { }
+	}
+
+	[Register ("android/view/ContextThemeWrapper", DoNotGenerateAcw = true)]
+	public partial class ContextThemeWrapper : ContextWrapper
+	{
+		public ContextThemeWrapper () { }
+		protected ContextThemeWrapper (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
+	public partial class Activity : ContextThemeWrapper
+	{
+		Window? window;
+		bool resumed, started;
+
 		public Activity () { }
 		protected Activity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		internal Activity? Caller { get; private set; }
+		internal int RequestCode { get; private set; } = -1;
+		internal Result ResultCode { get; private set; } = Result.Canceled;
+		internal Intent? ResultData { get; private set; }
+		public bool IsResumed => resumed;
+
+		internal void Attach (Intent intent, Activity? caller, int requestCode)
+		{
+			Intent = intent;
+			Caller = caller;
+			RequestCode = requestCode;
+		}
+
+		public virtual Intent? Intent { get; set; }
+		public virtual Window Window => window ??= new Window (this);
+		public virtual View? CurrentFocus => null;
+		public virtual LayoutInflater LayoutInflater => LayoutInflater.From (this);
+		public virtual string? CallingPackage => Caller?.PackageName;
+		public virtual bool IsFinishing { get; private set; }
+		public virtual bool IsDestroyed { get; private set; }
+		public virtual string? Title { get; set; }
+		public virtual Application? Application => ActivityThread.Application;
+		public virtual ActionBar? ActionBar => null;
+
+		public virtual void SetContentView (int layoutResID) => Window.SetContentView (layoutResID);
+		public virtual void SetContentView (View view) => Window.SetContentView (view);
+		public virtual T? FindViewById<T> (int id) where T : View => Window.FindViewById<T> (id);
+		public virtual View? FindViewById (int id) => Window.FindViewById<View> (id);
+
+		public void RunOnUiThread (Action action)
+		{
+			if (Looper.MainLooper.IsCurrentThread)
+				action ();
+			else
+				Looper.MainLooper.Post (action);
+		}
+
+		public void RunOnUiThread (Java.Lang.IRunnable action) => RunOnUiThread (action.Run);
+
+		public override void StartActivity (Intent intent) => ActivityThread.Start (this, intent, -1);
+		public virtual void StartActivityForResult (Intent intent, int requestCode) => ActivityThread.Start (this, intent, requestCode);
+
+		public virtual void Finish ()
+		{
+			if (IsFinishing)
+				return;
+			IsFinishing = true;
+			ActivityThread.Finished (this);
+		}
+
+		public void SetResult (Result resultCode) => SetResult (resultCode, null);
+		public void SetResult (Result resultCode, Intent? data)
+		{
+			ResultCode = resultCode;
+			ResultData = data;
+		}
+
+		public virtual void OnBackPressed () => Finish ();
+
+		public virtual bool OnKeyDown (Keycode keyCode, KeyEvent? e)
+		{
+			if (keyCode == Keycode.Back) {
+				OnBackPressed ();
+				return true;
+			}
+			return false;
+		}
+
+		public virtual bool OnKeyUp (Keycode keyCode, KeyEvent? e) => false;
+
+		internal void DispatchBack ()
+		{
+			if (!OnKeyDown (Keycode.Back, new KeyEvent (KeyEventActions.Down, Keycode.Back)))
+				OnBackPressed ();
+		}
+
+		protected virtual void OnCreate (Bundle? savedInstanceState) { }
+		public virtual void OnCreate (Bundle? savedInstanceState, PersistableBundle? persistentState) => OnCreate (savedInstanceState);
+		protected virtual void OnStart () { }
+		protected virtual void OnRestart () { }
+		protected virtual void OnResume () { }
+		protected virtual void OnPostResume () { }
+		protected virtual void OnPause () { }
+		protected virtual void OnStop () { }
+		protected virtual void OnDestroy () { }
+		protected virtual void OnUserLeaveHint () { }
+		protected virtual void OnNewIntent (Intent? intent) { }
+		protected virtual void OnSaveInstanceState (Bundle outState) { }
+		public virtual void OnSaveInstanceState (Bundle outState, PersistableBundle? outPersistentState) => OnSaveInstanceState (outState);
+		protected virtual void OnRestoreInstanceState (Bundle savedInstanceState) { }
+		public virtual void OnRestoreInstanceState (Bundle? savedInstanceState, PersistableBundle? persistentState) { if (savedInstanceState != null) OnRestoreInstanceState (savedInstanceState); }
+		protected virtual void OnActivityResult (int requestCode, [GeneratedEnum] Result resultCode, Intent? data) { }
+		public virtual void OnRequestPermissionsResult (int requestCode, string [] permissions, [GeneratedEnum] Android.Content.PM.Permission [] grantResults) { }
+
+		internal virtual void PerformCreate (Bundle? state) => OnCreate (state);
+		internal virtual void PerformStart () { started = true; OnStart (); }
+		internal virtual void PerformRestart () { OnRestart (); PerformStart (); }
+		internal virtual void PerformResume () { resumed = true; OnResume (); OnPostResume (); }
+		internal virtual void PerformPause () { if (!resumed) return; resumed = false; OnPause (); }
+		internal virtual void PerformStop () { if (!started) return; started = false; OnStop (); }
+		internal virtual void PerformDestroy () { IsDestroyed = true; OnDestroy (); }
+		internal void PerformUserLeaveHint () => OnUserLeaveHint ();
+		internal void DeliverResult (int requestCode, Result resultCode, Intent? data) => OnActivityResult (requestCode, resultCode, data);
+		internal void DeliverPermissions (int requestCode, string [] permissions, Android.Content.PM.Permission [] results) => OnRequestPermissionsResult (requestCode, permissions, results);
+	}
+
+	[Register ("android/app/ActionBar", DoNotGenerateAcw = true)]
+	public abstract partial class ActionBar : Java.Lang.Object
+	{
+		public abstract void Hide ();
+	}
+
+	/// <summary>Runtime permissions: granted unless the host says the user refuses.</summary>
+	public static class Permissions
+	{
+		static readonly HashSet<string> refused = new HashSet<string> ();
+		public static void Refuse (string permission) => refused.Add (permission);
+		public static void Grant (string permission) => refused.Remove (permission);
+		public static Android.Content.PM.Permission Check (string permission)
+			=> refused.Contains (permission) ? Android.Content.PM.Permission.Denied : Android.Content.PM.Permission.Granted;
+
+		/// <summary>The system's permission prompt: the user answers as set above, and the result reaches the activity.</summary>
+		public static void Request (Activity activity, string [] permissions, int requestCode)
+		{
+			var results = Array.ConvertAll (permissions, Check);
+			ActivityThread.Report ("permissions: " + string.Join (", ", permissions));
+			Looper.MainLooper.Post (() => activity.DeliverPermissions (requestCode, permissions, results));
+		}
 	}
 }

@@ -1,31 +1,425 @@
-// Stand-in for android.content (Mono.Android): contexts and intents.
+// Stand-in for android.content (Mono.Android): contexts, intents, preferences, receivers, clipboard.
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using Android.Runtime;
+using Android.App;
+using Java.Interop;
 
 namespace Android.Content
 {
+	public enum FileCreationMode { Private = 0, WorldReadable = 1, WorldWriteable = 2, Append = 32768, MultiProcess = 4 }
+
+	[Flags]
+	public enum ActivityFlags { ClearTop = 67108864, NewTask = 268435456, SingleTop = 536870912, NoHistory = 1073741824, GrantReadUriPermission = 1, GrantWriteUriPermission = 2, ClearTask = 32768 }
+
 	[Register ("android/content/Context", DoNotGenerateAcw = true)]
 	public abstract partial class Context : Java.Lang.Object
 	{
+		public const string ActivityService = "activity";
+		public const string AlarmService = "alarm";
+		public const string ClipboardService = "clipboard";
+		public const string ConnectivityService = "connectivity";
+		public const string FingerprintService = "fingerprint";
+		public const string InputMethodService = "input_method";
+		public const string KeyguardService = "keyguard";
+		public const string LayoutInflaterService = "layout_inflater";
+		public const string LocationService = "location";
+		public const string NotificationService = "notification";
+		public const string SensorService = "sensor";
+		public const string TelephonyService = "phone";
+		public const string VibratorService = "vibrator";
+		public const string WifiService = "wifi";
+		public const string WindowService = "window";
+
 		protected Context () { }
 		protected Context (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public virtual Context ApplicationContext => (Context?) ActivityThread.Application ?? this;
+		public virtual string PackageName => (string?) Res.ResourceTable.Manifest?.Root?.Attribute ("package") ?? "app";
+		public virtual Android.Content.PM.PackageManager PackageManager => Android.Content.PM.PackageManager.Instance;
+		public virtual Res.Resources Resources => resources ??= new Res.Resources ();
+		Res.Resources? resources;
+		public virtual Res.AssetManager Assets { get; } = new Res.AssetManager ();
+		public virtual ContentResolver ContentResolver { get; } = new ContentResolver ();
+		public virtual Android.OS.Looper MainLooper => Android.OS.Looper.MainLooper;
+		public virtual Java.IO.File FilesDir => new Java.IO.File (ActivityThread.Storage ("files"));
+		public virtual Java.IO.File CacheDir => new Java.IO.File (ActivityThread.Storage ("cache"));
+		public virtual Java.IO.File? ExternalCacheDir => new Java.IO.File (ActivityThread.Storage ("external/cache"));
+		public virtual Java.IO.File? GetExternalFilesDir (string? type)
+			=> new Java.IO.File (ActivityThread.Storage (type == null ? "external/files" : "external/files/" + type));
+		public virtual Java.IO.File GetDir (string name, FileCreationMode mode) => new Java.IO.File (ActivityThread.Storage ("app_" + name));
+
+		public virtual string GetString (int resId) => Resources.GetString (resId);
+
+		public virtual Java.Lang.Object? GetSystemService (string name)
+		{
+			if (ActivityThread.Service (name) is Java.Lang.Object s)
+				return s;
+			Java.Lang.Object? made = name switch {
+				LayoutInflaterService => Android.Views.LayoutInflater.From (this),
+				_ => Android.App.SystemServices.Make (name, this),
+			};
+			if (made != null && name != LayoutInflaterService)
+				ActivityThread.SetService (name, made);
+			return made;
+		}
+
+		public virtual ISharedPreferences GetSharedPreferences (string name, FileCreationMode mode) => SharedPreferences.Open (name);
+
+		public virtual Stream OpenFileInput (string name)
+		{
+			var path = Path.Combine (FilesDir.Path, name);
+			if (!File.Exists (path))
+				throw new Java.IO.FileNotFoundException (path);
+			return File.OpenRead (path);
+		}
+
+		public virtual Stream OpenFileOutput (string name, FileCreationMode mode)
+			=> new FileStream (Path.Combine (FilesDir.Path, name), mode == FileCreationMode.Append ? FileMode.Append : FileMode.Create);
+
+		public virtual bool DeleteFile (string name)
+		{
+			var path = Path.Combine (FilesDir.Path, name);
+			if (!File.Exists (path))
+				return false;
+			File.Delete (path);
+			return true;
+		}
+
+		public virtual void StartActivity (Intent intent) => ActivityThread.Start (null, intent, -1);
+		public virtual void SendBroadcast (Intent intent) => BroadcastReceiver.Deliver (this, intent);
+		public virtual Intent? RegisterReceiver (BroadcastReceiver? receiver, IntentFilter filter) { BroadcastReceiver.Register (receiver, filter); return null; }
+		public virtual void UnregisterReceiver (BroadcastReceiver receiver) => BroadcastReceiver.Unregister (receiver);
+		public virtual Android.Content.PM.Permission CheckSelfPermission (string permission) => Android.App.Permissions.Check (permission);
 	}
 
+	[Register ("android/content/ContextWrapper", DoNotGenerateAcw = true)]
+	public partial class ContextWrapper : Context
+	{
+		Context? baseContext;
+
+		public ContextWrapper () { }
+		public ContextWrapper (Context? @base) { baseContext = @base; }
+		protected ContextWrapper (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public virtual Context BaseContext => baseContext ?? this;
+		protected virtual void AttachBaseContext (Context @base) => baseContext = @base;
+	}
+
+	/// <summary>An intent: the component (a managed activity type) or the action with its data and extras.</summary>
 	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
 	public partial class Intent : Java.Lang.Object, Android.OS.IParcelable, Java.Lang.ICloneable
 	{
+		public const string ActionMain = "android.intent.action.MAIN";
+		public const string ActionView = "android.intent.action.VIEW";
+		public const string ActionPick = "android.intent.action.PICK";
+		public const string ActionGetContent = "android.intent.action.GET_CONTENT";
+		public const string ActionChooser = "android.intent.action.CHOOSER";
+		public const string ActionSend = "android.intent.action.SEND";
+		public const string CategoryDefault = "android.intent.category.DEFAULT";
+		public const string CategoryHome = "android.intent.category.HOME";
+		public const string CategoryLauncher = "android.intent.category.LAUNCHER";
+		public const string CategoryOpenable = "android.intent.category.OPENABLE";
+		public const string CategoryBrowsable = "android.intent.category.BROWSABLE";
+		public const string ExtraInitialIntents = "android.intent.extra.INITIAL_INTENTS";
+		public const string ExtraIntent = "android.intent.extra.INTENT";
+		public const string ExtraTitle = "android.intent.extra.TITLE";
+		public const string ExtraText = "android.intent.extra.TEXT";
+		public const string ExtraStream = "android.intent.extra.STREAM";
+
+		readonly Android.OS.Bundle extras = new Android.OS.Bundle ();
+		readonly List<string> categories = new List<string> ();
+
 		public Intent () { }
+		public Intent (string? action) { Action = action; }
+		public Intent (string? action, Android.Net.Uri? uri) { Action = action; Data = uri; }
+		public Intent (Context packageContext, Type type) { ComponentType = type; }
+		public Intent (Context packageContext, Java.Lang.Class cls) { ComponentType = cls.ManagedType; }
+		public Intent (Intent o) { Action = o.Action; Data = o.Data; Type = o.Type; ComponentType = o.ComponentType; Flags = o.Flags; extras.PutAll (o.extras); categories.AddRange (o.categories); }
 		public Intent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public virtual void WriteToParcel (Android.OS.Parcel dest, Android.OS.ParcelableWriteFlags flags) { }
-		public virtual int DescribeContents () => 0;
+
+		/// <summary>The activity class the intent names (what Android keeps as the component).</summary>
+		public Type? ComponentType { get; set; }
+		public string? Action { get; set; }
+		public Android.Net.Uri? Data { get; set; }
+		public string? DataString => Data?.ToString ();
+		public string? Type { get; set; }
+		public ActivityFlags Flags { get; set; }
+		public ClipData? ClipData { get; set; }
+		public ICollection<string> Categories => categories;
+		public Android.OS.Bundle? Extras => extras.IsEmpty ? null : extras;
+
+		public virtual Intent SetAction (string? action) { Action = action; return this; }
+		public virtual Intent SetData (Android.Net.Uri? data) { Data = data; return this; }
+		public virtual Intent SetType (string? type) { Type = type; return this; }
+		public virtual Intent SetDataAndType (Android.Net.Uri? data, string? type) { Data = data; Type = type; return this; }
+		public virtual Intent SetFlags (ActivityFlags flags) { Flags = flags; return this; }
+		public virtual Intent AddFlags (ActivityFlags flags) { Flags |= flags; return this; }
+		public virtual Intent AddCategory (string category) { categories.Add (category); return this; }
+		public virtual Intent SetClass (Context packageContext, Type type) { ComponentType = type; return this; }
+		public virtual Intent SetClassName (string packageName, string className) { ComponentType = Java.Lang.Class.ManagedTypeOf (className); return this; }
+
+		public virtual Intent PutExtra (string name, string? value) { extras.PutString (name, value); return this; }
+		public virtual Intent PutExtra (string name, bool value) { extras.PutBoolean (name, value); return this; }
+		public virtual Intent PutExtra (string name, int value) { extras.PutInt (name, value); return this; }
+		public virtual Intent PutExtra (string name, long value) { extras.PutLong (name, value); return this; }
+		public virtual Intent PutExtra (string name, double value) { extras.PutDouble (name, value); return this; }
+		public virtual Intent PutExtra (string name, byte []? value) { extras.PutByteArray (name, value); return this; }
+		public virtual Intent PutExtra (string name, Android.OS.Bundle? value) { extras.PutBundle (name, value); return this; }
+		public virtual Intent PutExtra (string name, Android.OS.IParcelable? value) { extras.PutParcelable (name, value); return this; }
+		public virtual Intent PutExtra (string name, Android.OS.IParcelable []? value) { extras.PutParcelableArray (name, value); return this; }
+		public virtual Intent PutExtra (string name, Java.IO.ISerializable? value) { extras.PutSerializable (name, value); return this; }
+		public virtual Intent PutExtras (Android.OS.Bundle extras) { this.extras.PutAll (extras); return this; }
+
+		public virtual string? GetStringExtra (string name) => extras.GetString (name);
+		public virtual bool GetBooleanExtra (string name, bool defaultValue) => extras.GetBoolean (name, defaultValue);
+		public virtual int GetIntExtra (string name, int defaultValue) => extras.GetInt (name, defaultValue);
+		public virtual long GetLongExtra (string name, long defaultValue) => extras.GetLong (name, defaultValue);
+		public virtual byte []? GetByteArrayExtra (string name) => extras.GetByteArray (name);
+		public virtual Android.OS.Bundle? GetBundleExtra (string name) => extras.GetBundle (name);
+		public virtual Java.IO.ISerializable? GetSerializableExtra (string name) => extras.GetSerializable (name);
+		public virtual Java.Lang.Object? GetParcelableExtra (string name) => extras.GetParcelable (name);
+		public virtual bool HasExtra (string name) => extras.ContainsKey (name);
+
+		public static Intent CreateChooser (Intent target, string? title)
+			=> new Intent (ActionChooser).PutExtra (ExtraIntent, target).PutExtra (ExtraTitle, title);
+
+		public int DescribeContents () => 0;
+		public void WriteToParcel (Android.OS.Parcel dest, Android.OS.ParcelableWriteFlags flags) { }
+
+		public override string ToString ()
+			=> "Intent { " + string.Join (" ", new [] {
+				Action == null ? null : "act=" + Action, Data == null ? null : "dat=" + Data, Type == null ? null : "typ=" + Type,
+				ComponentType == null ? null : "cmp=" + ComponentType.Name }.Where (s => s != null)) + " }";
+	}
+
+	[Register ("android/content/IntentFilter", DoNotGenerateAcw = true)]
+	public partial class IntentFilter : Java.Lang.Object
+	{
+		readonly List<string> actions = new List<string> ();
+		public IntentFilter () { }
+		public IntentFilter (string action) { actions.Add (action); }
+		public void AddAction (string action) => actions.Add (action);
+		public bool HasAction (string? action) => action != null && actions.Contains (action);
+	}
+
+	[Register ("android/content/BroadcastReceiver", DoNotGenerateAcw = true)]
+	public abstract partial class BroadcastReceiver : Java.Lang.Object
+	{
+		static readonly List<(BroadcastReceiver receiver, IntentFilter filter)> registered = new List<(BroadcastReceiver, IntentFilter)> ();
+
+		protected BroadcastReceiver () { }
+		protected BroadcastReceiver (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public abstract void OnReceive (Context? context, Intent? intent);
+
+		internal static void Register (BroadcastReceiver? r, IntentFilter f) { if (r != null) registered.Add ((r, f)); }
+		internal static void Unregister (BroadcastReceiver r) => registered.RemoveAll (x => x.receiver == r);
+		internal static void Deliver (Context context, Intent intent)
+		{
+			foreach (var (r, f) in registered.ToList ())
+				if (f.HasAction (intent.Action))
+					r.OnReceive (context, intent);
+		}
+	}
+
+	[Register ("android/content/SharedPreferences", "", "Android.Content.ISharedPreferencesInvoker")]
+	public partial interface ISharedPreferences : IJavaObject, IJavaPeerable
+	{
+		string? GetString (string? key, string? defValue);
+		int GetInt (string? key, int defValue);
+		long GetLong (string? key, long defValue);
+		bool GetBoolean (string? key, bool defValue);
+		bool Contains (string? key);
+		ISharedPreferencesEditor? Edit ();
+	}
+
+	[Register ("android/content/SharedPreferences$Editor", "", "Android.Content.ISharedPreferencesEditorInvoker")]
+	public partial interface ISharedPreferencesEditor : IJavaObject, IJavaPeerable
+	{
+		ISharedPreferencesEditor? PutString (string? key, string? value);
+		ISharedPreferencesEditor? PutInt (string? key, int value);
+		ISharedPreferencesEditor? PutLong (string? key, long value);
+		ISharedPreferencesEditor? PutBoolean (string? key, bool value);
+		ISharedPreferencesEditor? Remove (string? key);
+		ISharedPreferencesEditor? Clear ();
+		bool Commit ();
+		void Apply ();
+	}
+
+	/// <summary>Preferences kept as a JSON file under the app's data folder, as Android keeps an XML file.</summary>
+	sealed class SharedPreferences : Java.Lang.Object, ISharedPreferences
+	{
+		static readonly Dictionary<string, SharedPreferences> open = new Dictionary<string, SharedPreferences> ();
+		readonly string path;
+		Dictionary<string, System.Text.Json.JsonElement> values;
+
+		SharedPreferences (string path)
+		{
+			this.path = path;
+			values = File.Exists (path)
+				? System.Text.Json.JsonSerializer.Deserialize<Dictionary<string, System.Text.Json.JsonElement>> (File.ReadAllText (path)) ?? new ()
+				: new ();
+		}
+
+		public static SharedPreferences Open (string name)
+		{
+			var path = Path.Combine (ActivityThread.Storage ("shared_prefs"), name + ".json");
+			lock (open) {
+				if (!open.TryGetValue (path, out var p) || !File.Exists (path))
+					open [path] = p = new SharedPreferences (path);
+				return p;
+			}
+		}
+
+		public string? GetString (string? key, string? defValue) => key != null && values.TryGetValue (key, out var v) && v.ValueKind == System.Text.Json.JsonValueKind.String ? v.GetString () : defValue;
+		public int GetInt (string? key, int defValue) => key != null && values.TryGetValue (key, out var v) && v.ValueKind == System.Text.Json.JsonValueKind.Number ? v.GetInt32 () : defValue;
+		public long GetLong (string? key, long defValue) => key != null && values.TryGetValue (key, out var v) && v.ValueKind == System.Text.Json.JsonValueKind.Number ? v.GetInt64 () : defValue;
+		public bool GetBoolean (string? key, bool defValue) => key != null && values.TryGetValue (key, out var v) && (v.ValueKind == System.Text.Json.JsonValueKind.True || v.ValueKind == System.Text.Json.JsonValueKind.False) ? v.GetBoolean () : defValue;
+		public bool Contains (string? key) => key != null && values.ContainsKey (key);
+		public ISharedPreferencesEditor Edit () => new Editor (this);
+
+		sealed class Editor : Java.Lang.Object, ISharedPreferencesEditor
+		{
+			readonly SharedPreferences prefs;
+			readonly Dictionary<string, object?> changes = new Dictionary<string, object?> ();
+			bool clear;
+			public Editor (SharedPreferences prefs) { this.prefs = prefs; }
+			public ISharedPreferencesEditor PutString (string? key, string? value) { changes [key!] = value; return this; }
+			public ISharedPreferencesEditor PutInt (string? key, int value) { changes [key!] = value; return this; }
+			public ISharedPreferencesEditor PutLong (string? key, long value) { changes [key!] = value; return this; }
+			public ISharedPreferencesEditor PutBoolean (string? key, bool value) { changes [key!] = value; return this; }
+			public ISharedPreferencesEditor Remove (string? key) { changes [key!] = null; return this; }
+			public ISharedPreferencesEditor Clear () { clear = true; return this; }
+			public void Apply () => Commit ();
+			public bool Commit ()
+			{
+				if (clear)
+					prefs.values.Clear ();
+				foreach (var kv in changes) {
+					if (kv.Value == null)
+						prefs.values.Remove (kv.Key);
+					else
+						prefs.values [kv.Key] = System.Text.Json.JsonSerializer.SerializeToElement (kv.Value);
+				}
+				File.WriteAllText (prefs.path, System.Text.Json.JsonSerializer.Serialize (prefs.values));
+				return true;
+			}
+		}
+	}
+
+	[Register ("android/content/ContentResolver", DoNotGenerateAcw = true)]
+	public partial class ContentResolver : Java.Lang.Object
+	{
+		/// <summary>Only file: URIs name content here; a query gives a cursor with the file's path as "_data".</summary>
+		public Android.Database.ICursor? Query (Android.Net.Uri uri, string []? projection, string? selection, string []? selectionArgs, string? sortOrder)
+			=> uri.Path == null ? null : new Android.Database.MatrixCursor (new [] { "_data" }, new [] { new object? [] { uri.Path } });
+
+		public Stream? OpenInputStream (Android.Net.Uri uri) => uri.Path == null ? null : File.OpenRead (uri.Path);
+	}
+
+	[Register ("android/content/ContentUris", DoNotGenerateAcw = true)]
+	public partial class ContentUris : Java.Lang.Object
+	{
+		public static Android.Net.Uri WithAppendedId (Android.Net.Uri contentUri, long id) => Android.Net.Uri.Parse (contentUri.ToString ().TrimEnd ('/') + "/" + id);
+	}
+
+	[Register ("android/content/ClipData", DoNotGenerateAcw = true)]
+	public partial class ClipData : Java.Lang.Object
+	{
+		readonly List<Item> items = new List<Item> ();
+		public ClipData (string? label, Item item) { Label = label; items.Add (item); }
+		public string? Label { get; }
+		public int ItemCount => items.Count;
+		public Item GetItemAt (int index) => items [index];
+		public void AddItem (Item item) => items.Add (item);
+		public static ClipData NewPlainText (string? label, string? text) => new ClipData (label, new Item (text));
+
+		[Register ("android/content/ClipData$Item", DoNotGenerateAcw = true)]
+		public partial class Item : Java.Lang.Object
+		{
+			public Item (string? text) { Text = text; }
+			public Item (Android.Net.Uri? uri) { Uri = uri; }
+			public string? Text { get; }
+			public Android.Net.Uri? Uri { get; }
+		}
+	}
+
+	[Register ("android/content/ClipboardManager", DoNotGenerateAcw = true)]
+	public partial class ClipboardManager : Java.Lang.Object
+	{
+		ClipData? clip;
+		public ClipData? PrimaryClip {
+			get => clip;
+			set { clip = value; ActivityThread.Report ("clipboard: " + value?.GetItemAt (0).Text); }
+		}
+	}
+
+	public interface IDialogInterface : IJavaObject
+	{
+		void Cancel ();
+		void Dismiss ();
+	}
+
+	public class DialogClickEventArgs : EventArgs
+	{
+		public DialogClickEventArgs (int which) { Which = which; }
+		public int Which { get; }
 	}
 }
 
-namespace Android.Content.Res
+namespace Android.Content.PM
 {
-	[Register ("android/content/res/Resources", DoNotGenerateAcw = true)]
-	public partial class Resources : Java.Lang.Object
+	public enum Permission { Denied = -1, Granted = 0 }
+	public enum ScreenOrientation { Unspecified = -1, Landscape = 0, Portrait = 1, Sensor = 4 }
+	public enum Orientation { Undefined = 0, Portrait = 1, Landscape = 2 }
+	public enum LaunchMode { Multiple = 0, SingleTop = 1, SingleTask = 2, SingleInstance = 3 }
+	[Flags] public enum PackageInfoFlags { None = 0, Activities = 1, Signatures = 64 }
+	[Flags] public enum ConfigChanges { None = 0, Orientation = 128, KeyboardHidden = 32, ScreenSize = 1024 }
+
+	[Register ("android/content/pm/PackageManager", DoNotGenerateAcw = true)]
+	public partial class PackageManager : Java.Lang.Object
 	{
-		public Resources (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		internal static PackageManager Instance { get; } = new PackageManager ();
+
+		/// <summary>The app's own package, from its manifest; other apps are not installed here.</summary>
+		public virtual PackageInfo GetPackageInfo (string packageName, PackageInfoFlags flags)
+		{
+			var m = Res.ResourceTable.Manifest?.Root;
+			if (m == null || (string?) m.Attribute ("package") != packageName)
+				throw new NameNotFoundException (packageName);
+			var ns = Res.ResourceTable.AndroidNs;
+			return new PackageInfo {
+				PackageName = packageName,
+				VersionName = (string?) m.Attribute (ns + "versionName"),
+				VersionCode = int.TryParse ((string?) m.Attribute (ns + "versionCode"), out var c) ? c : 0,
+			};
+		}
+
+		public virtual PackageInfo GetPackageInfo (string packageName, int flags) => GetPackageInfo (packageName, (PackageInfoFlags) flags);
+
+		[Register ("android/content/pm/PackageManager$NameNotFoundException", DoNotGenerateAcw = true)]
+		public partial class NameNotFoundException : Android.Util.AndroidException
+		{
+			public NameNotFoundException (string name) : base (name) { }
+		}
+	}
+
+	[Register ("android/content/pm/PackageInfo", DoNotGenerateAcw = true)]
+	public partial class PackageInfo : Java.Lang.Object
+	{
+		public string? PackageName { get; set; }
+		public string? VersionName { get; set; }
+		public int VersionCode { get; set; }
+	}
+}
+
+namespace Android.Util
+{
+	[Register ("android/util/AndroidException", DoNotGenerateAcw = true)]
+	public partial class AndroidException : Java.Lang.Exception
+	{
+		public AndroidException (string? message) : base (message) { }
 	}
 }

@@ -1,70 +1,540 @@
-// Stand-in for android.view, android.util and android.widget (Mono.Android): views.
+// Stand-in for android.view (Mono.Android): the view tree, touch and key events, windows. There is no
+// drawing or layout pass: a view's size is its layout parameters' size, else its parent's; the host
+// reads the tree (ids, texts, visibility) and delivers taps and touches to views.
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using Android.Content;
+using Android.Graphics;
+using Android.Graphics.Drawables;
 using Android.Runtime;
 using Java.Interop;
 
 namespace Android.Util
 {
 	[Register ("android/util/AttributeSet", "", "Android.Util.IAttributeSetInvoker")]
-	public partial interface IAttributeSet : IJavaObject, IJavaPeerable { }
+	public partial interface IAttributeSet : IJavaObject, IJavaPeerable
+	{
+		int AttributeCount { get; }
+		string? GetAttributeName (int index);
+		string? GetAttributeValue (int index);
+		string? GetAttributeValue (string? namespaceUri, string? name);
+	}
+
+	public enum ComplexUnitType { Px = 0, Dip = 1, Sp = 2, Pt = 3, In = 4, Mm = 5 }
 }
 
 namespace Android.Views
 {
+	public enum ViewStates { Visible = 0, Invisible = 4, Gone = 8 }
+
+	[Flags]
+	public enum GravityFlags { NoGravity = 0, Left = 3, Right = 5, Top = 48, Bottom = 80, CenterHorizontal = 1, CenterVertical = 16, Center = 17, FillParent = 119, Start = 8388611, End = 8388613 }
+
+	[Flags]
+	public enum SoftInput { StateUnspecified = 0, AdjustUnspecified = 0, AdjustResize = 16, AdjustPan = 32, AdjustNothing = 48, StateHidden = 2, StateAlwaysHidden = 3 }
+
+	[Flags]
+	public enum WindowManagerFlags { KeepScreenOn = 128, Fullscreen = 1024, ForceNotFullscreen = 2048, Secure = 8192, TranslucentStatus = 67108864, DrawsSystemBarBackgrounds = -2147483648 }
+
+	public enum Keycode { Unknown = 0, Home = 3, Back = 4, Menu = 82, Search = 84, VolumeUp = 24, VolumeDown = 25, Enter = 66 }
+	public enum KeyEventActions { Down = 0, Up = 1, Multiple = 2 }
+
+	[Flags]
+	public enum MotionEventActions { Down = 0, Up = 1, Move = 2, Cancel = 3, Outside = 4, PointerDown = 5, PointerUp = 6, Mask = 255 }
+
+	[Register ("android/view/KeyEvent", DoNotGenerateAcw = true)]
+	public partial class KeyEvent : Java.Lang.Object
+	{
+		public KeyEvent (KeyEventActions action, Keycode code) { Action = action; KeyCode = code; }
+		public KeyEventActions Action { get; }
+		public Keycode KeyCode { get; }
+		public int RepeatCount => 0;
+	}
+
+	[Register ("android/view/MotionEvent", DoNotGenerateAcw = true)]
+	public sealed partial class MotionEvent : Java.Lang.Object
+	{
+		readonly float x, y;
+		MotionEvent (MotionEventActions action, float x, float y, long time) { Action = action; this.x = x; this.y = y; EventTime = time; DownTime = time; }
+		public static MotionEvent Obtain (long downTime, long eventTime, MotionEventActions action, float x, float y, int metaState)
+			=> new MotionEvent (action, x, y, eventTime) { DownTime = downTime };
+		public MotionEventActions Action { get; }
+		public MotionEventActions ActionMasked => Action & MotionEventActions.Mask;
+		public long EventTime { get; }
+		public long DownTime { get; private set; }
+		public int PointerCount => 1;
+		public float GetX () => x;
+		public float GetY () => y;
+		public float GetX (int pointerIndex) => x;
+		public float GetY (int pointerIndex) => y;
+		public float RawX => x;
+		public float RawY => y;
+		public float X => x;
+		public float Y => y;
+		public void Recycle () { }
+	}
+
 	[Register ("android/view/View", DoNotGenerateAcw = true)]
 	public partial class View : Java.Lang.Object
 	{
-		public View (Android.Content.Context context) { Context = context; }
-		public View (Android.Content.Context context, Android.Util.IAttributeSet? attrs) : this (context) { }
-		public View (Android.Content.Context context, Android.Util.IAttributeSet? attrs, int defStyleAttr) : this (context) { }
+		public const int NoId = -1;
+		ViewStates visibility = ViewStates.Visible;
+		Context? context;
+
+		public View (Context context) { this.context = context; }
+		public View (Context context, Android.Util.IAttributeSet? attrs) : this (context) { Inflation.Apply (this, attrs); }
+		public View (Context context, Android.Util.IAttributeSet? attrs, int defStyleAttr) : this (context, attrs) { }
 		protected View (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public Android.Content.Context? Context { get; }
+
+		public Context? Context => context ??= Android.App.ActivityThread.TopActivity;
+		public virtual int Id { get; set; } = NoId;
+		public virtual ViewParent? Parent { get; internal set; }
+		public virtual Java.Lang.Object? Tag { get; set; }
+		public virtual bool Enabled { get; set; } = true;
+		public virtual bool Clickable { get; set; } = true;
+		public virtual bool Focusable { get; set; }
+		public virtual float Alpha { get; set; } = 1f;
+		public virtual float TranslationX { get; set; }
+		public virtual float TranslationY { get; set; }
+		public virtual float ScaleX { get; set; } = 1f;
+		public virtual float ScaleY { get; set; } = 1f;
+		public virtual float Rotation { get; set; }
+		public virtual ViewGroup.LayoutParams? LayoutParameters { get; set; }
+		public virtual Drawable? Background { get; set; }
+		public virtual bool VerticalScrollBarEnabled { get; set; } = true;
+		public virtual bool HorizontalScrollBarEnabled { get; set; } = true;
+		public virtual bool DrawingCacheEnabled { get; set; }
+		public virtual Android.Views.Animations.Animation? Animation { get; private set; }
+		public virtual Android.OS.IBinder? WindowToken => IsAttached ? WindowTokenBinder.Instance : null;
+		public virtual View RootView { get { View v = this; while (v.Parent is View p) v = p; return v; } }
+
+		public virtual ViewStates Visibility {
+			get => visibility;
+			set => visibility = value;
+		}
+
+		internal Window? AttachedWindow { get; set; }
+		bool IsAttached { get { View v = this; while (true) { if (v.AttachedWindow != null) return true; if (v.Parent is View p) v = p; else return false; } } }
+
+		/// <summary>Visible, and so are its ancestors, up to a window.</summary>
+		public virtual bool IsShown {
+			get {
+				View v = this;
+				while (true) {
+					if (v.Visibility != ViewStates.Visible)
+						return false;
+					if (v.AttachedWindow != null)
+						return true;
+					if (v.Parent is View p)
+						v = p;
+					else
+						return false;
+				}
+			}
+		}
+
+		public virtual int Width => Size (true);
+		public virtual int Height => Size (false);
+		public virtual int MeasuredWidth => Width;
+		public virtual int MeasuredHeight => Height;
+		public virtual int Left { get; set; }
+		public virtual int Top { get; set; }
+		public virtual int Right => Left + Width;
+		public virtual int Bottom => Top + Height;
+
+		int Size (bool width)
+		{
+			var lp = LayoutParameters;
+			int v = lp == null ? -1 : width ? lp.Width : lp.Height;
+			if (v >= 0)
+				return v;
+			if (Parent is View p)
+				return width ? p.Width : p.Height;
+			var m = (context?.Resources ?? new Android.Content.Res.Resources ()).DisplayMetrics;
+			return width ? m.WidthPixels : m.HeightPixels;
+		}
+
+		public event EventHandler? Click;
+		public event EventHandler<LongClickEventArgs>? LongClick;
+		public event EventHandler<TouchEventArgs>? Touch;
+		public event EventHandler<FocusChangeEventArgs>? FocusChange;
+		public event EventHandler<KeyEventArgs>? KeyPress;
+
+		public virtual void SetOnClickListener (IOnClickListener? l) { clickListener = l; }
+		IOnClickListener? clickListener;
+		public virtual void SetOnTouchListener (IOnTouchListener? l) { touchListener = l; }
+		IOnTouchListener? touchListener;
+
+		/// <summary>A tap, as the user makes it: it reaches the click handlers of an enabled, shown view.</summary>
+		public virtual bool PerformClick ()
+		{
+			if (!Enabled)
+				return false;
+			bool handled = clickListener != null || Click != null;
+			clickListener?.OnClick (this);
+			Click?.Invoke (this, EventArgs.Empty);
+			return handled;
+		}
+
+		public virtual bool PerformLongClick ()
+		{
+			var e = new LongClickEventArgs (true);
+			LongClick?.Invoke (this, e);
+			return e.Handled;
+		}
+
+		/// <summary>A touch event: the touch listeners, then OnTouchEvent.</summary>
+		public virtual bool DispatchTouchEvent (MotionEvent e)
+		{
+			if (touchListener != null && Enabled && touchListener.OnTouch (this, e))
+				return true;
+			if (Touch != null && Enabled) {
+				var args = new TouchEventArgs (true, e);
+				Touch (this, args);
+				if (args.Handled)
+					return true;
+			}
+			return OnTouchEvent (e);
+		}
+
+		public virtual bool OnTouchEvent (MotionEvent e)
+		{
+			if (Enabled && Clickable && e.ActionMasked == MotionEventActions.Up)
+				return PerformClick ();
+			return Enabled && Clickable && (clickListener != null || Click != null);
+		}
+
+		public virtual bool DispatchKeyEvent (KeyEvent e)
+		{
+			var args = new KeyEventArgs (false, e.KeyCode, e);
+			KeyPress?.Invoke (this, args);
+			return args.Handled;
+		}
+
+		protected virtual void OnDraw (Canvas canvas) { }
+		public virtual void Draw (Canvas canvas) { Background?.Draw (canvas); OnDraw (canvas); }
+		protected virtual void OnSizeChanged (int w, int h, int oldw, int oldh) { }
+		protected virtual void OnMeasure (int widthMeasureSpec, int heightMeasureSpec) { }
+		protected virtual void OnLayout (bool changed, int left, int top, int right, int bottom) { }
+		protected virtual void OnAttachedToWindow () { }
+		protected virtual void OnDetachedFromWindow () { }
+		protected void SetMeasuredDimension (int measuredWidth, int measuredHeight) { }
+
+		public virtual void Invalidate () { }
+		public virtual void PostInvalidate () { }
+		public virtual void InvalidateDrawable (Drawable drawable) { }
+		public virtual void RequestLayout () { }
+		public virtual bool RequestFocus () { Focusable = true; FocusChange?.Invoke (this, new FocusChangeEventArgs (true, true)); return true; }
+		public virtual void ClearFocus () { }
+		public virtual void BringToFront () => (Parent as ViewGroup)?.BringChildToFront (this);
+		public virtual bool Post (Action action) { Android.OS.Looper.MainLooper.Post (action); return true; }
+		public virtual bool PostDelayed (Action action, long delayMillis) { Android.OS.Looper.MainLooper.Post (action, delayMillis); return true; }
+
+		public virtual void SetBackgroundResource (int resid) => Background = new ResourceDrawable (resid);
+		public virtual void SetBackgroundColor (Color color) => Background = new ColorDrawable (color);
+		public virtual void SetBackgroundDrawable (Drawable? d) => Background = d;
+		public virtual void SetPadding (int left, int top, int right, int bottom) { }
+		public virtual void SetLayerType (LayerType layerType, Paint? paint) { }
+
+		public virtual void StartAnimation (Android.Views.Animations.Animation animation)
+		{
+			Animation = animation;
+			animation.Run (this);
+		}
+
+		public virtual void ClearAnimation () => Animation = null;
+
+		public virtual void BuildDrawingCache () { }
+		public virtual void DestroyDrawingCache () { }
+		public virtual Bitmap? DrawingCache => DrawingCacheEnabled ? Bitmap.CreateBitmap (Math.Max (1, Width), Math.Max (1, Height), Bitmap.Config.Argb8888!) : null;
+
+		public virtual void GetWindowVisibleDisplayFrame (Rect outRect)
+		{
+			var m = (Context?.Resources ?? new Android.Content.Res.Resources ()).DisplayMetrics;
+			outRect.Set (0, 0, m.WidthPixels, m.HeightPixels);
+		}
+
+		public virtual void GetLocationOnScreen (int [] location) { location [0] = Left; location [1] = Top; }
+
+		public T? FindViewById<T> (int id) where T : View => FindViewTraversal (id) as T;
+		public View? FindViewById (int id) => FindViewTraversal (id);
+		public View? FindViewWithTag (Java.Lang.Object tag) => Descendants ().FirstOrDefault (v => Equals (v.Tag, tag));
+
+		internal virtual View? FindViewTraversal (int id) => id == Id ? this : null;
+
+		/// <summary>This view and every view under it, in order.</summary>
+		public virtual IEnumerable<View> Descendants ()
+		{
+			yield return this;
+		}
+
+		[Register ("android/view/View$OnClickListener", "", "Android.Views.View/IOnClickListenerInvoker")]
+		public partial interface IOnClickListener : IJavaObject, IJavaPeerable
+		{
+			void OnClick (View? v);
+		}
+
+		[Register ("android/view/View$OnTouchListener", "", "Android.Views.View/IOnTouchListenerInvoker")]
+		public partial interface IOnTouchListener : IJavaObject, IJavaPeerable
+		{
+			bool OnTouch (View? v, MotionEvent? e);
+		}
+
+		public partial class LongClickEventArgs : EventArgs
+		{
+			public LongClickEventArgs (bool handled) { Handled = handled; }
+			public bool Handled { get; set; }
+		}
+
+		public partial class TouchEventArgs : EventArgs
+		{
+			public TouchEventArgs (bool handled, MotionEvent e) { Handled = handled; Event = e; }
+			public bool Handled { get; set; }
+			public MotionEvent Event { get; }
+		}
+
+		public partial class FocusChangeEventArgs : EventArgs
+		{
+			public FocusChangeEventArgs (bool handled, bool hasFocus) { Handled = handled; HasFocus = hasFocus; }
+			public bool Handled { get; set; }
+			public bool HasFocus { get; }
+		}
+
+		public partial class KeyEventArgs : EventArgs
+		{
+			public KeyEventArgs (bool handled, Keycode keyCode, KeyEvent e) { Handled = handled; KeyCode = keyCode; Event = e; }
+			public bool Handled { get; set; }
+			public Keycode KeyCode { get; }
+			public KeyEvent Event { get; }
+		}
+
+		sealed class WindowTokenBinder : Java.Lang.Object, Android.OS.IBinder
+		{
+			public static readonly WindowTokenBinder Instance = new WindowTokenBinder ();
+		}
+	}
+
+	public enum LayerType { None = 0, Software = 1, Hardware = 2 }
+
+	[Register ("android/view/ViewParent", "", "Android.Views.IViewParentInvoker")]
+	public partial interface ViewParent : IJavaObject, IJavaPeerable { }
+
+	[Register ("android/view/ViewManager", "", "Android.Views.IViewManagerInvoker")]
+	public partial interface IViewManager : IJavaObject, IJavaPeerable
+	{
+		void AddView (View? view, ViewGroup.LayoutParams? @params);
+		void RemoveView (View? view);
 	}
 
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
-	public abstract partial class ViewGroup : View
+	public abstract partial class ViewGroup : View, ViewParent, IViewManager
 	{
-		protected ViewGroup (Android.Content.Context context) : base (context) { }
-		protected ViewGroup (Android.Content.Context context, Android.Util.IAttributeSet? attrs) : base (context, attrs) { }
-		protected ViewGroup (Android.Content.Context context, Android.Util.IAttributeSet? attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
+		readonly List<View> children = new List<View> ();
+
+		protected ViewGroup (Context context) : base (context) { }
+		protected ViewGroup (Context context, Android.Util.IAttributeSet? attrs) : base (context, attrs) { }
+		protected ViewGroup (Context context, Android.Util.IAttributeSet? attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 		protected ViewGroup (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-	}
-}
 
-namespace Android.Views.Animations
-{
-	[Register ("android/view/animation/Animation", DoNotGenerateAcw = true)]
-	public abstract partial class Animation : Java.Lang.Object, Java.Lang.ICloneable
-	{
-		protected Animation () { }
-		protected Animation (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-	}
-}
+		public int ChildCount => children.Count;
+		public View? GetChildAt (int index) => index >= 0 && index < children.Count ? children [index] : null;
+		public int IndexOfChild (View child) => children.IndexOf (child);
 
-namespace Android.Widget
-{
-	public enum ScrollState { Idle = 0, TouchScroll = 1, Fling = 2 }
-
-	[Register ("android/widget/FrameLayout", DoNotGenerateAcw = true)]
-	public partial class FrameLayout : Android.Views.ViewGroup
-	{
-		public FrameLayout (Android.Content.Context context) : base (context) { }
-		public FrameLayout (Android.Content.Context context, Android.Util.IAttributeSet? attrs) : base (context, attrs) { }
-		public FrameLayout (Android.Content.Context context, Android.Util.IAttributeSet? attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
-		protected FrameLayout (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-	}
-
-	[Register ("android/widget/AbsListView", DoNotGenerateAcw = true)]
-	public abstract partial class AbsListView : Android.Views.ViewGroup
-	{
-		protected AbsListView (Android.Content.Context context) : base (context) { }
-		protected AbsListView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
-		[Register ("android/widget/AbsListView$OnScrollListener", "", "Android.Widget.AbsListView/IOnScrollListenerInvoker")]
-		public partial interface IOnScrollListener : IJavaObject, IJavaPeerable
+		public virtual void AddView (View? child) => AddView (child, -1);
+		public virtual void AddView (View? child, int index)
 		{
-			void OnScroll (AbsListView? view, int firstVisibleItem, int visibleItemCount, int totalItemCount);
-			void OnScrollStateChanged (AbsListView? view, [GeneratedEnum] ScrollState scrollState);
+			if (child == null)
+				return;
+			if (child.Parent != null)
+				throw new Java.Lang.IllegalStateException ("The specified child already has a parent. You must call removeView() on the child's parent first.");
+			child.Parent = this;
+			if (index < 0 || index > children.Count)
+				children.Add (child);
+			else
+				children.Insert (index, child);
+		}
+		public virtual void AddView (View? child, LayoutParams? @params) { if (child != null && @params != null) child.LayoutParameters = @params; AddView (child); }
+		public virtual void AddView (View? child, int index, LayoutParams? @params) { if (child != null && @params != null) child.LayoutParameters = @params; AddView (child, index); }
+		public virtual void AddView (View? child, int width, int height) => AddView (child, new LayoutParams (width, height));
+
+		public virtual void RemoveView (View? view)
+		{
+			if (view != null && children.Remove (view))
+				view.Parent = null;
+		}
+
+		public virtual void RemoveViewAt (int index) => RemoveView (GetChildAt (index));
+
+		public virtual void RemoveAllViews ()
+		{
+			foreach (var c in children)
+				c.Parent = null;
+			children.Clear ();
+		}
+
+		internal void BringChildToFront (View child)
+		{
+			if (children.Remove (child))
+				children.Add (child);
+		}
+
+		public virtual bool OnInterceptTouchEvent (MotionEvent ev) => false;
+
+		internal override View? FindViewTraversal (int id)
+		{
+			if (id == Id)
+				return this;
+			foreach (var c in children)
+				if (c.FindViewTraversal (id) is View v)
+					return v;
+			return null;
+		}
+
+		public override IEnumerable<View> Descendants ()
+		{
+			yield return this;
+			foreach (var c in children.ToList ())
+				foreach (var v in c.Descendants ())
+					yield return v;
+		}
+
+		[Register ("android/view/ViewGroup$LayoutParams", DoNotGenerateAcw = true)]
+		public partial class LayoutParams : Java.Lang.Object
+		{
+			public const int MatchParent = -1;
+			public const int FillParent = -1;
+			public const int WrapContent = -2;
+			public LayoutParams (int width, int height) { Width = width; Height = height; }
+			public LayoutParams (LayoutParams source) : this (source.Width, source.Height) { }
+			public int Width { get; set; }
+			public int Height { get; set; }
+		}
+
+		[Register ("android/view/ViewGroup$MarginLayoutParams", DoNotGenerateAcw = true)]
+		public partial class MarginLayoutParams : LayoutParams
+		{
+			public MarginLayoutParams (int width, int height) : base (width, height) { }
+			public MarginLayoutParams (LayoutParams source) : base (source) { }
+			public int LeftMargin { get; set; }
+			public int TopMargin { get; set; }
+			public int RightMargin { get; set; }
+			public int BottomMargin { get; set; }
+			public void SetMargins (int left, int top, int right, int bottom) { LeftMargin = left; TopMargin = top; RightMargin = right; BottomMargin = bottom; }
+		}
+	}
+
+	/// <summary>A window: the decor view that holds the content of an activity or a dialog.</summary>
+	[Register ("android/view/Window", DoNotGenerateAcw = true)]
+	public partial class Window : Java.Lang.Object
+	{
+		readonly Context context;
+		readonly Android.Widget.FrameLayout decor;
+
+		public Window (Context context)
+		{
+			this.context = context;
+			decor = new Android.Widget.FrameLayout (context) { Id = Android.Resource.Id.Content };
+			decor.AttachedWindow = this;
+		}
+
+		public View DecorView => decor;
+		public Context Context => context;
+		public WindowManagerFlags Flags { get; private set; }
+		public WindowManagerLayoutParams Attributes { get; set; } = new WindowManagerLayoutParams ();
+		public View? CurrentFocus => null;
+
+		public void SetContentView (int layoutResID)
+		{
+			decor.RemoveAllViews ();
+			LayoutInflater.From (context).Inflate (layoutResID, decor, true);
+		}
+
+		public void SetContentView (View view)
+		{
+			decor.RemoveAllViews ();
+			decor.AddView (view);
+		}
+
+		public T? FindViewById<T> (int id) where T : View => decor.FindViewById<T> (id);
+		public void AddFlags (WindowManagerFlags flags) => Flags |= flags;
+		public void ClearFlags (WindowManagerFlags flags) => Flags &= ~flags;
+		public void SetFlags (WindowManagerFlags flags, WindowManagerFlags mask) => Flags = (Flags & ~mask) | (flags & mask);
+		public void SetSoftInputMode (SoftInput mode) { }
+		public void SetLayout (int width, int height) { }
+		public void SetGravity (GravityFlags gravity) { }
+		public void SetBackgroundDrawable (Drawable? drawable) { }
+		public void SetBackgroundDrawableResource (int resid) { }
+		public void SetStatusBarColor (Color color) { }
+	}
+
+	[Register ("android/view/WindowManager$LayoutParams", DoNotGenerateAcw = true)]
+	public partial class WindowManagerLayoutParams : ViewGroup.LayoutParams
+	{
+		public WindowManagerLayoutParams () : base (MatchParent, MatchParent) { }
+		public float Alpha { get; set; } = 1f;
+		public float DimAmount { get; set; }
+		public GravityFlags Gravity { get; set; }
+	}
+
+	[Register ("android/view/GestureDetector", DoNotGenerateAcw = true)]
+	public partial class GestureDetector : Java.Lang.Object
+	{
+		readonly IOnGestureListener listener;
+		MotionEvent? down;
+
+		public GestureDetector (IOnGestureListener listener) { this.listener = listener; }
+		public GestureDetector (Context context, IOnGestureListener listener) : this (listener) { }
+
+		/// <summary>Turns a touch sequence into down, tap, scroll and fling callbacks.</summary>
+		public bool OnTouchEvent (MotionEvent e)
+		{
+			switch (e.ActionMasked) {
+			case MotionEventActions.Down:
+				down = e;
+				return listener.OnDown (e);
+			case MotionEventActions.Move:
+				return down != null && listener.OnScroll (down, e, down.GetX () - e.GetX (), down.GetY () - e.GetY ());
+			case MotionEventActions.Up:
+				if (down == null)
+					return false;
+				float dx = e.GetX () - down.GetX (), dy = e.GetY () - down.GetY ();
+				float dt = Math.Max (1, e.EventTime - down.EventTime) / 1000f;
+				bool r = Math.Abs (dx) < 10 && Math.Abs (dy) < 10 ? listener.OnSingleTapUp (e) : listener.OnFling (down, e, dx / dt, dy / dt);
+				down = null;
+				return r;
+			}
+			return false;
+		}
+
+		[Register ("android/view/GestureDetector$OnGestureListener", "", "Android.Views.GestureDetector/IOnGestureListenerInvoker")]
+		public partial interface IOnGestureListener : IJavaObject, IJavaPeerable
+		{
+			bool OnDown (MotionEvent? e);
+			bool OnFling (MotionEvent? e1, MotionEvent? e2, float velocityX, float velocityY);
+			void OnLongPress (MotionEvent? e);
+			bool OnScroll (MotionEvent? e1, MotionEvent? e2, float distanceX, float distanceY);
+			void OnShowPress (MotionEvent? e);
+			bool OnSingleTapUp (MotionEvent? e);
+		}
+	}
+
+	[Register ("android/view/Display", DoNotGenerateAcw = true)]
+	public sealed partial class Display : Java.Lang.Object
+	{
+		public int Width => 1080;
+		public int Height => 1920;
+	}
+}
+
+namespace Android
+{
+	/// <summary>Android's own resource ids (android.R).</summary>
+	public partial class Resource
+	{
+		public partial class Id
+		{
+			public const int Content = 16908290;
 		}
 	}
 }

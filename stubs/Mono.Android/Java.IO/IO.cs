@@ -46,6 +46,7 @@ namespace Java.IO
 		public File (File? dir, string name) : this (dir == null ? name : System.IO.Path.Combine (dir.Path, name)) { }
 		public File (string? dir, string name) : this (dir == null ? name : System.IO.Path.Combine (dir, name)) { }
 		public File (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public static string Separator => "/";
 
 		public string Path => ((FilePath) JniBridge.Resolve (Handle)!).Value;
 		public string AbsolutePath => System.IO.Path.GetFullPath (Path);
@@ -56,8 +57,25 @@ namespace Java.IO
 		public bool IsFile => System.IO.File.Exists (Path);
 		public bool Exists () => IsFile || IsDirectory;
 		public long Length () => IsFile ? new System.IO.FileInfo (Path).Length : 0;
-		public bool Mkdirs () { System.IO.Directory.CreateDirectory (Path); return true; }
-		public bool Delete () { if (IsFile) System.IO.File.Delete (Path); else if (IsDirectory) System.IO.Directory.Delete (Path); else return false; return true; }
+		public bool Mkdirs () { if (Exists ()) return false; System.IO.Directory.CreateDirectory (Path); return true; }
+		public bool Mkdir () => Mkdirs ();
+		public bool CreateNewFile () { if (Exists ()) return false; System.IO.File.WriteAllBytes (Path, Array.Empty<byte> ()); return true; }
+		public bool RenameTo (File dest) { if (IsFile) System.IO.File.Move (Path, dest.Path, true); else if (IsDirectory) System.IO.Directory.Move (Path, dest.Path); else return false; return true; }
+		public long LastModified () => Exists () ? new DateTimeOffset (System.IO.File.GetLastWriteTimeUtc (Path)).ToUnixTimeMilliseconds () : 0;
+		public File []? ListFiles () => IsDirectory ? Array.ConvertAll (System.IO.Directory.GetFileSystemEntries (Path), p => new File (p)) : null;
+		public string []? List () => IsDirectory ? Array.ConvertAll (System.IO.Directory.GetFileSystemEntries (Path), p => System.IO.Path.GetFileName (p)!) : null;
+		public bool CanRead () => Exists ();
+		public bool CanWrite () => Exists ();
+		public bool Delete ()
+		{
+			if (IsFile)
+				System.IO.File.Delete (Path);
+			else if (IsDirectory && System.IO.Directory.GetFileSystemEntries (Path).Length == 0)
+				System.IO.Directory.Delete (Path);
+			else
+				return false;
+			return true;
+		}
 		public int CompareTo (Java.Lang.Object o) => string.CompareOrdinal (Path, ((File) o).Path);
 		public override string ToString () => Path;
 	}

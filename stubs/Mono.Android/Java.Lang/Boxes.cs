@@ -62,7 +62,8 @@ namespace Java.Lang
 		public Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public int CompareTo (Object o) => IntValue ().CompareTo (((Number) o).IntValue ());
 		public static Integer ValueOf (int i) => new Integer (i);
-		public static int ParseInt (string s) => int.Parse (s);
+		public static int ParseInt (string s) => int.TryParse (s, System.Globalization.NumberStyles.AllowLeadingSign, System.Globalization.CultureInfo.InvariantCulture, out var v) ? v : throw new NumberFormatException ($"For input string: \"{s}\"");
+		public static Integer ValueOf (string s) => new Integer (ParseInt (s));
 		public static explicit operator int (Integer value) => value.IntValue ();
 	}
 
@@ -73,6 +74,8 @@ namespace Java.Lang
 		public Long (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public int CompareTo (Object o) => LongValue ().CompareTo (((Number) o).LongValue ());
 		public static Long ValueOf (long l) => new Long (l);
+		public static Long ValueOf (string s) => new Long (ParseLong (s));
+		public static long ParseLong (string s) => long.TryParse (s, System.Globalization.NumberStyles.AllowLeadingSign, System.Globalization.CultureInfo.InvariantCulture, out var v) ? v : throw new NumberFormatException ($"For input string: \"{s}\"");
 		public static explicit operator long (Long value) => value.LongValue ();
 	}
 

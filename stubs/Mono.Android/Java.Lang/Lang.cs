@@ -26,24 +26,134 @@ namespace Java.Lang
 		public void Run () => action ();
 	}
 
+	/// <summary>A Java class; for a class of the app it also knows the managed type (Xamarin's Class.FromType).</summary>
 	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
 	public sealed partial class Class : Object
 	{
+		static readonly System.Collections.Generic.Dictionary<string, System.Type> managed = new System.Collections.Generic.Dictionary<string, System.Type> ();
+
 		public Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public string Name => JniBridge.Resolve (Handle)!.ToString ()!.Replace ('/', '.');
 		public string SimpleName => Name.Substring (Name.LastIndexOf ('.') + 1);
-		public static Class FromType (System.Type type) => (Class) JniBridge.GetObject (JniBridge.FindClass (JNIEnv.GetJniName (type)), typeof (Class))!;
-		public static Class ForName (string className) => (Class) JniBridge.GetObject (JniBridge.FindClass (className), typeof (Class))!;
+		public string CanonicalName => Name.Replace ('$', '.');
+
+		/// <summary>The managed type behind the class: a type of the app, or the bound type registered under its name.</summary>
+		public System.Type? ManagedType => managed.TryGetValue (JniBridge.Resolve (Handle)!.ToString ()!, out var t) ? t : ManagedTypeOf (Name);
+
+		internal static System.Type? ManagedTypeOf (string className)
+		{
+			var jni = className.Replace ('.', '/');
+			lock (managed)
+				if (managed.TryGetValue (jni, out var t))
+					return t;
+			foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ()) {
+				var t = asm.GetType (className, false);
+				if (t != null)
+					return t;
+				foreach (var x in SafeTypes (asm))
+					if (x.GetCustomAttributes (typeof (RegisterAttribute), false) is RegisterAttribute [] r && r.Length > 0 && r [0].Name == jni && !x.Name.EndsWith ("Invoker"))
+						return x;
+			}
+			return null;
+		}
+
+		static System.Type [] SafeTypes (System.Reflection.Assembly asm)
+		{
+			try { return asm.GetTypes (); } catch (System.Reflection.ReflectionTypeLoadException e) { return System.Array.FindAll (e.Types, t => t != null)!; }
+		}
+
+		public static Class FromType (System.Type type)
+		{
+			var name = JniBridge.JniNameOf (type) is string n && type.GetCustomAttributes (typeof (RegisterAttribute), false).Length > 0 ? n : type.FullName!;
+			lock (managed)
+				managed [name] = type;
+			return (Class) JniBridge.GetObject (JniBridge.FindClass (name), typeof (Class))!;
+		}
+
+		public static Class ForName (string className)
+			=> ManagedTypeOf (className) is System.Type t ? FromType (t) : throw new ClassNotFoundException (className);
+
+		public Java.Lang.Reflect.Method GetMethod (string name, params Class []? parameterTypes) => GetDeclaredMethod (name, parameterTypes);
+		public Java.Lang.Reflect.Method GetDeclaredMethod (string name, params Class []? parameterTypes)
+		{
+			var t = ManagedType ?? throw new NoSuchMethodException (name);
+			var m = System.Array.Find (t.GetMethods (System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic),
+				x => string.Equals (x.Name, name, StringComparison.OrdinalIgnoreCase) && x.GetParameters ().Length == (parameterTypes?.Length ?? 0));
+			return m != null ? new Java.Lang.Reflect.Method (m) : throw new NoSuchMethodException (name);
+		}
+
 		public override string ToString () => "class " + Name;
+	}
+
+	[Register ("java/lang/ClassNotFoundException", DoNotGenerateAcw = true)]
+	public partial class ClassNotFoundException : Exception
+	{
+		public ClassNotFoundException (string? message) : base (message) { }
+	}
+
+	[Register ("java/lang/NoSuchMethodException", DoNotGenerateAcw = true)]
+	public partial class NoSuchMethodException : Exception
+	{
+		public NoSuchMethodException (string? message) : base (message) { }
+	}
+
+	[Register ("java/lang/UnsupportedOperationException", DoNotGenerateAcw = true)]
+	public partial class UnsupportedOperationException : RuntimeException
+	{
+		public UnsupportedOperationException (string? message) : base (message) { }
+	}
+
+	[Register ("java/lang/NullPointerException", DoNotGenerateAcw = true)]
+	public partial class NullPointerException : RuntimeException
+	{
+		public NullPointerException () { }
+		public NullPointerException (string? message) : base (message) { }
+	}
+
+	[Register ("java/lang/NumberFormatException", DoNotGenerateAcw = true)]
+	public partial class NumberFormatException : IllegalArgumentException
+	{
+		public NumberFormatException (string? message) : base (message) { }
+	}
+
+	[Register ("java/lang/Math", DoNotGenerateAcw = true)]
+	public sealed partial class Math : Object
+	{
+		public static double Sqrt (double a) => System.Math.Sqrt (a);
+		public static double Pow (double a, double b) => System.Math.Pow (a, b);
+		public static int Abs (int a) => System.Math.Abs (a);
+		public static float Abs (float a) => System.Math.Abs (a);
+		public static double Abs (double a) => System.Math.Abs (a);
+		public static int Max (int a, int b) => System.Math.Max (a, b);
+		public static int Min (int a, int b) => System.Math.Min (a, b);
+		public static long Round (double a) => (long) System.Math.Floor (a + 0.5);
+		public static int Round (float a) => (int) System.Math.Floor (a + 0.5f);
+		public static double Floor (double a) => System.Math.Floor (a);
+		public static double Ceil (double a) => System.Math.Ceiling (a);
+		public static double Random () => System.Random.Shared.NextDouble ();
+		public static double Log10 (double a) => System.Math.Log10 (a);
+		public static double Log (double a) => System.Math.Log (a);
+	}
+
+	[Register ("java/lang/System", DoNotGenerateAcw = true)]
+	public sealed partial class JavaSystem : Object
+	{
+		public static long CurrentTimeMillis () => DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ();
+		public static long NanoTime () => System.Diagnostics.Stopwatch.GetTimestamp () * (1_000_000_000L / System.Diagnostics.Stopwatch.Frequency);
+		public static string? GetProperty (string key) => key == "line.separator" ? "\n" : null;
+		public static void Gc () => GC.Collect ();
+		public static void Exit (int status) => System.Environment.Exit (status);
 	}
 
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
 	public abstract partial class Enum : Object, IComparable, Java.IO.ISerializable
 	{
 		protected Enum (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		protected Enum () { }
 		public int CompareTo (Object o) => Ordinal () - ((Enum) o).Ordinal ();
-		public int Ordinal () => System.Convert.ToInt32 (JniBridge.CallJavaSide (Handle, JniBridge.ClassNameOf (Handle), "ordinal.()I", System.Array.Empty<object> ()));
-		public string Name () => (string) JniBridge.CallJavaSide (Handle, JniBridge.ClassNameOf (Handle), "name.()Ljava/lang/String;", System.Array.Empty<object> ())!;
+		public override string ToString () => Name ();
+		public virtual int Ordinal () => System.Convert.ToInt32 (JniBridge.CallJavaSide (Handle, JniBridge.ClassNameOf (Handle), "ordinal.()I", System.Array.Empty<object> ()));
+		public virtual string Name () => (string) JniBridge.CallJavaSide (Handle, JniBridge.ClassNameOf (Handle), "name.()Ljava/lang/String;", System.Array.Empty<object> ())!;
 	}
 
 	[Register ("java/lang/StackTraceElement", DoNotGenerateAcw = true)]
@@ -55,14 +165,61 @@ namespace Java.Lang
 	[Register ("java/lang/Thread", DoNotGenerateAcw = true)]
 	public partial class Thread : Object, IRunnable
 	{
+		static readonly System.Runtime.CompilerServices.ConditionalWeakTable<System.Threading.Thread, Thread> peers = new System.Runtime.CompilerServices.ConditionalWeakTable<System.Threading.Thread, Thread> ();
 		readonly System.Action? action;
+		System.Threading.Thread? system;
+
+		/// <summary>The one Java thread object of a running thread.</summary>
+		public static Thread Of (System.Threading.Thread t) => peers.GetValue (t, x => new Thread { system = x });
+		public static Thread CurrentThread () => Of (System.Threading.Thread.CurrentThread);
+		public string Name => system?.Name ?? "Thread";
+		public long Id => system?.ManagedThreadId ?? 0;
 		public Thread () { }
 		public Thread (System.Action action) { this.action = action; }
 		public Thread (IRunnable runnable) { action = runnable.Run; }
 		public Thread (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public virtual void Run () => action?.Invoke ();
-		public void Start () => new System.Threading.Thread (Run) { IsBackground = true }.Start ();
+		public void Start ()
+		{
+			system = new System.Threading.Thread (Run) { IsBackground = true };
+			peers.AddOrUpdate (system, this);
+			system.Start ();
+		}
+		public void Interrupt () { }
 		public static void Sleep (long millis) => System.Threading.Thread.Sleep ((int) millis);
+	}
+}
+
+namespace Java.Lang.Reflect
+{
+	[Register ("java/lang/reflect/Method", DoNotGenerateAcw = true)]
+	public sealed partial class Method : Java.Lang.Object
+	{
+		readonly System.Reflection.MethodInfo method;
+		internal Method (System.Reflection.MethodInfo method) { this.method = method; }
+		public string Name => method.Name;
+		public bool Accessible { get; set; }
+
+		public Java.Lang.Object? Invoke (Java.Lang.Object? receiver, params Java.Lang.Object? []? args)
+		{
+			var ps = method.GetParameters ();
+			var values = new object? [ps.Length];
+			for (int i = 0; i < ps.Length; i++)
+				values [i] = args == null || i >= args.Length ? null : ps [i].ParameterType == typeof (string) ? args [i]?.ToString () : JniBridge.Convert (JniBridge.ToJava (args [i]), ps [i].ParameterType);
+			try {
+				var r = method.Invoke (method.IsStatic ? null : receiver, values);
+				return r == null ? null : r as Java.Lang.Object ?? (Java.Lang.Object?) JniBridge.Convert (JniBridge.ToJava (r), typeof (Java.Lang.Object));
+			} catch (System.Reflection.TargetInvocationException e) {
+				throw new InvocationTargetException (e.InnerException);
+			}
+		}
+	}
+
+	[Register ("java/lang/reflect/InvocationTargetException", DoNotGenerateAcw = true)]
+	public partial class InvocationTargetException : Java.Lang.Exception
+	{
+		public InvocationTargetException (System.Exception? target) : base (target?.Message) { Target = target; }
+		public System.Exception? Target { get; }
 	}
 }
 

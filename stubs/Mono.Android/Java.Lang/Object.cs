@@ -56,6 +56,11 @@ namespace Java.Lang
 		public override string? ToString ()
 			=> handle != IntPtr.Zero && JniBridge.Resolve (handle) is object target && target != this ? target.ToString () : base.ToString ();
 
+		/// <summary>The elements of a Java array this object is.</summary>
+		public T []? ToArray<T> () => (T []?) JniBridge.Convert (JniBridge.Resolve (handle), typeof (T []));
+		public Class Class => (Class) JniBridge.GetObject (JniBridge.FindClass (JniBridge.ClassNameOf (handle)), typeof (Class))!;
+		public static explicit operator Object [] (Object value) => value.ToArray<Object> ()!;
+
 		public static implicit operator Object (string value) => new String (value);
 		public static implicit operator Object (int value) => new Integer (value);
 		public static implicit operator Object (long value) => new Long (value);

@@ -82,3 +82,203 @@ namespace Java.Nio.Charset
 		public CharsetInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
+
+namespace Java.Util
+{
+	/// <summary>A timer thread that runs its tasks after their delay (and period).</summary>
+	[Register ("java/util/Timer", DoNotGenerateAcw = true)]
+	public partial class Timer : Java.Lang.Object
+	{
+		readonly System.Collections.Generic.List<System.Threading.Timer> timers = new System.Collections.Generic.List<System.Threading.Timer> ();
+		bool cancelled;
+		public Timer () { }
+		public Timer (bool isDaemon) { }
+
+		public void Schedule (TimerTask task, long delay) => Schedule (task, delay, -1);
+		public void Schedule (TimerTask task, long delay, long period)
+		{
+			if (cancelled)
+				throw new Java.Lang.IllegalStateException ("Timer already cancelled.");
+			System.Threading.Timer? t = null;
+			t = new System.Threading.Timer (_ => {
+				if (task.Cancelled) {
+					t?.Dispose ();
+					return;
+				}
+				task.Run ();
+			}, null, delay, period < 0 ? System.Threading.Timeout.Infinite : period);
+			task.timer = t;
+			lock (timers)
+				timers.Add (t);
+		}
+
+		public void ScheduleAtFixedRate (TimerTask task, long delay, long period) => Schedule (task, delay, period);
+
+		public void Cancel ()
+		{
+			cancelled = true;
+			lock (timers) {
+				foreach (var t in timers)
+					t.Dispose ();
+				timers.Clear ();
+			}
+		}
+
+		public int Purge () => 0;
+	}
+
+	[Register ("java/util/TimerTask", DoNotGenerateAcw = true)]
+	public abstract partial class TimerTask : Java.Lang.Object, Java.Lang.IRunnable
+	{
+		internal System.Threading.Timer? timer;
+		internal bool Cancelled { get; private set; }
+		protected TimerTask () { }
+		protected TimerTask (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public abstract void Run ();
+		public virtual bool Cancel () { Cancelled = true; timer?.Dispose (); return true; }
+	}
+
+	public enum CalendarField { Era = 0, Year = 1, Month = 2, WeekOfYear = 3, Date = 5, DayOfMonth = 5, DayOfYear = 6, DayOfWeek = 7, HourOfDay = 11, Hour = 10, Minute = 12, Second = 13, Millisecond = 14 }
+
+	[Register ("java/util/Calendar", DoNotGenerateAcw = true)]
+	public abstract partial class Calendar : Java.Lang.Object
+	{
+		protected DateTime time = DateTime.Now;
+		public static Calendar Instance => new GregorianCalendar ();
+		public Date Time { get => new Date (new DateTimeOffset (time).ToUnixTimeMilliseconds ()); set => time = DateTimeOffset.FromUnixTimeMilliseconds (value.Time).LocalDateTime; }
+		public long TimeInMillis { get => new DateTimeOffset (time).ToUnixTimeMilliseconds (); set => time = DateTimeOffset.FromUnixTimeMilliseconds (value).LocalDateTime; }
+		public int Get (CalendarField field) => field switch {
+			CalendarField.Year => time.Year, CalendarField.Month => time.Month - 1, CalendarField.Date => time.Day,
+			CalendarField.DayOfYear => time.DayOfYear, CalendarField.DayOfWeek => (int) time.DayOfWeek + 1,
+			CalendarField.HourOfDay => time.Hour, CalendarField.Hour => time.Hour % 12, CalendarField.Minute => time.Minute,
+			CalendarField.Second => time.Second, CalendarField.Millisecond => time.Millisecond, _ => 0,
+		};
+		public void Add (CalendarField field, int amount) => time = field switch {
+			CalendarField.Year => time.AddYears (amount), CalendarField.Month => time.AddMonths (amount),
+			CalendarField.Date or CalendarField.DayOfYear or CalendarField.DayOfWeek => time.AddDays (amount),
+			CalendarField.HourOfDay or CalendarField.Hour => time.AddHours (amount), CalendarField.Minute => time.AddMinutes (amount),
+			CalendarField.Second => time.AddSeconds (amount), _ => time.AddMilliseconds (amount),
+		};
+	}
+
+	[Register ("java/util/GregorianCalendar", DoNotGenerateAcw = true)]
+	public partial class GregorianCalendar : Calendar
+	{
+		public GregorianCalendar () { }
+	}
+
+	[Register ("java/util/UUID", DoNotGenerateAcw = true)]
+	public sealed partial class UUID : Java.Lang.Object
+	{
+		readonly Guid g;
+		UUID (Guid g) { this.g = g; }
+		public static UUID RandomUUID () => new UUID (Guid.NewGuid ());
+		public override string ToString () => g.ToString ();
+	}
+}
+
+namespace Java.Text
+{
+	/// <summary>Java date patterns (yyyy, MM, dd, HH, mm, ss, SSS) over .NET formatting.</summary>
+	[Register ("java/text/DateFormat", DoNotGenerateAcw = true)]
+	public abstract partial class DateFormat : Java.Lang.Object
+	{
+		public abstract string Format (Java.Util.Date date);
+		public abstract Java.Util.Date Parse (string source);
+	}
+
+	[Register ("java/text/SimpleDateFormat", DoNotGenerateAcw = true)]
+	public partial class SimpleDateFormat : DateFormat
+	{
+		readonly string pattern;
+		public SimpleDateFormat (string pattern) { this.pattern = pattern.Replace ("S", "f").Replace ("a", "tt").Replace ("E", "ddd").Replace ("'", "\\'"); }
+		public SimpleDateFormat (string pattern, Java.Util.Locale locale) : this (pattern) { }
+		public override string Format (Java.Util.Date date) => DateTimeOffset.FromUnixTimeMilliseconds (date.Time).LocalDateTime.ToString (pattern, System.Globalization.CultureInfo.InvariantCulture);
+		public string Format (Java.Lang.Object date) => Format ((Java.Util.Date) date);
+		public override Java.Util.Date Parse (string source)
+			=> DateTime.TryParseExact (source, pattern, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AssumeLocal, out var d)
+				? new Java.Util.Date (new DateTimeOffset (d).ToUnixTimeMilliseconds ())
+				: throw new ParseException ($"Unparseable date: \"{source}\"", 0);
+	}
+
+	[Register ("java/text/ParseException", DoNotGenerateAcw = true)]
+	public partial class ParseException : Java.Lang.Exception
+	{
+		public ParseException (string? detailMessage, int location) : base (detailMessage) { }
+	}
+
+	/// <summary>Java decimal patterns ("0.00", "#,##0.0") over .NET custom numeric formats.</summary>
+	[Register ("java/text/DecimalFormat", DoNotGenerateAcw = true)]
+	public partial class DecimalFormat : Java.Lang.Object
+	{
+		readonly string pattern;
+		public DecimalFormat (string pattern) { this.pattern = pattern; }
+		public string Format (double number) => number.ToString (pattern, System.Globalization.CultureInfo.InvariantCulture);
+		public string Format (long number) => number.ToString (pattern, System.Globalization.CultureInfo.InvariantCulture);
+	}
+}
+
+namespace Java.Security
+{
+	[Register ("java/security/MessageDigest", DoNotGenerateAcw = true)]
+	public abstract partial class MessageDigest : Java.Lang.Object
+	{
+		public static MessageDigest GetInstance (string algorithm) => new Hash (algorithm);
+		public abstract void Update (byte [] input);
+		public abstract byte [] Digest ();
+		public abstract byte [] Digest (byte [] input);
+
+		sealed class Hash : MessageDigest
+		{
+			readonly System.Security.Cryptography.IncrementalHash h;
+			public Hash (string algorithm)
+			{
+				var name = algorithm.ToUpperInvariant ().Replace ("-", "") switch {
+					"MD5" => System.Security.Cryptography.HashAlgorithmName.MD5,
+					"SHA1" => System.Security.Cryptography.HashAlgorithmName.SHA1,
+					"SHA256" => System.Security.Cryptography.HashAlgorithmName.SHA256,
+					_ => throw new NoSuchAlgorithmException (algorithm),
+				};
+				h = System.Security.Cryptography.IncrementalHash.CreateHash (name);
+			}
+			public override void Update (byte [] input) => h.AppendData (input);
+			public override byte [] Digest () => h.GetHashAndReset ();
+			public override byte [] Digest (byte [] input) { Update (input); return Digest (); }
+		}
+	}
+
+	[Register ("java/security/NoSuchAlgorithmException", DoNotGenerateAcw = true)]
+	public partial class NoSuchAlgorithmException : Java.Lang.Exception
+	{
+		public NoSuchAlgorithmException (string? message) : base (message) { }
+	}
+}
+
+namespace Java.Security.Cert
+{
+	[Register ("java/security/cert/Certificate", DoNotGenerateAcw = true)]
+	public abstract partial class Certificate : Java.Lang.Object { }
+}
+
+namespace Javax.Crypto
+{
+	[Register ("javax/crypto/SecretKey", "", "Javax.Crypto.ISecretKeyInvoker")]
+	public partial interface ISecretKey : IJavaObject { }
+}
+
+namespace Javax.Crypto.Spec
+{
+	[Register ("javax/crypto/spec/SecretKeySpec", DoNotGenerateAcw = true)]
+	public partial class SecretKeySpec : Java.Lang.Object, Javax.Crypto.ISecretKey
+	{
+		public SecretKeySpec (byte [] key, string algorithm) { Key = key; Algorithm = algorithm; }
+		public byte [] Key { get; }
+		public string Algorithm { get; }
+	}
+}
+
+namespace Javax.Microedition.Khronos.Opengles
+{
+	[Register ("javax/microedition/khronos/opengles/GL10", "", "Javax.Microedition.Khronos.Opengles.IGL10Invoker")]
+	public partial interface IGL10 : IJavaObject { }
+}

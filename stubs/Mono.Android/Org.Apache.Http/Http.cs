@@ -186,3 +186,89 @@ namespace Org.Apache.Http.Protocol
 	[Register ("org/apache/http/protocol/HttpContext", "", "Org.Apache.Http.Protocol.IHttpContextInvoker")]
 	public partial interface IHttpContext : IJavaObject, IJavaPeerable { }
 }
+
+namespace Org.Apache.Http
+{
+	[Register ("org/apache/http/HttpHost", DoNotGenerateAcw = true)]
+	public sealed partial class HttpHost : Java.Lang.Object
+	{
+		public HttpHost (string hostname, int port) { HostName = hostname; Port = port; }
+		public string HostName { get; }
+		public int Port { get; }
+	}
+}
+
+namespace Org.Apache.Http.Client
+{
+	public partial interface ICookieStore
+	{
+		void AddCookie (Org.Apache.Http.Cookies.ICookie? cookie);
+		System.Collections.Generic.IList<Org.Apache.Http.Cookies.ICookie>? Cookies { get; }
+		void Clear ();
+	}
+}
+
+namespace Org.Apache.Http.Client.Entity
+{
+	[Register ("org/apache/http/client/entity/UrlEncodedFormEntity", DoNotGenerateAcw = true)]
+	public partial class UrlEncodedFormEntity : Java.Lang.Object { }
+}
+
+namespace Org.Apache.Http.Conn
+{
+	[Register ("org/apache/http/conn/ClientConnectionManager", "", "Org.Apache.Http.Conn.IClientConnectionManagerInvoker")]
+	public partial interface IClientConnectionManager : IJavaObject { }
+}
+
+namespace Org.Apache.Http.Cookies
+{
+	public partial interface ICookie
+	{
+		string? Name { get; }
+		string? Value { get; }
+		string? Domain { get; }
+		string? Path { get; }
+	}
+}
+
+namespace Org.Apache.Http.Impl.Client
+{
+	[Register ("org/apache/http/impl/client/BasicCookieStore", DoNotGenerateAcw = true)]
+	public partial class BasicCookieStore : Java.Lang.Object, Org.Apache.Http.Client.ICookieStore
+	{
+		readonly System.Collections.Generic.List<Org.Apache.Http.Cookies.ICookie> cookies = new System.Collections.Generic.List<Org.Apache.Http.Cookies.ICookie> ();
+		public BasicCookieStore () { }
+		public void AddCookie (Org.Apache.Http.Cookies.ICookie? cookie)
+		{
+			if (cookie == null)
+				return;
+			cookies.RemoveAll (c => c.Name == cookie.Name && c.Domain == cookie.Domain && c.Path == cookie.Path);
+			cookies.Add (cookie);
+		}
+		public System.Collections.Generic.IList<Org.Apache.Http.Cookies.ICookie> Cookies => cookies.ToArray ();
+		public void Clear () => cookies.Clear ();
+	}
+}
+
+namespace Org.Apache.Http.Impl.Cookie
+{
+	[Register ("org/apache/http/impl/cookie/BasicClientCookie", DoNotGenerateAcw = true)]
+	public partial class BasicClientCookie : Java.Lang.Object, Org.Apache.Http.Cookies.ICookie
+	{
+		public BasicClientCookie (string name, string value) { Name = name; Value = value; }
+		public string? Name { get; }
+		public string? Value { get; set; }
+		public string? Domain { get; set; }
+		public string? Path { get; set; }
+	}
+}
+
+namespace Org.Apache.Http.Util
+{
+	[Register ("org/apache/http/util/EncodingUtils", DoNotGenerateAcw = true)]
+	public sealed partial class EncodingUtils : Java.Lang.Object
+	{
+		public static string GetString (byte [] data, string charset) => System.Text.Encoding.GetEncoding (charset).GetString (data);
+		public static byte [] GetBytes (string data, string charset) => System.Text.Encoding.GetEncoding (charset).GetBytes (data);
+	}
+}

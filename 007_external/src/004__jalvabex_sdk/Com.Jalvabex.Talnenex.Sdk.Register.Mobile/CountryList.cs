@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using Android.Runtime;
 
-namespace Com.Jalvabex.Talnenex.Sdk.Register.Mobile {
+namespace Com.Jalvabex.Talnenex.Sdk.RegisterMobile {
 	[global::Android.Runtime.Register ("com/jalvabex/talnenex/sdk/register/mobile/CountryList", DoNotGenerateAcw=true)]
 	public partial class CountryList : global::Java.Lang.Object, global::Java.IO.ISerializable {
 		static IntPtr countries_jfieldId;
@@ -54,7 +54,7 @@ namespace Com.Jalvabex.Talnenex.Sdk.Register.Mobile {
 
 		static void n_InitFromJsonObject_Lorg_json_JSONObject_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Jalvabex.Talnenex.Sdk.Register.Mobile.CountryList __this = global::Java.Lang.Object.GetObject<global::Com.Jalvabex.Talnenex.Sdk.Register.Mobile.CountryList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Jalvabex.Talnenex.Sdk.RegisterMobile.CountryList __this = global::Java.Lang.Object.GetObject<global::Com.Jalvabex.Talnenex.Sdk.RegisterMobile.CountryList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Org.Json.JSONObject p0 = global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.InitFromJsonObject (p0);
 		}

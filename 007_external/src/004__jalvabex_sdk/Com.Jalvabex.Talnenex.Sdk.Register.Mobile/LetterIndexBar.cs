@@ -3,7 +3,7 @@ using Android.Runtime;
 using Android.Views;
 using Java.Interop;
 
-namespace Com.Jalvabex.Talnenex.Sdk.Register.Mobile {
+namespace Com.Jalvabex.Talnenex.Sdk.RegisterMobile {
 	[global::Android.Runtime.Register ("com/jalvabex/talnenex/sdk/register/mobile/LetterIndexBar", DoNotGenerateAcw=true)]
 	public partial class LetterIndexBar : global::Android.Views.View {
 
@@ -97,7 +97,7 @@ namespace Com.Jalvabex.Talnenex.Sdk.Register.Mobile {
 
 			static void n_OnIndexChange_I (IntPtr jnienv, IntPtr native__this, int p0)
 			{
-				global::Com.Jalvabex.Talnenex.Sdk.Register.Mobile.LetterIndexBar.IOnIndexChangeListener __this = global::Java.Lang.Object.GetObject<global::Com.Jalvabex.Talnenex.Sdk.Register.Mobile.LetterIndexBar.IOnIndexChangeListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Com.Jalvabex.Talnenex.Sdk.RegisterMobile.LetterIndexBar.IOnIndexChangeListener __this = global::Java.Lang.Object.GetObject<global::Com.Jalvabex.Talnenex.Sdk.RegisterMobile.LetterIndexBar.IOnIndexChangeListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				__this.OnIndexChange (p0);
 			}
 #pragma warning restore 0169
@@ -111,10 +111,10 @@ namespace Com.Jalvabex.Talnenex.Sdk.Register.Mobile {
 			}
 		}
 
-		[global::Android.Runtime.Register ("com/jalvabex/talnenex/sdk/register/mobile/LetterIndexBar$OnIndexChangeListener", "", "Com.Jalvabex.Talnenex.Sdk.Register.Mobile.LetterIndexBar/IOnIndexChangeListenerInvoker")]
+		[global::Android.Runtime.Register ("com/jalvabex/talnenex/sdk/register/mobile/LetterIndexBar$OnIndexChangeListener", "", "Com.Jalvabex.Talnenex.Sdk.RegisterMobile.LetterIndexBar/IOnIndexChangeListenerInvoker")]
 		public interface IOnIndexChangeListener : global::Android.Runtime.IJavaObject {
 
-			[Register ("onIndexChange", "(I)V", "GetOnIndexChange_IHandler:Com.Jalvabex.Talnenex.Sdk.Register.Mobile.LetterIndexBar/IOnIndexChangeListenerInvoker, AndroidJalvabexSdk")]
+			[Register ("onIndexChange", "(I)V", "GetOnIndexChange_IHandler:Com.Jalvabex.Talnenex.Sdk.RegisterMobile.LetterIndexBar/IOnIndexChangeListenerInvoker, AndroidJalvabexSdk")]
 			void OnIndexChange (int p0);
 
 		}
@@ -160,8 +160,8 @@ namespace Com.Jalvabex.Talnenex.Sdk.Register.Mobile {
 
 		static void n_SetIndexChangeListener_Lcom_jalvabex_talnenex_sdk_register_mobile_LetterIndexBar_OnIndexChangeListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Jalvabex.Talnenex.Sdk.Register.Mobile.LetterIndexBar __this = global::Java.Lang.Object.GetObject<global::Com.Jalvabex.Talnenex.Sdk.Register.Mobile.LetterIndexBar> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Jalvabex.Talnenex.Sdk.Register.Mobile.LetterIndexBar.IOnIndexChangeListener p0 = global::Java.Lang.Object.GetObject<global::Com.Jalvabex.Talnenex.Sdk.Register.Mobile.LetterIndexBar.IOnIndexChangeListener> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Jalvabex.Talnenex.Sdk.RegisterMobile.LetterIndexBar __this = global::Java.Lang.Object.GetObject<global::Com.Jalvabex.Talnenex.Sdk.RegisterMobile.LetterIndexBar> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Jalvabex.Talnenex.Sdk.RegisterMobile.LetterIndexBar.IOnIndexChangeListener p0 = global::Java.Lang.Object.GetObject<global::Com.Jalvabex.Talnenex.Sdk.RegisterMobile.LetterIndexBar.IOnIndexChangeListener> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetIndexChangeListener (p0);
 		}
 #pragma warning restore 0169
@@ -185,7 +185,7 @@ namespace Com.Jalvabex.Talnenex.Sdk.Register.Mobile {
 
 		static void n_SetIndexLetter_arrayLjava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Jalvabex.Talnenex.Sdk.Register.Mobile.LetterIndexBar __this = global::Java.Lang.Object.GetObject<global::Com.Jalvabex.Talnenex.Sdk.Register.Mobile.LetterIndexBar> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Jalvabex.Talnenex.Sdk.RegisterMobile.LetterIndexBar __this = global::Java.Lang.Object.GetObject<global::Com.Jalvabex.Talnenex.Sdk.RegisterMobile.LetterIndexBar> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string[] p0 = (string[]) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (string));
 			__this.SetIndexLetter (p0);
 			if (p0 != null)
@@ -206,7 +206,7 @@ namespace Com.Jalvabex.Talnenex.Sdk.Register.Mobile {
 
 		static void n_SetIndexMark_arrayZ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.Jalvabex.Talnenex.Sdk.Register.Mobile.LetterIndexBar __this = global::Java.Lang.Object.GetObject<global::Com.Jalvabex.Talnenex.Sdk.Register.Mobile.LetterIndexBar> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Jalvabex.Talnenex.Sdk.RegisterMobile.LetterIndexBar __this = global::Java.Lang.Object.GetObject<global::Com.Jalvabex.Talnenex.Sdk.RegisterMobile.LetterIndexBar> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			bool[] p0 = (bool[]) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (bool));
 			__this.SetIndexMark (p0);
 			if (p0 != null)

@@ -70,6 +70,21 @@ namespace Com.Jalvabex.Talnenex.Sdk.Component {
 				} finally {
 				}
 			}
+			[Register ("setAppKey", "(Ljava/lang/String;)V", "GetSetAppKey_Ljava_lang_String_Handler")]
+			set {
+				if (id_setAppKey_Ljava_lang_String_ == IntPtr.Zero)
+					id_setAppKey_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setAppKey", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setAppKey_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAppKey", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 #pragma warning disable 0169
@@ -103,6 +118,21 @@ namespace Com.Jalvabex.Talnenex.Sdk.Component {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAttentionFuid", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setAttentionFuid", "(Ljava/lang/String;)V", "GetSetAttentionFuid_Ljava_lang_String_Handler")]
+			set {
+				if (id_setAttentionFuid_Ljava_lang_String_ == IntPtr.Zero)
+					id_setAttentionFuid_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setAttentionFuid", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setAttentionFuid_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAttentionFuid", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -153,6 +183,19 @@ namespace Com.Jalvabex.Talnenex.Sdk.Component {
 						return global::Java.Lang.Object.GetObject<global::Com.Jalvabex.Talnenex.Sdk.Auth.ITalnenexAuthListener> (JNIEnv.CallObjectMethod  (Handle, id_getAuthListener), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Jalvabex.Talnenex.Sdk.Auth.ITalnenexAuthListener> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAuthListener", "()Lcom/jalvabex/talnenex/sdk/auth/TalnenexAuthListener;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			[Register ("setAuthListener", "(Lcom/jalvabex/talnenex/sdk/auth/TalnenexAuthListener;)V", "GetSetAuthListener_Lcom_jalvabex_talnenex_sdk_auth_TalnenexAuthListener_Handler")]
+			set {
+				if (id_setAuthListener_Lcom_jalvabex_talnenex_sdk_auth_TalnenexAuthListener_ == IntPtr.Zero)
+					id_setAuthListener_Lcom_jalvabex_talnenex_sdk_auth_TalnenexAuthListener_ = JNIEnv.GetMethodID (class_ref, "setAuthListener", "(Lcom/jalvabex/talnenex/sdk/auth/TalnenexAuthListener;)V");
+				try {
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setAuthListener_Lcom_jalvabex_talnenex_sdk_auth_TalnenexAuthListener_, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAuthListener", "(Lcom/jalvabex/talnenex/sdk/auth/TalnenexAuthListener;)V"), new JValue (value));
 				} finally {
 				}
 			}
@@ -240,6 +283,21 @@ namespace Com.Jalvabex.Talnenex.Sdk.Component {
 				} finally {
 				}
 			}
+			[Register ("setCommentCategory", "(Ljava/lang/String;)V", "GetSetCommentCategory_Ljava_lang_String_Handler")]
+			set {
+				if (id_setCommentCategory_Ljava_lang_String_ == IntPtr.Zero)
+					id_setCommentCategory_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setCommentCategory", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setCommentCategory_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCommentCategory", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 #pragma warning disable 0169
@@ -289,6 +347,21 @@ namespace Com.Jalvabex.Talnenex.Sdk.Component {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCommentContent", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setCommentContent", "(Ljava/lang/String;)V", "GetSetCommentContent_Ljava_lang_String_Handler")]
+			set {
+				if (id_setCommentContent_Ljava_lang_String_ == IntPtr.Zero)
+					id_setCommentContent_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setCommentContent", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setCommentContent_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCommentContent", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -342,6 +415,21 @@ namespace Com.Jalvabex.Talnenex.Sdk.Component {
 				} finally {
 				}
 			}
+			[Register ("setCommentTopic", "(Ljava/lang/String;)V", "GetSetCommentTopic_Ljava_lang_String_Handler")]
+			set {
+				if (id_setCommentTopic_Ljava_lang_String_ == IntPtr.Zero)
+					id_setCommentTopic_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setCommentTopic", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setCommentTopic_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCommentTopic", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 #pragma warning disable 0169
@@ -393,6 +481,21 @@ namespace Com.Jalvabex.Talnenex.Sdk.Component {
 				} finally {
 				}
 			}
+			[Register ("setToken", "(Ljava/lang/String;)V", "GetSetToken_Ljava_lang_String_Handler")]
+			set {
+				if (id_setToken_Ljava_lang_String_ == IntPtr.Zero)
+					id_setToken_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setToken", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setToken_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setToken", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 #pragma warning disable 0169
@@ -441,6 +544,19 @@ namespace Com.Jalvabex.Talnenex.Sdk.Component {
 						return global::Java.Lang.Object.GetObject<global::Com.Jalvabex.Talnenex.Sdk.Component.WidgetRequestParam.IWidgetRequestCallback> (JNIEnv.CallObjectMethod  (Handle, id_getWidgetRequestCallback), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Jalvabex.Talnenex.Sdk.Component.WidgetRequestParam.IWidgetRequestCallback> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getWidgetRequestCallback", "()Lcom/jalvabex/talnenex/sdk/component/WidgetRequestParam$WidgetRequestCallback;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			[Register ("setWidgetRequestCallback", "(Lcom/jalvabex/talnenex/sdk/component/WidgetRequestParam$WidgetRequestCallback;)V", "GetSetWidgetRequestCallback_Lcom_jalvabex_talnenex_sdk_component_WidgetRequestParam_WidgetRequestCallback_Handler")]
+			set {
+				if (id_setWidgetRequestCallback_Lcom_jalvabex_talnenex_sdk_component_WidgetRequestParam_WidgetRequestCallback_ == IntPtr.Zero)
+					id_setWidgetRequestCallback_Lcom_jalvabex_talnenex_sdk_component_WidgetRequestParam_WidgetRequestCallback_ = JNIEnv.GetMethodID (class_ref, "setWidgetRequestCallback", "(Lcom/jalvabex/talnenex/sdk/component/WidgetRequestParam$WidgetRequestCallback;)V");
+				try {
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setWidgetRequestCallback_Lcom_jalvabex_talnenex_sdk_component_WidgetRequestParam_WidgetRequestCallback_, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setWidgetRequestCallback", "(Lcom/jalvabex/talnenex/sdk/component/WidgetRequestParam$WidgetRequestCallback;)V"), new JValue (value));
 				} finally {
 				}
 			}

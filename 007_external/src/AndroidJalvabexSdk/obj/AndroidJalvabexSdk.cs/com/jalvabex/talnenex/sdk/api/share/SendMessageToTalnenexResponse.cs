@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Com.Jalvabex.Talnenex.Sdk.Api.Share {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.jalvabex.talnenex.sdk.api.share']/class[@name='SendMessageToTalnenexResponse']"
 	[global::Android.Runtime.Register ("com/jalvabex/talnenex/sdk/api/share/SendMessageToTalnenexResponse", DoNotGenerateAcw=true)]
-	public class SendMessageToTalnenexResponse : global::Com.Jalvabex.Talnenex.Sdk.Api.Share.BaseResponse {
+	public partial class SendMessageToTalnenexResponse : global::Com.Jalvabex.Talnenex.Sdk.Api.Share.BaseResponse {
 		internal static new IntPtr java_class_handle;
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.jalvabex.talnenex.sdk.api.share']/class[@name='SendMessageToTalnenexResponse']/constructor[@name='SendMessageToTalnenexResponse' and count(parameter)=0]"

@@ -1,0 +1,187 @@
+// Stand-in for android.app dialogs (Mono.Android): a dialog is a window over the activity; showing it
+// reports its texts and buttons, and the host answers it by tapping a button by its text.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Android.Content;
+using Android.Runtime;
+using Android.Views;
+using Android.Widget;
+
+namespace Android.App
+{
+	[Register ("android/app/Dialog", DoNotGenerateAcw = true)]
+	public partial class Dialog : Java.Lang.Object, IDialogInterface
+	{
+		Window? window;
+
+		public Dialog (Context context) { Context = context; }
+		public Dialog (Context context, int themeResId) : this (context) { }
+		protected Dialog (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public Context? Context { get; }
+		internal Activity? Owner => Context as Activity;
+		public virtual Window Window => window ??= new Window (Context!);
+		public bool IsShowing { get; private set; }
+		public bool Cancelable { get; private set; } = true;
+
+		public event EventHandler? CancelEvent;
+		public event EventHandler? DismissEvent;
+		public event EventHandler? ShowEvent;
+
+		public virtual void SetContentView (int layoutResID) => Window.SetContentView (layoutResID);
+		public virtual void SetContentView (View view) => Window.SetContentView (view);
+		public virtual T? FindViewById<T> (int id) where T : View => Window.FindViewById<T> (id);
+		public virtual void SetTitle (string? title) => Title = title;
+		public string? Title { get; set; }
+		public virtual void SetCancelable (bool flag) => Cancelable = flag;
+		public virtual void SetCanceledOnTouchOutside (bool cancel) { }
+
+		protected virtual void OnCreate (Android.OS.Bundle? savedInstanceState) { }
+		bool created;
+
+		public virtual void Show ()
+		{
+			if (!created) {
+				created = true;
+				OnCreate (null);
+			}
+			IsShowing = true;
+			ActivityThread.Shown (this);
+			ShowEvent?.Invoke (this, EventArgs.Empty);
+		}
+
+		public virtual void Dismiss ()
+		{
+			if (!IsShowing)
+				return;
+			IsShowing = false;
+			ActivityThread.Dismissed (this);
+			DismissEvent?.Invoke (this, EventArgs.Empty);
+		}
+
+		public virtual void Cancel ()
+		{
+			if (!Cancelable)
+				return;
+			CancelEvent?.Invoke (this, EventArgs.Empty);
+			Dismiss ();
+		}
+
+		public virtual void Hide () => IsShowing = false;
+
+		/// <summary>Its title and texts, and its buttons in brackets.</summary>
+		public virtual string Describe ()
+		{
+			var parts = new List<string> ();
+			if (!string.IsNullOrEmpty (Title))
+				parts.Add (Title!);
+			foreach (var v in Window.DecorView.Descendants ().Where (v => v.IsShown)) {
+				if (v is Button b)
+					parts.Add ("[" + b.Text + "]");
+				else if (v is TextView t && !string.IsNullOrEmpty (t.Text))
+					parts.Add (t.Text!);
+			}
+			return string.Join (" | ", parts);
+		}
+
+		/// <summary>Taps the button of this dialog that shows <paramref name="text"/>; false if there is none.</summary>
+		public virtual bool Answer (string text)
+		{
+			var b = Window.DecorView.Descendants ().OfType<Button> ().FirstOrDefault (x => x.IsShown && x.Text == text);
+			if (b == null)
+				return false;
+			b.PerformClick ();
+			return true;
+		}
+	}
+
+	[Register ("android/app/AlertDialog", DoNotGenerateAcw = true)]
+	public partial class AlertDialog : Dialog
+	{
+		readonly LinearLayout panel;
+		readonly TextView messageView;
+		readonly LinearLayout buttons;
+
+		protected AlertDialog (Context context) : base (context)
+		{
+			panel = new LinearLayout (context) { Orientation = Orientation.Vertical };
+			messageView = new TextView (context);
+			buttons = new LinearLayout (context);
+			panel.AddView (messageView);
+			panel.AddView (buttons);
+			Window.SetContentView (panel);
+		}
+
+		public virtual void SetMessage (string? message) => messageView.Text = message;
+
+		public virtual void SetButton (int whichButton, string? text, EventHandler<DialogClickEventArgs>? handler)
+		{
+			var b = new Button (Context!) { Text = text };
+			b.Click += (s, e) => {
+				handler?.Invoke (this, new DialogClickEventArgs (whichButton));
+				Dismiss ();
+			};
+			buttons.AddView (b);
+		}
+
+		[Register ("android/app/AlertDialog$Builder", DoNotGenerateAcw = true)]
+		public partial class Builder : Java.Lang.Object
+		{
+			readonly Context context;
+			string? title, message;
+			bool cancelable = true;
+			View? view;
+			readonly List<(int which, string? text, EventHandler<DialogClickEventArgs>? handler)> buttons = new List<(int, string?, EventHandler<DialogClickEventArgs>?)> ();
+			EventHandler? onCancel;
+
+			public Builder (Context context) { this.context = context; }
+			public Builder (Context context, int themeResId) : this (context) { }
+
+			public virtual Builder SetTitle (string? title) { this.title = title; return this; }
+			public virtual Builder SetTitle (int titleId) { title = context.GetString (titleId); return this; }
+			public virtual Builder SetMessage (string? message) { this.message = message; return this; }
+			public virtual Builder SetMessage (int messageId) { message = context.GetString (messageId); return this; }
+			public virtual Builder SetCancelable (bool cancelable) { this.cancelable = cancelable; return this; }
+			public virtual Builder SetView (View view) { this.view = view; return this; }
+			public virtual Builder SetPositiveButton (string? text, EventHandler<DialogClickEventArgs>? handler) { buttons.Add ((-1, text, handler)); return this; }
+			public virtual Builder SetNegativeButton (string? text, EventHandler<DialogClickEventArgs>? handler) { buttons.Add ((-2, text, handler)); return this; }
+			public virtual Builder SetNeutralButton (string? text, EventHandler<DialogClickEventArgs>? handler) { buttons.Add ((-3, text, handler)); return this; }
+			public virtual Builder SetOnCancelListener (EventHandler handler) { onCancel = handler; return this; }
+
+			public virtual AlertDialog Create ()
+			{
+				var d = new AlertDialog (context) { Title = title };
+				d.SetMessage (message);
+				d.SetCancelable (cancelable);
+				if (view != null)
+					d.panel.AddView (view, 1);
+				foreach (var b in buttons)
+					d.SetButton (b.which, b.text, b.handler);
+				if (onCancel != null)
+					d.CancelEvent += onCancel;
+				return d;
+			}
+
+			public virtual AlertDialog Show ()
+			{
+				var d = Create ();
+				d.Show ();
+				return d;
+			}
+		}
+	}
+
+	public enum ProgressDialogStyle { Spinner = 0, Horizontal = 1 }
+
+	[Register ("android/app/ProgressDialog", DoNotGenerateAcw = true)]
+	public partial class ProgressDialog : AlertDialog
+	{
+		public ProgressDialog (Context context) : base (context) { }
+		public virtual void SetProgressStyle (ProgressDialogStyle style) { }
+		public virtual int Progress { get; set; }
+		public virtual int Max { get; set; } = 100;
+		public virtual void SetProgress (int value) => Progress = value;
+		public virtual void SetMax (int max) => Max = max;
+	}
+}

@@ -1,0 +1,200 @@
+// Stand-in for android.hardware (Mono.Android): the camera, the sensors and the fingerprint reader are
+// devices. What they sense comes from the host: a sensor event, the next finger on the reader.
+using System;
+using System.Collections.Generic;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.Hardware
+{
+	[Register ("android/hardware/Camera", DoNotGenerateAcw = true)]
+	public partial class Camera : Java.Lang.Object
+	{
+		protected Camera (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		[Register ("android/hardware/Camera$PreviewCallback", "", "Android.Hardware.Camera/IPreviewCallbackInvoker")]
+		public partial interface IPreviewCallback : IJavaObject, IJavaPeerable
+		{
+			void OnPreviewFrame (byte []? data, Camera? camera);
+		}
+	}
+
+	public enum SensorType { Accelerometer = 1, MagneticField = 2, Orientation = 3, Gyroscope = 4, Light = 5, Proximity = 8, Gravity = 9, LinearAcceleration = 10 }
+	public enum SensorDelay { Fastest = 0, Game = 1, Ui = 2, Normal = 3 }
+	public enum SensorStatus { NoContact = -1, Unreliable = 0, AccuracyLow = 1, AccuracyMedium = 2, AccuracyHigh = 3 }
+
+	[Register ("android/hardware/Sensor", DoNotGenerateAcw = true)]
+	public sealed partial class Sensor : Java.Lang.Object
+	{
+		internal Sensor (SensorType type) { Type = type; }
+		public SensorType Type { get; }
+		public string Name => Type.ToString ();
+	}
+
+	[Register ("android/hardware/SensorEvent", DoNotGenerateAcw = true)]
+	public partial class SensorEvent : Java.Lang.Object
+	{
+		internal SensorEvent (Sensor sensor, float [] values) { Sensor = sensor; Values = values; Timestamp = DateTime.UtcNow.Ticks * 100; }
+		public Sensor Sensor { get; }
+		public IList<float> Values { get; }
+		public long Timestamp { get; }
+		public SensorStatus Accuracy => SensorStatus.AccuracyHigh;
+	}
+
+	[Register ("android/hardware/SensorEventListener", "", "Android.Hardware.ISensorEventListenerInvoker")]
+	public partial interface ISensorEventListener : IJavaObject, IJavaPeerable
+	{
+		void OnAccuracyChanged (Sensor? sensor, [GeneratedEnum] SensorStatus accuracy);
+		void OnSensorChanged (SensorEvent? e);
+	}
+
+	[Register ("android/hardware/SensorManager", DoNotGenerateAcw = true)]
+	public partial class SensorManager : Java.Lang.Object
+	{
+		public const float GravityEarth = 9.80665f;
+		readonly List<(ISensorEventListener listener, Sensor sensor)> listeners = new List<(ISensorEventListener, Sensor)> ();
+
+		public virtual Sensor? GetDefaultSensor (SensorType type) => new Sensor (type);
+		public virtual bool RegisterListener (ISensorEventListener? listener, Sensor? sensor, SensorDelay rate)
+		{
+			if (listener == null || sensor == null)
+				return false;
+			listeners.Add ((listener, sensor));
+			return true;
+		}
+		public virtual void UnregisterListener (ISensorEventListener? listener) => listeners.RemoveAll (l => l.listener == listener);
+		public virtual void UnregisterListener (ISensorEventListener? listener, Sensor? sensor) => listeners.RemoveAll (l => l.listener == listener && (sensor == null || l.sensor.Type == sensor.Type));
+		public int ListenerCount => listeners.Count;
+
+		/// <summary>The sensor senses <paramref name="values"/>: each listener registered for it hears it on the main thread.</summary>
+		public void Sense (SensorType type, params float [] values)
+		{
+			foreach (var (l, s) in listeners.ToArray ())
+				if (s.Type == type)
+					Android.OS.Looper.MainLooper.Post (() => l.OnSensorChanged (new SensorEvent (s, values)));
+		}
+	}
+}
+
+namespace Android.Hardware.Fingerprints
+{
+	public enum FingerprintState { ErrorHwUnavailable = 1, ErrorUnableToProcess = 2, ErrorTimeout = 3, ErrorNoSpace = 4, ErrorCanceled = 5, ErrorLockout = 7, AcquiredGood = 0, AcquiredPartial = 1, AcquiredInsufficient = 2, AcquiredImagerDirty = 3, AcquiredTooSlow = 4, AcquiredTooFast = 5 }
+	[Flags] public enum FingerprintAuthenticationFlags { None = 0 }
+
+	/// <summary>The fingerprint reader. Whether it is there and has fingers enrolled is the device's state; each touch comes from the host.</summary>
+	[Register ("android/hardware/fingerprint/FingerprintManager", DoNotGenerateAcw = true)]
+	public sealed partial class FingerprintManager : Java.Lang.Object
+	{
+		public static bool HardwarePresent { get; set; } = true;
+		public static bool FingersEnrolled { get; set; } = true;
+		AuthenticationCallback? waiting;
+		Android.OS.CancellationSignal? signal;
+
+		public bool IsHardwareDetected => HardwarePresent;
+		public bool HasEnrolledFingerprints => HardwarePresent && FingersEnrolled;
+
+		public void Authenticate (CryptoObject? crypto, Android.OS.CancellationSignal? cancel, FingerprintAuthenticationFlags flags, AuthenticationCallback callback, Android.OS.Handler? handler)
+		{
+			waiting = callback;
+			signal = cancel;
+			if (cancel != null)
+				cancel.CancelEvent += (s, e) => {
+					if (waiting == callback) {
+						waiting = null;
+						callback.OnAuthenticationError (FingerprintState.ErrorCanceled, new Java.Lang.String ("指纹操作已取消。"));
+					}
+				};
+		}
+
+		public bool IsListening => waiting != null;
+
+		/// <summary>A finger touches the reader: it matches an enrolled finger or not; or the reader fails.</summary>
+		public void Touch (bool matches)
+		{
+			var cb = waiting;
+			if (cb == null)
+				return;
+			Android.OS.Looper.MainLooper.Post (() => {
+				if (matches) {
+					waiting = null;
+					cb.OnAuthenticationSucceeded (new AuthenticationResult ());
+				} else
+					cb.OnAuthenticationFailed ();
+			});
+		}
+
+		public void Fail (FingerprintState error, string message)
+		{
+			var cb = waiting;
+			waiting = null;
+			if (cb != null)
+				Android.OS.Looper.MainLooper.Post (() => cb.OnAuthenticationError (error, new Java.Lang.String (message)));
+		}
+
+		[Register ("android/hardware/fingerprint/FingerprintManager$AuthenticationCallback", DoNotGenerateAcw = true)]
+		public abstract partial class AuthenticationCallback : Java.Lang.Object
+		{
+			protected AuthenticationCallback () { }
+			protected AuthenticationCallback (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+			public virtual void OnAuthenticationError ([GeneratedEnum] FingerprintState errorCode, Java.Lang.ICharSequence? errString) { }
+			public virtual void OnAuthenticationFailed () { }
+			public virtual void OnAuthenticationHelp ([GeneratedEnum] FingerprintState helpCode, Java.Lang.ICharSequence? helpString) { }
+			public virtual void OnAuthenticationSucceeded (AuthenticationResult? result) { }
+		}
+
+		[Register ("android/hardware/fingerprint/FingerprintManager$AuthenticationResult", DoNotGenerateAcw = true)]
+		public partial class AuthenticationResult : Java.Lang.Object
+		{
+			public CryptoObject? CryptoObject => null;
+		}
+
+		[Register ("android/hardware/fingerprint/FingerprintManager$CryptoObject", DoNotGenerateAcw = true)]
+		public sealed partial class CryptoObject : Java.Lang.Object { }
+	}
+}
+
+namespace Android.Renderscripts
+{
+	[Register ("android/renderscript/RenderScript", DoNotGenerateAcw = true)]
+	public partial class RenderScript : Java.Lang.Object
+	{
+		public static RenderScript Create (Android.Content.Context ctx) => new RenderScript ();
+		public void Destroy () { }
+	}
+
+	[Register ("android/renderscript/Element", DoNotGenerateAcw = true)]
+	public partial class Element : Java.Lang.Object
+	{
+		public static Element U8_4 (RenderScript rs) => new Element ();
+	}
+
+	[Register ("android/renderscript/Allocation", DoNotGenerateAcw = true)]
+	public partial class Allocation : Java.Lang.Object
+	{
+		internal Android.Graphics.Bitmap Bitmap { get; set; }
+		Allocation (Android.Graphics.Bitmap b) { Bitmap = b; }
+		public static Allocation CreateFromBitmap (RenderScript rs, Android.Graphics.Bitmap b) => new Allocation (b);
+		public void CopyTo (Android.Graphics.Bitmap b) => b.sk = Bitmap.sk.Copy ();
+	}
+
+	[Register ("android/renderscript/ScriptIntrinsicBlur", DoNotGenerateAcw = true)]
+	public sealed partial class ScriptIntrinsicBlur : Java.Lang.Object
+	{
+		float radius = 5;
+		Allocation? input;
+		public static ScriptIntrinsicBlur Create (RenderScript rs, Element e) => new ScriptIntrinsicBlur ();
+		public void SetRadius (float radius) => this.radius = radius;
+		public void SetInput (Allocation ain) => input = ain;
+
+		/// <summary>A Gaussian blur of the input, through Skia.</summary>
+		public void ForEach (Allocation aout)
+		{
+			var src = input!.Bitmap.sk;
+			var dst = new SkiaSharp.SKBitmap (src.Width, src.Height);
+			using (var c = new SkiaSharp.SKCanvas (dst))
+			using (var p = new SkiaSharp.SKPaint { ImageFilter = SkiaSharp.SKImageFilter.CreateBlur (radius, radius) })
+				c.DrawBitmap (src, 0, 0, p);
+			aout.Bitmap = new Android.Graphics.Bitmap (dst);
+		}
+	}
+}

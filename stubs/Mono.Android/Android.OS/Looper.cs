@@ -1,0 +1,166 @@
+// Stand-in for android.os.Looper and Handler (Mono.Android): the main thread's message queue. The host
+// runs the loop; await continuations on the main thread come back to it, as on Android.
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using Android.Runtime;
+
+namespace Android.OS
+{
+	[Register ("android/os/Looper", DoNotGenerateAcw = true)]
+	public sealed partial class Looper : Java.Lang.Object
+	{
+		readonly object gate = new object ();
+		readonly List<(long due, long seq, Action action)> queue = new List<(long, long, Action)> ();
+		long seq;
+		bool quit;
+
+		Looper (System.Threading.Thread thread) { SystemThread = thread; }
+
+		static Looper? mainLooper;
+		[ThreadStatic] static Looper? current;
+
+		public static Looper MainLooper => mainLooper ?? throw new InvalidOperationException ("the main looper is not prepared");
+		public static Looper? MyLooper () => current;
+
+		/// <summary>Makes the calling thread the main thread.</summary>
+		public static void PrepareMainLooper ()
+		{
+			mainLooper = current = new Looper (System.Threading.Thread.CurrentThread);
+			SynchronizationContext.SetSynchronizationContext (new LooperSynchronizationContext (mainLooper));
+		}
+
+		public System.Threading.Thread SystemThread { get; }
+		public Java.Lang.Thread Thread => Java.Lang.Thread.Of (SystemThread);
+		public bool IsCurrentThread => System.Threading.Thread.CurrentThread == SystemThread;
+
+		static long Now => System.Environment.TickCount64;
+
+		internal void Post (Action action, long delayMillis = 0)
+		{
+			lock (gate) {
+				queue.Add ((Now + Math.Max (0, delayMillis), seq++, action));
+				queue.Sort ((a, b) => a.due != b.due ? a.due.CompareTo (b.due) : a.seq.CompareTo (b.seq));
+				Monitor.PulseAll (gate);
+			}
+		}
+
+		internal void Remove (Action action)
+		{
+			lock (gate)
+				queue.RemoveAll (m => m.action == action);
+		}
+
+		bool TryTake (out Action? action, out long wait)
+		{
+			lock (gate) {
+				action = null;
+				wait = queue.Count == 0 ? -1 : Math.Max (0, queue [0].due - Now);
+				if (queue.Count == 0 || wait > 0)
+					return false;
+				action = queue [0].action;
+				queue.RemoveAt (0);
+				return true;
+			}
+		}
+
+		/// <summary>Runs every message that is due now, then returns how long until the next one (-1: none).</summary>
+		public long RunPending ()
+		{
+			long wait;
+			while (TryTake (out var action, out wait))
+				action! ();
+			return wait;
+		}
+
+		/// <summary>Runs messages until the queue has none due within <paramref name="settleMillis"/>, or the time runs out.</summary>
+		public void RunUntilIdle (int settleMillis = 50, int timeoutMillis = 10000)
+		{
+			var end = Now + timeoutMillis;
+			while (Now < end) {
+				long wait = RunPending ();
+				if (wait < 0 || wait > settleMillis) {
+					lock (gate)
+						if (queue.Count == 0 || queue [0].due - Now > settleMillis)
+							Monitor.Wait (gate, settleMillis);
+					if (!HasDue (settleMillis))
+						return;
+				}
+			}
+		}
+
+		bool HasDue (int within)
+		{
+			lock (gate)
+				return queue.Count > 0 && queue [0].due - Now <= within;
+		}
+
+		/// <summary>Runs the loop until Quit.</summary>
+		public void Loop ()
+		{
+			while (!quit) {
+				long wait = RunPending ();
+				lock (gate)
+					if (!quit && (queue.Count == 0 || queue [0].due > Now))
+						Monitor.Wait (gate, wait < 0 ? 100 : (int) Math.Min (wait, 100));
+			}
+		}
+
+		public void Quit ()
+		{
+			lock (gate) {
+				quit = true;
+				Monitor.PulseAll (gate);
+			}
+		}
+
+		sealed class LooperSynchronizationContext : SynchronizationContext
+		{
+			readonly Looper looper;
+			public LooperSynchronizationContext (Looper looper) { this.looper = looper; }
+			public override void Post (SendOrPostCallback d, object? state) => looper.Post (() => d (state));
+			public override void Send (SendOrPostCallback d, object? state)
+			{
+				if (looper.IsCurrentThread)
+					d (state);
+				else {
+					using var done = new ManualResetEventSlim ();
+					looper.Post (() => { try { d (state); } finally { done.Set (); } });
+					done.Wait ();
+				}
+			}
+			public override SynchronizationContext CreateCopy () => this;
+		}
+	}
+
+	[Register ("android/os/Handler", DoNotGenerateAcw = true)]
+	public partial class Handler : Java.Lang.Object
+	{
+		readonly Looper looper;
+
+		public Handler () : this (Looper.MyLooper () ?? Looper.MainLooper) { }
+		public Handler (Looper looper) { this.looper = looper; }
+		public Handler (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { looper = Looper.MainLooper; }
+
+		public Looper Looper => looper;
+		public bool Post (Action action) { looper.Post (action); return true; }
+		public bool Post (Java.Lang.IRunnable r) { looper.Post (r.Run); return true; }
+		public bool PostDelayed (Action action, long delayMillis) { looper.Post (action, delayMillis); return true; }
+		public bool PostDelayed (Java.Lang.IRunnable r, long delayMillis) { looper.Post (r.Run, delayMillis); return true; }
+		public void RemoveCallbacks (Action action) => looper.Remove (action);
+
+		public bool SendMessage (Message msg) { looper.Post (() => HandleMessage (msg)); return true; }
+		public bool SendEmptyMessage (int what) => SendMessage (new Message { What = what });
+		public bool SendEmptyMessageDelayed (int what, long delayMillis) { looper.Post (() => HandleMessage (new Message { What = what }), delayMillis); return true; }
+		public virtual void HandleMessage (Message msg) { }
+	}
+
+	[Register ("android/os/Message", DoNotGenerateAcw = true)]
+	public sealed partial class Message : Java.Lang.Object
+	{
+		public int What { get; set; }
+		public int Arg1 { get; set; }
+		public int Arg2 { get; set; }
+		public Java.Lang.Object? Obj { get; set; }
+	}
+}

@@ -1,0 +1,170 @@
+// Stand-in for android.view.animation (Mono.Android): an animation has no frames here; it runs for its
+// duration on the main looper and then ends, so the app's end handlers run as on a device.
+using System;
+using Android.Content;
+using Android.Runtime;
+
+namespace Android.Views.Animations
+{
+	[Register ("android/view/animation/Interpolator", "", "Android.Views.Animations.IInterpolatorInvoker")]
+	public partial interface IInterpolator : IJavaObject, Java.Interop.IJavaPeerable { }
+
+	[Register ("android/view/animation/LinearInterpolator", DoNotGenerateAcw = true)]
+	public partial class LinearInterpolator : Java.Lang.Object, IInterpolator { }
+
+	[Register ("android/view/animation/AccelerateDecelerateInterpolator", DoNotGenerateAcw = true)]
+	public partial class AccelerateDecelerateInterpolator : Java.Lang.Object, IInterpolator { }
+
+	[Register ("android/view/animation/Animation", DoNotGenerateAcw = true)]
+	public abstract partial class Animation : Java.Lang.Object, Java.Lang.ICloneable
+	{
+		protected Animation () { }
+		protected Animation (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public const int Infinite = -1;
+		public virtual long Duration { get; set; }
+		public virtual long StartOffset { get; set; }
+		public virtual IInterpolator? Interpolator { get; set; }
+		public virtual bool FillAfter { get; set; }
+		public virtual bool FillBefore { get; set; }
+		public virtual int RepeatCount { get; set; }
+		public virtual RepeatMode RepeatMode { get; set; }
+		public bool HasStarted { get; private set; }
+		public bool HasEnded { get; private set; }
+		public event EventHandler<AnimationStartEventArgs>? AnimationStart;
+		public event EventHandler<AnimationEndEventArgs>? AnimationEnd;
+		public event EventHandler<AnimationRepeatEventArgs>? AnimationRepeat;
+		public virtual void SetAnimationListener (IAnimationListener? listener) => this.listener = listener;
+		IAnimationListener? listener;
+
+		public virtual void Cancel () => ended = true;
+		public virtual void Reset () { HasStarted = HasEnded = false; }
+		bool ended;
+
+		/// <summary>Starts on a view: start now, end after the duration (never, when it repeats forever).</summary>
+		internal void Run (View view)
+		{
+			ended = false;
+			HasStarted = true;
+			listener?.OnAnimationStart (this);
+			AnimationStart?.Invoke (this, new AnimationStartEventArgs (this));
+			if (RepeatCount == Infinite)
+				return;
+			Android.OS.Looper.MainLooper.Post (() => {
+				if (ended || view.Animation != this)
+					return;
+				HasEnded = true;
+				listener?.OnAnimationEnd (this);
+				AnimationEnd?.Invoke (this, new AnimationEndEventArgs (this));
+			}, StartOffset + Duration * (RepeatCount + 1));
+		}
+
+		[Register ("android/view/animation/Animation$AnimationListener", "", "Android.Views.Animations.Animation/IAnimationListenerInvoker")]
+		public partial interface IAnimationListener : IJavaObject, Java.Interop.IJavaPeerable
+		{
+			void OnAnimationEnd (Animation? animation);
+			void OnAnimationRepeat (Animation? animation);
+			void OnAnimationStart (Animation? animation);
+		}
+
+		public partial class AnimationStartEventArgs : EventArgs { public AnimationStartEventArgs (Animation animation) { Animation = animation; } public Animation Animation { get; } }
+		public partial class AnimationEndEventArgs : EventArgs { public AnimationEndEventArgs (Animation animation) { Animation = animation; } public Animation Animation { get; } }
+		public partial class AnimationRepeatEventArgs : EventArgs { public AnimationRepeatEventArgs (Animation animation) { Animation = animation; } public Animation Animation { get; } }
+	}
+
+	public enum RepeatMode { Restart = 1, Reverse = 2 }
+	public enum Dimension { Absolute = 0, RelativeToSelf = 1, RelativeToParent = 2 }
+
+	[Register ("android/view/animation/AlphaAnimation", DoNotGenerateAcw = true)]
+	public partial class AlphaAnimation : Animation
+	{
+		public AlphaAnimation (float fromAlpha, float toAlpha) { FromAlpha = fromAlpha; ToAlpha = toAlpha; }
+		public float FromAlpha { get; }
+		public float ToAlpha { get; }
+	}
+
+	[Register ("android/view/animation/ScaleAnimation", DoNotGenerateAcw = true)]
+	public partial class ScaleAnimation : Animation
+	{
+		public ScaleAnimation (float fromX, float toX, float fromY, float toY) { }
+		public ScaleAnimation (float fromX, float toX, float fromY, float toY, Dimension pivotXType, float pivotXValue, Dimension pivotYType, float pivotYValue) { }
+	}
+
+	[Register ("android/view/animation/TranslateAnimation", DoNotGenerateAcw = true)]
+	public partial class TranslateAnimation : Animation
+	{
+		public TranslateAnimation (float fromXDelta, float toXDelta, float fromYDelta, float toYDelta) { }
+		public TranslateAnimation (Dimension fromXType, float fromXValue, Dimension toXType, float toXValue, Dimension fromYType, float fromYValue, Dimension toYType, float toYValue) { }
+	}
+
+	[Register ("android/view/animation/RotateAnimation", DoNotGenerateAcw = true)]
+	public partial class RotateAnimation : Animation
+	{
+		public RotateAnimation (float fromDegrees, float toDegrees) { }
+		public RotateAnimation (float fromDegrees, float toDegrees, Dimension pivotXType, float pivotXValue, Dimension pivotYType, float pivotYValue) { }
+	}
+
+	[Register ("android/view/animation/AnimationSet", DoNotGenerateAcw = true)]
+	public partial class AnimationSet : Animation
+	{
+		public AnimationSet (bool shareInterpolator) { }
+		public void AddAnimation (Animation a) => Duration = Math.Max (Duration, a.Duration + a.StartOffset);
+	}
+
+	[Register ("android/view/animation/AnimationUtils", DoNotGenerateAcw = true)]
+	public partial class AnimationUtils : Java.Lang.Object
+	{
+		/// <summary>An animation of res/anim: its duration, offset and repeat count come from the XML.</summary>
+		public static Animation LoadAnimation (Context context, int id)
+		{
+			var name = Android.Content.Res.ResourceTable.Lookup (id) is ("anim", string n) ? n : throw new Android.Content.Res.Resources.NotFoundException ($"Resource ID #0x{id:x}");
+			var root = Android.Content.Res.ResourceTable.Xml ($"anim/{name}.xml")?.Root ?? throw new Android.Content.Res.Resources.NotFoundException ($"anim/{name}.xml");
+			System.Xml.Linq.XNamespace a = "http://schemas.android.com/apk/res/android";
+			Animation anim = root.Name.LocalName switch {
+				"alpha" => new AlphaAnimation (0, 1),
+				"scale" => new ScaleAnimation (1, 1, 1, 1),
+				"rotate" => new RotateAnimation (0, 0),
+				"set" => new AnimationSet (true),
+				_ => new TranslateAnimation (0, 0, 0, 0),
+			};
+			long Attr (System.Xml.Linq.XElement e, string n) => long.TryParse ((string?) e.Attribute (a + n), out var v) ? v : 0;
+			anim.Duration = root.Name.LocalName == "set" ? 0 : Attr (root, "duration");
+			anim.StartOffset = Attr (root, "startOffset");
+			anim.RepeatCount = (string?) root.Attribute (a + "repeatCount") == "infinite" ? Animation.Infinite : (int) Attr (root, "repeatCount");
+			if (anim is AnimationSet set)
+				foreach (var child in root.Elements ())
+					set.AddAnimation (new TranslateAnimation (0, 0, 0, 0) { Duration = Attr (child, "duration"), StartOffset = Attr (child, "startOffset") });
+			return anim;
+		}
+	}
+}
+
+namespace Android.Views.InputMethods
+{
+	[Flags] public enum ShowFlags { Implicit = 1, Forced = 2 }
+	[Flags] public enum HideSoftInputFlags { None = 0, ImplicitOnly = 1, NotAlways = 2 }
+
+	[Register ("android/view/inputmethod/InputMethodManager", DoNotGenerateAcw = true)]
+	public partial class InputMethodManager : Java.Lang.Object
+	{
+		/// <summary>Whether the soft keyboard is up (the host sees it).</summary>
+		public bool IsActive { get; private set; }
+		public bool ShowSoftInput (View? view, ShowFlags flags) { IsActive = true; return true; }
+		public bool HideSoftInputFromWindow (Android.OS.IBinder? windowToken, HideSoftInputFlags flags) { IsActive = false; return true; }
+		public bool HideSoftInputFromWindow (Android.OS.IBinder? windowToken, int flags) => HideSoftInputFromWindow (windowToken, (HideSoftInputFlags) flags);
+		public void ToggleSoftInput (ShowFlags showFlags, HideSoftInputFlags hideFlags) => IsActive = !IsActive;
+	}
+
+	public enum ImeAction { Done = 6, Go = 2, Next = 5, Search = 3, Send = 4 }
+}
+
+namespace Android.Views.Accessibility
+{
+	public enum EventTypes { ViewClicked = 1, ViewFocused = 8 }
+
+	[Register ("android/view/accessibility/AccessibilityEvent", DoNotGenerateAcw = true)]
+	public sealed partial class AccessibilityEvent : Java.Lang.Object
+	{
+		public EventTypes EventType { get; set; }
+	}
+}
