@@ -8,9 +8,7 @@ using Android.Webkit;
 using Android.Widget;
 using Android.Graphics;
 using Android.Content;
-using weldavan.Resources;
 using weldavan.core.controller;
-using weldavan.core.helper;
 
 namespace weldavan.android.ui
 {

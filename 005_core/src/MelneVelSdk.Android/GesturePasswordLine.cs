@@ -11,7 +11,6 @@ using Android.Graphics;
 using Android.Content;
 using weldavan.core.controller;
 using System.Linq;
-using weldavan.Resources;
 
 namespace weldavan.android.ui
 {

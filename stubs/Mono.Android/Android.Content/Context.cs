@@ -392,6 +392,7 @@ namespace Android.Content.PM
 			var ns = Res.ResourceTable.AndroidNs;
 			return new PackageInfo {
 				PackageName = packageName,
+				Signatures = (flags & PackageInfoFlags.Signatures) != 0 ? new [] { new Signature (System.Text.Encoding.UTF8.GetBytes ("CN=" + packageName)) } : null,
 				VersionName = (string?) m.Attribute (ns + "versionName"),
 				VersionCode = int.TryParse ((string?) m.Attribute (ns + "versionCode"), out var c) ? c : 0,
 			};
@@ -412,6 +413,17 @@ namespace Android.Content.PM
 		public string? PackageName { get; set; }
 		public string? VersionName { get; set; }
 		public int VersionCode { get; set; }
+		public Signature []? Signatures { get; set; }
+	}
+
+	/// <summary>The app's signing certificate. Nothing signs the app here: the certificate stands for its package name.</summary>
+	[Register ("android/content/pm/Signature", DoNotGenerateAcw = true)]
+	public partial class Signature : Java.Lang.Object
+	{
+		readonly byte [] bytes;
+		public Signature (byte [] signature) { bytes = signature; }
+		public byte [] ToByteArray () => (byte []) bytes.Clone ();
+		public string ToCharsString () => Convert.ToHexString (bytes).ToLowerInvariant ();
 	}
 }
 

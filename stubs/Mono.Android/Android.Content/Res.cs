@@ -123,6 +123,7 @@ namespace Android.Content.Res
 
 		public virtual Android.Util.DisplayMetrics DisplayMetrics { get; } = new Android.Util.DisplayMetrics ();
 		public virtual Configuration Configuration { get; } = new Configuration ();
+		public virtual AssetManager Assets { get; } = new AssetManager ();
 
 		public virtual string GetString (int id)
 			=> ResourceTable.Lookup (id) is ("string", string name) ? ResourceTable.StringValue (name) ?? name : throw new NotFoundException ($"String resource ID #0x{id:x}");

@@ -7,9 +7,11 @@ using Android.Runtime;
 namespace Android.Net
 {
 	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
-	public abstract partial class Uri : Java.Lang.Object
+	public abstract partial class Uri : Java.Lang.Object, Android.OS.IParcelable
 	{
 		protected Uri () { }
+		public int DescribeContents () => 0;
+		public void WriteToParcel (Android.OS.Parcel dest, Android.OS.ParcelableWriteFlags flags) { }
 		public static Uri Parse (string uriString) => new StringUri (uriString);
 		public static Uri FromFile (Java.IO.File file) => new StringUri ("file://" + file.AbsolutePath);
 		public static Uri Empty { get; } = new StringUri ("");

@@ -68,9 +68,21 @@ namespace Android.OS
 		public long RunPending ()
 		{
 			long wait;
-			while (TryTake (out var action, out wait))
+			while (TryTake (out var action, out wait)) {
 				action! ();
+				LastActive = Now;
+			}
 			return wait;
+		}
+
+		/// <summary>When the loop last ran a message (Environment.TickCount64).</summary>
+		public long LastActive { get; private set; }
+
+		/// <summary>How long until the next message is due (-1: none queued).</summary>
+		public long NextDue ()
+		{
+			lock (gate)
+				return queue.Count == 0 ? -1 : Math.Max (0, queue [0].due - Now);
 		}
 
 		/// <summary>Runs messages until the queue has none due within <paramref name="settleMillis"/>, or the time runs out.</summary>

@@ -407,3 +407,12 @@ namespace Android.Support.V4.View
 		}
 	}
 }
+
+namespace Android.Support.V4.Graphics
+{
+	[Register ("android/support/v4/graphics/ColorUtils", DoNotGenerateAcw = true)]
+	public sealed partial class ColorUtils : Java.Lang.Object
+	{
+		public static int SetAlphaComponent (int color, int alpha) => (color & 0x00FFFFFF) | (alpha << 24);
+	}
+}

@@ -60,6 +60,7 @@ namespace Java.Lang
 		public T []? ToArray<T> () => (T []?) JniBridge.Convert (JniBridge.Resolve (handle), typeof (T []));
 		public Class Class => (Class) JniBridge.GetObject (JniBridge.FindClass (JniBridge.ClassNameOf (handle)), typeof (Class))!;
 		public static explicit operator Object [] (Object value) => value.ToArray<Object> ()!;
+		public static explicit operator Object (Object [] value) => (Object) JniBridge.GetObject (JniBridge.HandleOf (JniBridge.ArrayToJava (value)), typeof (Object))!;
 
 		public static implicit operator Object (string value) => new String (value);
 		public static implicit operator Object (int value) => new Integer (value);

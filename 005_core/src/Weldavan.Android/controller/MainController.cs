@@ -5,8 +5,6 @@ using Android.OS;
 using weldavan.biz;
 using weldavan.common.utils;
 using weldavan.core.entity;
-using weldavan.core.entity.parameter;
-using weldavan.core.entityExt;
 using weldavan.core.utils;
 
 namespace weldavan.core.controller

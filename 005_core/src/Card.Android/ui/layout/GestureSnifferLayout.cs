@@ -10,8 +10,6 @@ using Android.Content.Res;
 using Android.Graphics;
 using weldavan.core.controller;
 using weldavan.core.entity;
-using weldavan.android.common.tools;
-using weldavan.core.services.tracksubmit;
 
 
 using Android.Support.V4.View;

@@ -14,8 +14,6 @@ using Android.Views.Animations;
 using Android.Widget;
 using weldavan.core.controller;
 using weldavan.core.entity;
-using weldavan.android.common.tools;
-using weldavan.core.services.tracksubmit;
 using Android.Views.InputMethods;
 using weldavan.core.utils;
 using weldavan.common.utils;
@@ -599,6 +597,11 @@ namespace weldavan.android.ui
                 giftView.Owner = this;
                 return giftView;
             }
+        }
+
+        public IKeyChainView KeyChainView
+        {
+            get { return null; }
         }
 
         #endregion

@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Com.Alipay.Share.Sdk.Openapi {
 	[Register ("com/alipay/share/sdk/openapi/APAPIFactory", DoNotGenerateAcw = true)]
-	public class APAPIFactory : Java.Lang.Object {
+	public partial class APAPIFactory : Java.Lang.Object {
 		internal static IntPtr java_class_handle;
 		static IntPtr id_createZFBApi_Landroid_content_Context_Ljava_lang_String_;
 		static IntPtr id_createZFBApi_Landroid_content_Context_Ljava_lang_String_Z;

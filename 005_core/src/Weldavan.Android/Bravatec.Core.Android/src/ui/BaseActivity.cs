@@ -21,6 +21,8 @@ namespace weldavan.android.ui
 
         public weldavan.core.controller.ControllerBase Controller { get; set; }
 
+        public bool IsVisible { get; private set; }
+
         public BaseActivity()
             :base()
         {
@@ -43,6 +45,7 @@ namespace weldavan.android.ui
         protected override void OnPause()
         {
             log.Debug("OnPause");
+            IsVisible = false;
             base.OnPause();
         }
 
@@ -91,6 +94,7 @@ namespace weldavan.android.ui
         {
             log.Debug("OnResume");
             base.OnResume();
+            IsVisible = true;
             if(this.Controller != null)
             {
                 this.Controller.OnViewAppear(this);

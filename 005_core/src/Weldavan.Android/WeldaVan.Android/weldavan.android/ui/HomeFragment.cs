@@ -51,7 +51,6 @@ using Java.Text;
 using Java.Util;
 using Java.IO;
 using System.Timers;
-using weldavan.core.entity.task;
 using Java.Lang;
 using Android.Support.V4.Graphics;
 
@@ -1687,6 +1686,14 @@ namespace weldavan.android.ui
         public string GetPushId(string deviceId)
         {
             return deviceId;
+        }
+
+        public void IsServiceRun()
+        {
+        }
+
+        public void RegisteredAlarmManager()
+        {
         }
 
         public void GoToPrePage()

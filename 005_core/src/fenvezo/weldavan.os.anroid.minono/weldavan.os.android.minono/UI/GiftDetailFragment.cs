@@ -2,7 +2,6 @@ using Android.OS;
 using Android.Views;
 using System;
 
-using ExtendOpenShare;
 using Android.Content.PM;
 using Android.Content;
 using Android.Runtime;

@@ -5,8 +5,6 @@ using Android.Widget;
 using Newtonsoft.Json;
 using System;
 using weldavan.android.ui.util;
-using weldavan.biz.comm;
-using weldavan.biz.entity;
 using weldavan.core.controller;
 using weldavan.core.entity;
 using ZXing;

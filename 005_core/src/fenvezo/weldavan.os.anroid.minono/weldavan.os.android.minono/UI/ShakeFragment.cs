@@ -1,4 +1,3 @@
-using ExtendOpenShare;
 using Android.Graphics;
 using Android.Hardware;
 using Android.OS;

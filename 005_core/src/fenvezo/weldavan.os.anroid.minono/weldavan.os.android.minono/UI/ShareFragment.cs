@@ -1,5 +1,4 @@
-using ExtendOpenShare;
-using Com.Tencent.MM.Sdk.Constants;
+using static weldavan.android.ExtendOpenShare;
 using Com.Tencent.MM.Sdk.Modelmsg;
 using Com.Tencent.MM.Sdk.Openapi;
 using Android.Content;
@@ -51,7 +50,7 @@ namespace weldavan.android.ui
             btn_close = view.FindViewById<Button>(Resource.Id.btn_goback);
             
             ExtendOpenShare.OSMessage msg = new OSMessage();
-            ExtendOpenShare.ExtendOpenShare OpenShare = new ExtendOpenShare.ExtendOpenShare(Activity, msg);
+            ExtendOpenShare OpenShare = new ExtendOpenShare(Activity, msg);
             imgShareQQ.Click += delegate
             {
                 Controller.Close();
@@ -95,7 +94,7 @@ namespace weldavan.android.ui
             {
                 Controller.Close();
                 msg = new OSMessage();
-                OpenShare = new ExtendOpenShare.ExtendOpenShare(Activity, msg);
+                OpenShare = new ExtendOpenShare(Activity, msg);
                 msg.BmpImg = BitmapFactory.DecodeResource(Resources, Resource.Mipmap.share_management_600);
                 msg.TargetUrl = Controller.OtherPamas.shareUrl;
                 msg.Title = Controller.OtherPamas.shareTitle;

@@ -1,14 +1,7 @@
 using System;
 using System.Collections.Generic;
 using weldavan.core;
-using weldavan.domain.bizqueryservice;
-using weldavan.domain.entity.request;
-using weldavan.domain.entity.response;
-using weldavan.domain.bizservice;
-using weldavan.domain.faceapi;
 using weldavan.core.entity;
-using weldavan.core.service.gestureurl;
-using weldavan.core.service.fundurl;
 using weldavan.core.utils;
 
 namespace weldavan.core.controller

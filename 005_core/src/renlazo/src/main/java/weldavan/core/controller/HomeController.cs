@@ -16,10 +16,7 @@ using Newtonsoft.Json;
 
 using weldavan.common.entity;
 using weldavan.core.entity;
-using weldavan.core.services;
 using weldavan.core.utils;
-using weldavan.core.utils.GesturePassword;
-using weldavan.core.utils.Json;
 using System.Reflection;
 
 namespace weldavan.core.controller
@@ -338,11 +335,11 @@ namespace weldavan.core.controller
 				MainController.getInstance ().Exit (exitCode);
 			} else if ("quryFingerPrintPassword".Equals(funcName)){
 				QuryFingerPrintPassword(callParams, callBack);
-			} else if ("setFingerPrintPassword ".Equals(funcName)){
+			} else if ("setFingerPrintPassword".Equals(funcName)){
 				SetFingerPrintPassword(callParams, callBack);
-			} else if ("checkFingerPrintPassword ".Equals(funcName)){
+			} else if ("checkFingerPrintPassword".Equals(funcName)){
 				CheckFingerPrintPassword(callParams, callBack);
-			} else if ("clearFingerPrintPassword ".Equals(funcName)){
+			} else if ("clearFingerPrintPassword".Equals(funcName)){
 				ClearFingerPrintPassword(callParams, callBack);
 			} else if ("setGesturePassword".Equals(funcName)){
 				SetGesturePassword(callParams, callBack);
@@ -677,6 +674,30 @@ namespace weldavan.core.controller
 			string retCode = callBack + "('" + result + "');";
 			Debug (retCode);
 			HomeView.ExecJs (retCode);
+		}
+
+		public void SetFingerPrintPassword(Dictionary<string, string> callPrams, string callBack)
+		{
+			var otherParams = new FingerPrintController.OtherParams ();
+			otherParams.cancelFingerPrintDelegate = CancelFingerPrintCallBack;
+			otherParams.setNewPasswordFinishDelegate = SetFingerPrintCallBack;
+			GlobalData.Instance.showGesturePassword = true;
+			GlobalNotifyEvent (this, new GlobalEventFunctionArgs (GlobalEventEnum.Function_Start,"004",otherParams));
+		}
+
+		public void CheckFingerPrintPassword(Dictionary<string, string> callPrams, string callBack)
+		{
+			var otherParams = new FingerPrintController.OtherParams ();
+			otherParams.cancelFingerPrintDelegate = CancelFingerPrintCallBack;
+			otherParams.checkFingerPrintFinishDelegate = CheckFingerPrintCallBack;
+			GlobalData.Instance.showGesturePassword = true;
+			GlobalNotifyEvent (this, new GlobalEventFunctionArgs (GlobalEventEnum.Function_Start,"004",otherParams));
+		}
+
+		public void ClearFingerPrintPassword(Dictionary<string, string> callPrams, string callBack)
+		{
+			CloseFingerPrint (callPrams, callBack);
+			fundBiz.SaveOptions ();
 		}
 
 		public void Scan(Dictionary<string, string> callParams, string callBack) 

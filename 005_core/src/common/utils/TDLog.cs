@@ -1,0 +1,45 @@
+using System;
+using System.Threading;
+
+namespace weldavan.common.utils
+{
+    /// <summary>
+    /// 具名日志：每行带时间、级别和名称；日志级别含 threadExcutedLog 时再带上执行线程号。
+    /// </summary>
+    public class TDLog
+    {
+        private readonly string name;
+        private readonly uint logLevel;
+
+        public TDLog(string name, uint logLevel)
+        {
+            this.name = name;
+            this.logLevel = logLevel;
+        }
+
+        public void Debug(string message)
+        {
+            Write("DEBUG", message);
+        }
+
+        public void Error(string message)
+        {
+            Write("ERROR", message);
+        }
+
+        public void Error(string message, Exception exception)
+        {
+            Write("ERROR", message + Environment.NewLine + exception);
+        }
+
+        private void Write(string level, string message)
+        {
+            string line = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff") + " [" + level + "] ";
+            if ((logLevel & (uint)weldavan.core.services.common.enums.LogLevelType.threadExcutedLog) != 0)
+            {
+                line += "[thread " + Thread.CurrentThread.ManagedThreadId + "] ";
+            }
+            Console.WriteLine(line + name + ": " + message);
+        }
+    }
+}

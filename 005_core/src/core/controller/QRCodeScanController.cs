@@ -1,0 +1,31 @@
+namespace weldavan.core.controller
+{
+    ///<summary>
+    ///扫一扫：把扫描结果交给 H5 主页控制器回调页面。
+    ///</summary>
+    public class QRCodeScanController : BaseController<IQRCodeScanView>
+    {
+        public override string FuncCode
+        {
+            get { return "003"; }
+        }
+
+        public override string Title
+        {
+            get { return "扫一扫"; }
+        }
+
+        public void Scan(string text)
+        {
+            HomeController homeController = MainController.getInstance().GetExistController("001") as HomeController;
+            if (homeController != null)
+            {
+                homeController.ScanSuccussCallBack(this, text);
+            }
+            else
+            {
+                Close();
+            }
+        }
+    }
+}
