@@ -146,7 +146,6 @@ namespace Android.App
 		{
 			if (!dialogs.Contains (d))
 				dialogs.Add (d);
-			Report ("dialog: " + d.Describe ());
 		}
 
 		internal static void Dismissed (Dialog d) => dialogs.Remove (d);

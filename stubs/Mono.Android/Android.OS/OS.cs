@@ -112,6 +112,17 @@ namespace Android.OS
 		public PersistableBundle () { }
 	}
 
+	/// <summary>The device's system properties (a hidden API the app reaches by reflection).</summary>
+	[Register ("android/os/SystemProperties", DoNotGenerateAcw = true)]
+	public sealed partial class SystemProperties : Java.Lang.Object
+	{
+		/// <summary>A device as shipped: not rooted (ro.secure=1).</summary>
+		public static Dictionary<string, string> Values { get; } = new Dictionary<string, string> { ["ro.secure"] = "1", ["ro.debuggable"] = "0" };
+		public static string Get (string key) => Values.TryGetValue (key, out var v) ? v : "";
+		public static string Get (string key, string def) => Values.TryGetValue (key, out var v) ? v : def;
+		public static void Set (string key, string val) => Values [key] = val;
+	}
+
 	public enum BuildVersionCodes { Base = 1, Lollipop = 21, M = 23, N = 24, O = 26, P = 28, Q = 29 }
 
 	[Register ("android/os/Build", DoNotGenerateAcw = true)]

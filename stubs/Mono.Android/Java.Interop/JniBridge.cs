@@ -221,8 +221,25 @@ namespace Java.Interop
 		static Dictionary<string, List<Type>>? bound;
 		static int scannedAssemblies;
 
+		static bool Ours (Assembly a) => !a.IsDynamic && !a.FullName!.StartsWith ("System") && !a.FullName.StartsWith ("Microsoft") && !a.FullName.StartsWith ("xunit") && !a.FullName.StartsWith ("netstandard") && !a.FullName.StartsWith ("mscorlib");
+
+		/// <summary>Loads the assemblies the app's assemblies reference, so their Java-side stand-ins are found.</summary>
+		static void LoadReferences ()
+		{
+			var seen = new HashSet<string> (AppDomain.CurrentDomain.GetAssemblies ().Select (a => a.GetName ().Name!));
+			var todo = new Queue<Assembly> (AppDomain.CurrentDomain.GetAssemblies ().Where (Ours));
+			while (todo.Count > 0)
+				foreach (var r in todo.Dequeue ().GetReferencedAssemblies ()) {
+					if (!seen.Add (r.Name!) || r.Name!.StartsWith ("System") || r.Name.StartsWith ("Microsoft"))
+						continue;
+					try { todo.Enqueue (Assembly.Load (r)); } catch (System.IO.IOException) { } catch (BadImageFormatException) { }
+				}
+		}
+
 		static void Scan ()
 		{
+			if (javaSide == null)
+				LoadReferences ();
 			var assemblies = AppDomain.CurrentDomain.GetAssemblies ();
 			lock (gate) {
 				if (javaSide != null && scannedAssemblies == assemblies.Length)
@@ -230,7 +247,7 @@ namespace Java.Interop
 				var js = new Dictionary<string, Type> ();
 				var bt = new Dictionary<string, List<Type>> ();
 				foreach (var asm in assemblies) {
-					if (asm.IsDynamic || asm.FullName!.StartsWith ("System") || asm.FullName.StartsWith ("Microsoft") || asm.FullName.StartsWith ("xunit"))
+					if (!Ours (asm))
 						continue;
 					Type[] types;
 					try { types = asm.GetTypes (); } catch (ReflectionTypeLoadException ex) { types = ex.Types.Where (t => t != null).ToArray ()!; }

@@ -90,7 +90,7 @@ namespace weldavan.core.controller
             
             this.PrepareUiData();
 
-            GlobalData.Instance.JsonUrl = "https://app.client.example/mob/client/";
+            GlobalData.Instance.JsonUrl = System.Environment.GetEnvironmentVariable("WELDAVAN_CONFIG_URL") ?? "https://app.client.example/mob/client/";
         }
 
         public override void OnViewAppear(IBaseView view)

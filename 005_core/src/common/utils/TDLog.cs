@@ -4,7 +4,7 @@ using System.Threading;
 namespace weldavan.common.utils
 {
     /// <summary>
-    /// 具名日志：每行带时间、级别和名称；日志级别含 threadExcutedLog 时再带上执行线程号。
+    /// 具名日志（写入 logcat）：每行带时间和级别；日志级别含 threadExcutedLog 时再带上执行线程号。
     /// </summary>
     public class TDLog
     {
@@ -39,7 +39,14 @@ namespace weldavan.common.utils
             {
                 line += "[thread " + Thread.CurrentThread.ManagedThreadId + "] ";
             }
-            Console.WriteLine(line + name + ": " + message);
+            if (level == "ERROR")
+            {
+                Android.Util.Log.Error(name, line + message);
+            }
+            else
+            {
+                Android.Util.Log.Debug(name, line + message);
+            }
         }
     }
 }
