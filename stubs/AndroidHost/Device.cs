@@ -38,8 +38,14 @@ namespace AndroidHost
 				} finally {
 					ready.Set ();
 				}
-				if (failed == null)
+				if (failed != null)
+					return;
+				try {
 					looper!.Loop ();
+				} catch (System.Exception e) {
+					Crash = e;
+					ActivityThread.Report ("the app crashed: " + e);
+				}
 			}) { Name = "main", IsBackground = true };
 			main.Start ();
 			ready.Wait ();
@@ -47,16 +53,23 @@ namespace AndroidHost
 				throw new InvalidOperationException ("the app did not start: " + failed, failed);
 		}
 
+		/// <summary>What ended the app's main thread, when it crashed.</summary>
+		public System.Exception? Crash { get; private set; }
+
 		/// <summary>Runs <paramref name="action"/> on the main thread and waits for it.</summary>
 		public T On<T> (Func<T> action)
 		{
+			if (Crash != null)
+				throw new InvalidOperationException ("the app has crashed");
 			T result = default!;
 			System.Exception? error = null;
 			using var done = new ManualResetEventSlim ();
 			new Handler (looper!).Post (() => {
 				try { result = action (); } catch (System.Exception e) { error = e; } finally { done.Set (); }
 			});
-			done.Wait ();
+			while (!done.Wait (100))
+				if (Crash != null)
+					throw new InvalidOperationException ("the app has crashed");
 			if (error != null)
 				throw new InvalidOperationException (error.Message, error);
 			return result;
@@ -92,7 +105,7 @@ namespace AndroidHost
 		// ---- what the user sees ----
 
 		/// <summary>The screen as text: the top activity's shown views with ids or texts, then the open dialogs.</summary>
-		public string Screen () => On (() => {
+		public string Screen () => Crash != null ? "(the app has crashed)\n" : On (() => {
 			var sb = new StringBuilder ();
 			var top = ActivityThread.TopActivity;
 			if (top == null)
@@ -121,8 +134,13 @@ namespace AndroidHost
 				Button b => "[" + b.Text + "]",
 				TextView t when !string.IsNullOrEmpty (t.Text) => "\"" + t.Text + "\"",
 				ProgressBar p => "progress=" + p.Progress,
+				ImageView i when i.Drawable != null => "image=" + i.Drawable,
 				_ => null,
 			};
+			if (v.Background is Android.Graphics.Drawables.ColorDrawable c)
+				what = (what == null ? "" : what + " ") + "color=" + c.Color;
+			else if (v.Background is Android.Graphics.Drawables.ResourceDrawable r && id != null)
+				what = (what == null ? "" : what + " ") + "bg=" + r;
 			if (id == null && what == null)
 				return;
 			sb.Append ("  ");
@@ -172,6 +190,21 @@ namespace AndroidHost
 		});
 
 		public void Back () => On (ActivityThread.PressBack);
+		public void Home () => On (ActivityThread.PressHome);
+		public void Reopen () => On (ActivityThread.Reopen);
+
+		Android.Webkit.WebView Page => (ActivityThread.TopActivity?.Window.DecorView.Descendants () ?? Enumerable.Empty<View> ())
+			.OfType<Android.Webkit.WebView> ().LastOrDefault (w => w.IsShown) ?? throw new InvalidOperationException ("no web page on the screen");
+
+		/// <summary>The page navigates to a URL, as a link or a script would.</summary>
+		public void Navigate (string url) => On (() => Page.Navigate (url));
+
+		/// <summary>The page's script calls window.<paramref name="name"/>.<paramref name="method"/>(args).</summary>
+		public object? Script (string name, string method, string [] args)
+		{
+			var page = On (() => Page);
+			return page.CallJavascriptInterface (name, method, args);
+		}
 
 		/// <summary>A finger moves over a view: down at the first point, through the others, up at the last (view coordinates).</summary>
 		public void Touch (string idName, IList<(float x, float y)> path) => On (() => {

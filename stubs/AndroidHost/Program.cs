@@ -15,6 +15,12 @@ namespace AndroidHost
   type <id> <text>       type text into a text field
   answer <text>          tap the open dialog's button that shows this text
   back                   press the back key
+  home                   press the home key (the app goes to the background)
+  reopen                 come back to the app
+  navigate <url>         the page goes to a URL (a link or a script)
+  js <name>.<method> [arg]   the page's script calls window.<name>.<method>(arg)
+  fetch <url>            the page requests a URL (e.g. the app's listener on 127.0.0.1:1717)
+  push <type> <text> [| <param>]   a push message arrives (type 0: notice, 1: open URL, 2: open with the system)
   wait <ms>              let the app run for a while
   waitfor <text>         wait until the screen shows this text (10 s at most)
   help                   this list
@@ -44,7 +50,7 @@ namespace AndroidHost
 			device.Settle ();
 			Console.Write (device.Screen ());
 			Console.WriteLine (">");
-			string? line;
+			string? line, shown = device.Screen ();
 			while ((line = Console.ReadLine ()) != null) {
 				line = line.Trim ();
 				if (line.Length == 0)
@@ -52,8 +58,11 @@ namespace AndroidHost
 				if (line == "quit")
 					break;
 				try {
-					if (Run (device, line))
-						Console.Write (device.Screen ());
+					bool show = Run (device, line);
+					var screen = device.Screen ();
+					if (show || screen != shown)
+						Console.Write (screen);
+					shown = screen;
 				} catch (Exception e) {
 					Console.WriteLine ("! " + (e.InnerException ?? e).Message);
 				}
@@ -63,7 +72,7 @@ namespace AndroidHost
 			return 0;
 		}
 
-		/// <summary>Runs one command; true when the screen is worth showing after it.</summary>
+		/// <summary>Runs one command; true when the screen should be shown after it even if it has not changed.</summary>
 		static bool Run (Device device, string line)
 		{
 			var words = line.Split (' ', 2);
@@ -87,6 +96,39 @@ namespace AndroidHost
 			case "back":
 				device.Back ();
 				break;
+			case "home":
+				device.Home ();
+				break;
+			case "reopen":
+				device.Reopen ();
+				break;
+			case "navigate":
+				device.Navigate (rest);
+				break;
+			case "js":
+				var call = rest.Split (' ', 2);
+				var dot = call [0].IndexOf ('.');
+				if (dot < 0)
+					throw new ArgumentException ("js <name>.<method> [arg]");
+				var result = device.Script (call [0].Substring (0, dot), call [0].Substring (dot + 1), call.Length > 1 ? new [] { call [1] } : Array.Empty<string> ());
+				if (result != null)
+					Console.WriteLine ("= " + result);
+				break;
+			case "fetch":
+				using (var http = new System.Net.Http.HttpClient ()) {
+					var response = http.GetAsync (rest).GetAwaiter ().GetResult ();
+					Console.WriteLine ($"= {(int) response.StatusCode} {response.Content.ReadAsStringAsync ().GetAwaiter ().GetResult ()}");
+				}
+				break;
+			case "push":
+				var push = rest.Split (' ', 2);
+				var text = (push.Length > 1 ? push [1] : "").Split (" | ", 2);
+				device.On (() => {
+					weldavan.core.entity.GlobalData.Instance.PushInfoList.Add (new weldavan.common.entity.PushData {
+						ActionType = push [0], Msg = text [0], ActionParam = text.Length > 1 ? text [1] : "" });
+					weldavan.common.utils.GlobalEventCenter.Instance.NotifyGlobalEvent (null, new weldavan.common.utils.GlobalEventArgs (weldavan.core.entity.GlobalEventEnum.Native_Receive_Push));
+				});
+				break;
 			case "wait":
 				System.Threading.Thread.Sleep (int.Parse (rest));
 				break;
@@ -99,7 +141,7 @@ namespace AndroidHost
 				return false;
 			}
 			device.Settle ();
-			return true;
+			return false;
 		}
 	}
 }

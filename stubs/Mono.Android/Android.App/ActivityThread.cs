@@ -75,7 +75,12 @@ namespace Android.App
 		{
 			var type = intent.ComponentType;
 			if (type == null) {
-				Report ($"activity: no activity handles {intent}");
+				// other apps: the launcher, a browser, the camera ... are not on this device; the user sees them open
+				if (intent.Categories.Contains (Intent.CategoryHome)) {
+					Report ("home screen");
+					PressHome ();
+				} else
+					Report ($"opens {intent}");
 				return null;
 			}
 			var activity = (Activity) Activator.CreateInstance (type)!;

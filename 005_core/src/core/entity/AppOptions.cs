@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace weldavan.core.entity
 {
     /// <summary>
-    /// 持久化的客户端设置（FundBiz.LoadOptions/SaveOptions 读写 options.json）。
+    /// 持久化的客户端设置（FundBiz.LoadOptions/SaveOptions 读写 options.json）。Android 不询问推送授权，IsRecivePush 默认接收。
     /// </summary>
     public class AppOptions
     {
@@ -11,7 +11,7 @@ namespace weldavan.core.entity
         public int RunTimes { get; set; }
         public int ReviewRunTimes { get; set; }
         public int ShowReviewTimes { get; set; }
-        public bool IsRecivePush { get; set; }
+        public bool IsRecivePush { get; set; } = true;
         public string GesturePasswordNumber { get; set; }
         public string GesturePasswordToken { get; set; }
         public int GestureCheckNum { get; set; } = 5;

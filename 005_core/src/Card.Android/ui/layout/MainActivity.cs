@@ -239,6 +239,7 @@ namespace weldavan.android.ui
         protected override void OnDestroy()
         {
             base.OnDestroy();
+            GlobalEventCenter.Instance.NotifyGlobalEvent(this, new GlobalEventArgs(GlobalEventEnum.Native_App_Close));
         }
         public void HideSoftInput()
         {

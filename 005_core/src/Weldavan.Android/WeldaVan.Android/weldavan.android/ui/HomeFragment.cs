@@ -198,12 +198,14 @@ namespace weldavan.android.ui
                 GlobalData.Instance.showGesturePassword = true;
             }
             Controller.EnabledReceivePushTimer(false);
+            GlobalEventCenter.Instance.NotifyGlobalEvent(this, new GlobalEventArgs(GlobalEventEnum.Native_Server_Stop));
         }
 
         public override void OnResume()
         {
             base.OnResume();
             Controller.EnabledReceivePushTimer(true);
+            GlobalEventCenter.Instance.NotifyGlobalEvent(this, new GlobalEventArgs(GlobalEventEnum.Native_Server_Start));
         }
 
         public string CurrentUrl()

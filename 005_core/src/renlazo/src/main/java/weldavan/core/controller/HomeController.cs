@@ -88,6 +88,9 @@ namespace weldavan.core.controller
 		public HomeController()
 		{
 			UiData = new UIData ();
+			weldavan.common.utils.GlobalEventCenter.Instance.GlobalEvent += HandleGlobalEvent;
+			receivePushTimer = new System.Timers.Timer (1000) { AutoReset = false };
+			receivePushTimer.Elapsed += (sender, e) => HomeView.RunInMainThread (ReceivePush);
 		}
 
 		#endregion
@@ -145,7 +148,7 @@ namespace weldavan.core.controller
 			var context = listener.EndGetContext(result);
 			//再次异步监听客户端连接（循环）
 			listener.BeginGetContext(Callback, listener);
-			string url=context.Request.RawUrl;
+			string url=context.Request.RawUrl.TrimStart('/');
 			string content = "{\"code\": 0000, \"tipMessage\": \"\"}";
 			byte[] buffer = System.Text.Encoding.UTF8.GetBytes(content);
 			context.Response.ContentLength64 = buffer.Length;
@@ -437,7 +440,6 @@ namespace weldavan.core.controller
 				} catch (Exception e) {
 					log.Debug ("---上传运行信息失败---" + e.Message);
 				}
-				t1.Abort ();
 			});
 			t1.IsBackground = true;
 			t1.Start ();
