@@ -206,14 +206,14 @@ namespace AndroidHost
 			return page.CallJavascriptInterface (name, method, args);
 		}
 
-		/// <summary>A finger moves over a view: down at the first point, through the others, up at the last (view coordinates).</summary>
+		/// <summary>A finger on a view: down at the first point, moving through the others, up at the last (view coordinates).</summary>
 		public void Touch (string idName, IList<(float x, float y)> path) => On (() => {
 			var v = Find (idName);
 			long t = 0;
-			for (int i = 0; i < path.Count; i++) {
-				var action = i == 0 ? MotionEventActions.Down : i == path.Count - 1 ? MotionEventActions.Up : MotionEventActions.Move;
-				v.DispatchTouchEvent (MotionEvent.Obtain (0, t += 16, action, path [i].x, path [i].y, 0));
-			}
+			v.DispatchTouchEvent (MotionEvent.Obtain (0, t, MotionEventActions.Down, path [0].x, path [0].y, 0));
+			for (int i = 1; i < path.Count; i++)
+				v.DispatchTouchEvent (MotionEvent.Obtain (0, t += 16, MotionEventActions.Move, path [i].x, path [i].y, 0));
+			v.DispatchTouchEvent (MotionEvent.Obtain (0, t + 16, MotionEventActions.Up, path [^1].x, path [^1].y, 0));
 		});
 	}
 }

@@ -14,6 +14,7 @@ namespace AndroidHost
   tap <id>               tap the shown view with that id (in the open dialog first)
   type <id> <text>       type text into a text field
   answer <text>          tap the open dialog's button that shows this text
+  touch <id> <x,y> ...   a finger goes down at the first point, moves through the others and lifts (view coordinates)
   back                   press the back key
   home                   press the home key (the app goes to the background)
   reopen                 come back to the app
@@ -92,6 +93,10 @@ namespace AndroidHost
 				break;
 			case "answer":
 				device.Answer (rest);
+				break;
+			case "touch":
+				var points = rest.Split (' ', StringSplitOptions.RemoveEmptyEntries);
+				device.Touch (points [0], points.Skip (1).Select (p => p.Split (',')).Select (xy => (float.Parse (xy [0], System.Globalization.CultureInfo.InvariantCulture), float.Parse (xy [1], System.Globalization.CultureInfo.InvariantCulture))).ToList ());
 				break;
 			case "back":
 				device.Back ();
