@@ -21,6 +21,8 @@ namespace AndroidHost
   navigate <url>         the page goes to a URL (a link or a script)
   js <name>.<method> [arg]   the page's script calls window.<name>.<method>(arg)
   fetch <url>            the page requests a URL (e.g. the app's listener on 127.0.0.1:1717)
+  finger match|nomatch   a finger touches the fingerprint reader
+  fingerprint none|unenrolled|ready   the device has no reader, a reader with no finger enrolled, or both
   push <type> <text> [| <param>]   a push message arrives (type 0: notice, 1: open URL, 2: open with the system)
   wait <ms>              let the app run for a while
   waitfor <text>         wait until the screen shows this text (10 s at most)
@@ -125,6 +127,13 @@ namespace AndroidHost
 					Console.WriteLine ($"= {(int) response.StatusCode} {response.Content.ReadAsStringAsync ().GetAwaiter ().GetResult ()}");
 				}
 				break;
+			case "finger":
+				device.On (() => Android.App.ActivityThread.GetService<Android.Hardware.Fingerprints.FingerprintManager> (Android.Content.Context.FingerprintService)?.Touch (rest == "match"));
+				break;
+			case "fingerprint":
+				Android.Hardware.Fingerprints.FingerprintManager.HardwarePresent = rest != "none";
+				Android.Hardware.Fingerprints.FingerprintManager.FingersEnrolled = rest == "ready";
+				return false;
 			case "push":
 				var push = rest.Split (' ', 2);
 				var text = (push.Length > 1 ? push [1] : "").Split (" | ", 2);
