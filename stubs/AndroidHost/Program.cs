@@ -23,6 +23,10 @@ namespace AndroidHost
   fetch <url>            the page requests a URL (e.g. the app's listener on 127.0.0.1:1717)
   finger match|nomatch   a finger touches the fingerprint reader
   fingerprint none|unenrolled|ready   the device has no reader, a reader with no finger enrolled, or both
+  reply ok|cancel|fail   the user finishes in the other app the app opened (WeChat, QQ, ...) and comes back
+  uninstall <package>    remove another app from the device (install <package> puts it back):
+                         com.tencent.mm (WeChat), com.tencent.mobileqq (QQ), com.jalvabex.talnenex, com.eg.android.AlipayGphone
+  start <activity> [key=value ...]   another app starts one of the app's activities with these extras (numbers as ints)
   push <type> <text> [| <param>]   a push message arrives (type 0: notice, 1: open URL, 2: open with the system)
   wait <ms>              let the app run for a while
   waitfor <text>         wait until the screen shows this text (10 s at most)
@@ -134,6 +138,28 @@ namespace AndroidHost
 				Android.Hardware.Fingerprints.FingerprintManager.HardwarePresent = rest != "none";
 				Android.Hardware.Fingerprints.FingerprintManager.FingersEnrolled = rest == "ready";
 				return false;
+			case "reply":
+				if (!device.On (() => Android.App.ActivityThread.Reply (rest)))
+					Console.WriteLine ("! no other app is open");
+				break;
+			case "uninstall":
+				Android.App.ActivityThread.InstalledPackages.Remove (rest);
+				return false;
+			case "install":
+				Android.App.ActivityThread.InstalledPackages.Add (rest);
+				return false;
+			case "start":
+				var parts2 = rest.Split (' ', StringSplitOptions.RemoveEmptyEntries);
+				device.On (() => {
+					var intent = new Android.Content.Intent { ComponentType = Android.App.ActivityThread.FindActivity (parts2 [0]) ?? throw new ArgumentException ("the app has no activity " + parts2 [0]) };
+					foreach (var kv in parts2.Skip (1).Select (p => p.Split ('=', 2)))
+						if (int.TryParse (kv [1], out var n))
+							intent.PutExtra (kv [0], n);
+						else
+							intent.PutExtra (kv [0], kv [1]);
+					Android.App.ActivityThread.StartFromOtherApp (intent);
+				});
+				break;
 			case "push":
 				var push = rest.Split (' ', 2);
 				var text = (push.Length > 1 ? push [1] : "").Split (" | ", 2);

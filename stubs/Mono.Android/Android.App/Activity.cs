@@ -185,7 +185,7 @@ namespace Android.App
 
 		internal virtual void PerformCreate (Bundle? state) => OnCreate (state);
 		internal virtual void PerformStart () { started = true; OnStart (); }
-		internal virtual void PerformRestart () { OnRestart (); PerformStart (); }
+		internal virtual void PerformRestart () { if (started) return; OnRestart (); PerformStart (); }
 		internal virtual void PerformResume () { resumed = true; OnResume (); OnPostResume (); }
 		internal virtual void PerformPause () { if (!resumed) return; resumed = false; OnPause (); }
 		internal virtual void PerformStop () { if (!started) return; started = false; OnStop (); }

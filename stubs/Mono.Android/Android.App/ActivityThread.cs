@@ -147,6 +147,73 @@ namespace Android.App
 			a.PerformResume ();
 		}
 
+		// ---- other apps on the device ----
+
+		static readonly HashSet<string> installed = new HashSet<string> { "com.tencent.mm", "com.tencent.mobileqq", "com.jalvabex.talnenex", "com.eg.android.AlipayGphone" };
+		static Action<string>? otherAppAnswer;
+
+		/// <summary>The other apps installed on the device, by package name (the host may add or remove them).</summary>
+		public static ISet<string> InstalledPackages => installed;
+		public static bool IsInstalled (string package) => installed.Contains (package);
+
+		/// <summary>What the user is doing in another app the app handed them to, if any.</summary>
+		public static string? OtherApp { get; private set; }
+
+		/// <summary>Hands the user to another app (the app goes to the background); <paramref name="answer"/> runs with what the user does there.</summary>
+		public static void OpenOtherApp (string package, string what, Action<string> answer)
+		{
+			OtherApp = package + ": " + what;
+			otherAppAnswer = answer;
+			Report ("opens " + OtherApp);
+			var top = TopActivity;
+			top?.PerformPause ();
+			top?.PerformStop ();
+		}
+
+		/// <summary>The user finishes in the other app ("ok", "cancel" or "fail") and comes back; false if no other app is open.</summary>
+		public static bool Reply (string answer)
+		{
+			var a = otherAppAnswer;
+			if (a == null)
+				return false;
+			otherAppAnswer = null;
+			OtherApp = null;
+			a (answer);
+			return true;
+		}
+
+		/// <summary>The other app returns a result to the activity that started it, which comes to the front again.</summary>
+		public static void ReturnResult (Activity caller, int requestCode, Result resultCode, Intent? data)
+		{
+			caller.DeliverResult (requestCode, resultCode, data);
+			if (caller == TopActivity && !caller.IsResumed) {
+				caller.PerformRestart ();
+				caller.PerformResume ();
+			}
+		}
+
+		/// <summary>Another app starts one of the app's activities (its callback activity, say).</summary>
+		public static Activity? StartFromOtherApp (Intent intent)
+		{
+			var top = TopActivity;
+			var started = Start (null, intent, -1);
+			if (started == null && top != null && !top.IsResumed) {
+				top.PerformRestart ();
+				top.PerformResume ();
+			}
+			return started;
+		}
+
+		/// <summary>The app's activity class with this manifest name (its [Activity (Name)], else its full class name).</summary>
+		public static Type? FindActivity (string name)
+			=> AppAssembly?.GetTypes ().FirstOrDefault (t => typeof (Activity).IsAssignableFrom (t)
+				&& (t.GetCustomAttribute<ActivityAttribute> ()?.Name == name || t.FullName == name));
+
+		/// <summary>The app's activity whose [IntentFilter] takes this action.</summary>
+		public static Type? FindActivityForAction (string action)
+			=> AppAssembly?.GetTypes ().FirstOrDefault (t => typeof (Activity).IsAssignableFrom (t)
+				&& t.GetCustomAttributes<IntentFilterAttribute> ().Any (f => f.Actions.Contains (action)));
+
 		internal static void Shown (Dialog d)
 		{
 			if (!dialogs.Contains (d))

@@ -1,6 +1,11 @@
 // Stand-in for the Java side of the Talnenex share SDK (com.jalvabex.talnenex.sdk), which 007 binds: a
-// share/sign-in service. The SDK's API object registers the app with the Talnenex app.
+// share/sign-in service. A share request hands the user to the Talnenex app (when installed); the app answers
+// by starting the caller's activity that takes ACTION_SDK_REQ_ACTIVITY, and the API reads that answer.
+using System;
+using Android.App;
 using Android.Content;
+using Android.Graphics;
+using Android.OS;
 using Java.Interop;
 
 namespace Talnenex
@@ -14,16 +19,172 @@ namespace Talnenex
 	[JavaSide ("com/jalvabex/talnenex/sdk/api/share/TalnenexShareApiImpl", Interfaces = new [] { "com/jalvabex/talnenex/sdk/api/share/ITalnenexShareAPI" })]
 	sealed class ShareApi : JavaSideObject
 	{
+		public const string Package = "com.jalvabex.talnenex";
+		public const string ActionSdkReq = "com.jalvabex.talnenex.sdk.action.ACTION_SDK_REQ_ACTIVITY";
+		const string AppPackage = "_talnenex_appPackage", Transaction = "_talnenex_transaction", ErrCode = "_talnenex_resp_errcode", ErrMsg = "_talnenex_resp_errstr";
+
+		readonly Context context;
+		readonly string appKey;
+
 		public ShareApi (Context context, string appKey)
 		{
-			Context = context;
-			AppKey = appKey;
+			this.context = context;
+			this.appKey = appKey;
 		}
 
-		public Context Context { get; }
-		public string AppKey { get; }
 		public bool Registered { get; private set; }
-
 		public bool registerApp () => Registered = true;
+		public bool isTalnenexAppInstalled () => ActivityThread.IsInstalled (Package);
+
+		/// <summary>Opens the Talnenex app with the message; its answer (0 done, 1 cancelled, 2 failed) comes back to the caller's SDK activity.</summary>
+		public bool sendRequest (Activity activity, BaseRequest request)
+		{
+			if (!Registered || !isTalnenexAppInstalled ())
+				return false;
+			var what = request is SendMultiMessageToTalnenexRequest m ? "share " + m.Describe () : "a request";
+			ActivityThread.OpenOtherApp (Package, what, answer => {
+				var intent = new Intent (ActionSdkReq);
+				intent.ComponentType = ActivityThread.FindActivityForAction (ActionSdkReq);
+				intent.PutExtra (AppPackage, Package);
+				intent.PutExtra (Transaction, request.transaction);
+				intent.PutExtra (ErrCode, answer == "ok" ? 0 : answer == "cancel" ? 1 : 2);
+				intent.PutExtra (ErrMsg, answer == "ok" || answer == "cancel" ? "" : "分享失败");
+				ActivityThread.StartFromOtherApp (intent);
+			});
+			return true;
+		}
+
+		/// <summary>Reads the Talnenex app's answer from the intent and gives it to the handler's onResponse.</summary>
+		public bool handleTalnenexResponse (Intent intent, object handler)
+		{
+			if (intent?.GetStringExtra (AppPackage) == null || intent.GetStringExtra (Transaction) == null)
+				return false;
+			JniBridge.Call (handler, "onResponse.(Lcom/jalvabex/talnenex/sdk/api/share/BaseResponse;)V", new SendMessageToTalnenexResponse (intent.Extras!));
+			return true;
+		}
+	}
+
+	[JavaSide ("com/jalvabex/talnenex/sdk/api/share/BaseRequest")]
+	abstract class BaseRequest : JavaSideObject
+	{
+		public string? transaction;
+		public abstract int getType ();
+	}
+
+	[JavaSide ("com/jalvabex/talnenex/sdk/api/share/SendMultiMessageToTalnenexRequest")]
+	sealed class SendMultiMessageToTalnenexRequest : BaseRequest
+	{
+		public TalnenexMultiMessage? multiMessage;
+		public override int getType () => 1;
+		internal string Describe ()
+			=> multiMessage?.mediaObject is WebpageObject w ? $"web page \"{w.title}\" ({w.actionUrl})"
+				: multiMessage?.imageObject != null ? "an image" : $"text \"{multiMessage?.textObject?.text}\"";
+	}
+
+	[JavaSide ("com/jalvabex/talnenex/sdk/api/share/BaseResponse")]
+	abstract class BaseResponse : JavaSideObject
+	{
+		public int errCode;
+		public string? errMsg;
+		public string? transaction;
+		public abstract int getType ();
+	}
+
+	[JavaSide ("com/jalvabex/talnenex/sdk/api/share/SendMessageToTalnenexResponse")]
+	sealed class SendMessageToTalnenexResponse : BaseResponse
+	{
+		public SendMessageToTalnenexResponse (Bundle bundle)
+		{
+			errCode = bundle.GetInt ("_talnenex_resp_errcode");
+			errMsg = bundle.GetString ("_talnenex_resp_errstr");
+			transaction = bundle.GetString ("_talnenex_transaction");
+		}
+		public override int getType () => 1;
+	}
+
+	[JavaSide ("com/jalvabex/talnenex/sdk/api/TalnenexMultiMessage")]
+	sealed class TalnenexMultiMessage : JavaSideObject
+	{
+		public TextObject? textObject;
+		public ImageObject? imageObject;
+		public BaseMediaObject? mediaObject;
+	}
+
+	[JavaSide ("com/jalvabex/talnenex/sdk/api/BaseMediaObject")]
+	abstract class BaseMediaObject : JavaSideObject
+	{
+		public string? identify, title, description, actionUrl;
+		public byte []? thumbData;
+
+		/// <summary>The thumbnail, kept as the SDK keeps it: a compressed image.</summary>
+		public void setThumbImage (Bitmap bitmap)
+		{
+			var ms = new System.IO.MemoryStream ();
+			bitmap.Compress (Bitmap.CompressFormat.Jpeg!, 85, ms);
+			thumbData = ms.ToArray ();
+		}
+	}
+
+	[JavaSide ("com/jalvabex/talnenex/sdk/api/TextObject")]
+	sealed class TextObject : BaseMediaObject
+	{
+		public string? text;
+	}
+
+	[JavaSide ("com/jalvabex/talnenex/sdk/api/ImageObject")]
+	sealed class ImageObject : BaseMediaObject
+	{
+		public byte []? imageData;
+		public void setImageObject (Bitmap bitmap)
+		{
+			var ms = new System.IO.MemoryStream ();
+			bitmap.Compress (Bitmap.CompressFormat.Jpeg!, 85, ms);
+			imageData = ms.ToArray ();
+		}
+	}
+
+	[JavaSide ("com/jalvabex/talnenex/sdk/api/WebpageObject")]
+	sealed class WebpageObject : BaseMediaObject
+	{
+		public string? defaultText;
+	}
+
+	[JavaSide ("com/jalvabex/talnenex/sdk/utils/Utility")]
+	sealed class Utility : JavaSideObject
+	{
+		public static string generateGUID () => Guid.NewGuid ().ToString ("N");
+	}
+
+	[JavaSide ("com/jalvabex/talnenex/sdk/api/share/ApiUtils")]
+	sealed class ApiUtils : JavaSideObject
+	{
+		/// <summary>Whether the package is the official Talnenex app (the only package this SDK trusts).</summary>
+		public static bool validateTalnenexSign (Context context, string pkgName) => pkgName == ShareApi.Package && ActivityThread.IsInstalled (pkgName);
+	}
+
+	[JavaSide ("com/jalvabex/talnenex/sdk/utils/LogUtil")]
+	sealed class LogUtil : JavaSideObject
+	{
+		public static void d (string tag, string msg) => Android.Util.Log.Debug (tag, msg);
+		public static void e (string tag, string msg) => Android.Util.Log.Error (tag, msg);
+	}
+}
+
+namespace Talnenex
+{
+	/// <summary>The token the Talnenex sign-in gives.</summary>
+	[JavaSide ("com/jalvabex/talnenex/sdk/auth/Oauth2AccessToken")]
+	sealed class Oauth2AccessToken : JavaSideObject
+	{
+		string? uid, token, refreshToken;
+		long expiresTime;
+		public string? getUid () => uid;
+		public void setUid (string? value) => uid = value;
+		public string? getToken () => token;
+		public void setToken (string? value) => token = value;
+		public string? getRefreshToken () => refreshToken;
+		public void setRefreshToken (string? value) => refreshToken = value;
+		public long getExpiresTime () => expiresTime;
+		public void setExpiresTime (long value) => expiresTime = value;
 	}
 }

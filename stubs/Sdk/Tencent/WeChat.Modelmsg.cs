@@ -70,5 +70,10 @@ namespace Com.Tencent.MM.Sdk.Modelmsg
 			public WXMediaMessage Message { get; set; }
 			public int Scene { get; set; }
 		}
+
+		/// <summary>WeChat's answer to the request.</summary>
+		public class Resp : BaseResp
+		{
+		}
 	}
 }

@@ -1,9 +1,12 @@
 // Stand-in for the WeChat (Tencent MM) open SDK, package com.tencent.mm.sdk.openapi: the API object through
 // which the app registers with WeChat, sends share requests and reads WeChat's answers. The SDK has no
-// binding in the tree. There is no WeChat here: a request sent is recorded (SentRequests) and nothing answers.
+// binding in the tree. WeChat is a share service: a request hands the user to WeChat (when installed),
+// and what the user does there comes back to the app's wxapi.WXEntryActivity, as WeChat does.
 using System.Collections.Generic;
 using Android.Content;
+using Android.App;
 using Com.Tencent.MM.Sdk.Modelbase;
+using Com.Tencent.MM.Sdk.Modelmsg;
 
 namespace Com.Tencent.MM.Sdk.Openapi
 {
@@ -39,10 +42,15 @@ namespace Com.Tencent.MM.Sdk.Openapi
 	/// <summary>The IWXAPI the factory makes (named after the SDK's).</summary>
 	public sealed class WXApiImplV10 : IWXAPI
 	{
+		const string WeChat = "com.tencent.mm";
+		const string CommandType = "_wxapi_command_type", ErrCode = "_wxapi_baseresp_errcode", TransactionKey = "_wxapi_baseresp_transaction";
+		const int CommandSendMessage = 2;
 		readonly List<BaseReq> sent = new List<BaseReq> ();
+		readonly Context context;
 
 		internal WXApiImplV10 (Context context, string appId)
 		{
+			this.context = context;
 			AppId = appId;
 		}
 
@@ -60,13 +68,31 @@ namespace Com.Tencent.MM.Sdk.Openapi
 			return true;
 		}
 
-		/// <summary>No intent carries an answer from WeChat here: false, and the handler is not called.</summary>
-		public bool HandleIntent (Intent intent, IWXAPIEventHandler handler) => false;
+		/// <summary>WeChat's answer in the intent that started the callback activity goes to the handler.</summary>
+		public bool HandleIntent (Intent intent, IWXAPIEventHandler handler)
+		{
+			if (intent == null || intent.GetIntExtra (CommandType, 0) != CommandSendMessage)
+				return false;
+			handler.OnResp (new SendMessageToWX.Resp { myErrCode = intent.GetIntExtra (ErrCode, 0), Transaction = intent.GetStringExtra (TransactionKey) });
+			return true;
+		}
 
+		/// <summary>Hands the message to WeChat, if installed; WeChat answers the app's WXEntryActivity: 0 done, -2 cancelled, -3 failed.</summary>
 		public bool SendReq (BaseReq req)
 		{
+			if (!ActivityThread.IsInstalled (WeChat))
+				return false;
 			lock (sent)
 				sent.Add (req);
+			var what = req is SendMessageToWX.Req r ? $"share \"{r.Message?.Title}\" to {(r.Scene == SendMessageToWX.Req.WXSceneTimeline ? "Moments" : "a chat")}" : "a request";
+			ActivityThread.OpenOtherApp (WeChat, what, answer => {
+				var entry = new Intent ();
+				entry.ComponentType = ActivityThread.FindActivity (context.PackageName + ".wxapi.WXEntryActivity");
+				entry.PutExtra (CommandType, CommandSendMessage);
+				entry.PutExtra (ErrCode, answer == "ok" ? 0 : answer == "cancel" ? -2 : -3);
+				entry.PutExtra (TransactionKey, req.Transaction);
+				ActivityThread.StartFromOtherApp (entry);
+			});
 			return true;
 		}
 	}

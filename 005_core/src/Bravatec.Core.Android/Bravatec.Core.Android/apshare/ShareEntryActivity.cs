@@ -7,6 +7,7 @@ using Com.Alipay.Share.Sdk.Openapi;
 
 namespace weldavan.android.apshare
 {
+    [Activity(Label = "ShareEntryActivity", Name = "com.teltevan.zzb.activity.apshare.ShareEntryActivity", Exported = true, LaunchMode = global::Android.Content.PM.LaunchMode.SingleTop, Theme = "@android:style/Theme.NoTitleBar.Fullscreen")]
     public class ShareEntryActivity : Activity, IAPAPIEventHandler
     {
         IAPApi IPA;
