@@ -21,6 +21,7 @@ namespace AndroidHost
   navigate <url>         the page goes to a URL (a link or a script)
   js <name>.<method> [arg]   the page's script calls window.<name>.<method>(arg)
   fetch <url>            the page requests a URL (e.g. the app's listener on 127.0.0.1:1717)
+  camera <image file>    the camera sees this picture (PNG, JPEG, ...)
   finger match|nomatch   a finger touches the fingerprint reader
   fingerprint none|unenrolled|ready   the device has no reader, a reader with no finger enrolled, or both
   reply ok|cancel|fail   the user finishes in the other app the app opened (WeChat, QQ, ...) and comes back
@@ -130,6 +131,10 @@ namespace AndroidHost
 					var response = http.GetAsync (rest).GetAwaiter ().GetResult ();
 					Console.WriteLine ($"= {(int) response.StatusCode} {response.Content.ReadAsStringAsync ().GetAwaiter ().GetResult ()}");
 				}
+				break;
+			case "camera":
+				var picture = Android.Graphics.BitmapFactory.DecodeFile (rest) ?? throw new ArgumentException ("not an image: " + rest);
+				device.On (() => Android.Hardware.Camera.See (picture));
 				break;
 			case "finger":
 				device.On (() => Android.App.ActivityThread.GetService<Android.Hardware.Fingerprints.FingerprintManager> (Android.Content.Context.FingerprintService)?.Touch (rest == "match"));

@@ -128,15 +128,17 @@ namespace Android.App
 
 		public void RunOnUiThread (Java.Lang.IRunnable action) => RunOnUiThread (action.Run);
 
-		public override void StartActivity (Intent intent) => ActivityThread.Start (this, intent, -1);
-		public virtual void StartActivityForResult (Intent intent, int requestCode) => ActivityThread.Start (this, intent, requestCode);
+		/// <summary>As on a device, the new activity starts once the current message is done.</summary>
+		public override void StartActivity (Intent intent) => Looper.MainLooper.Post (() => ActivityThread.Start (this, intent, -1));
+		public virtual void StartActivityForResult (Intent intent, int requestCode) => Looper.MainLooper.Post (() => ActivityThread.Start (this, intent, requestCode));
 
+		/// <summary>As on a device, the activity goes once the current message is done.</summary>
 		public virtual void Finish ()
 		{
 			if (IsFinishing)
 				return;
 			IsFinishing = true;
-			ActivityThread.Finished (this);
+			Looper.MainLooper.Post (() => ActivityThread.Finished (this));
 		}
 
 		public void SetResult (Result resultCode) => SetResult (resultCode, null);

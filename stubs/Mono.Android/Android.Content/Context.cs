@@ -88,7 +88,7 @@ namespace Android.Content
 			return true;
 		}
 
-		public virtual void StartActivity (Intent intent) => ActivityThread.Start (null, intent, -1);
+		public virtual void StartActivity (Intent intent) => Android.OS.Looper.MainLooper.Post (() => ActivityThread.Start (null, intent, -1));
 		public virtual void SendBroadcast (Intent intent) => BroadcastReceiver.Deliver (this, intent);
 		public virtual Intent? RegisterReceiver (BroadcastReceiver? receiver, IntentFilter filter) { BroadcastReceiver.Register (receiver, filter); return null; }
 		public virtual void UnregisterReceiver (BroadcastReceiver receiver) => BroadcastReceiver.Unregister (receiver);

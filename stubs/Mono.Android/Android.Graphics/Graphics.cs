@@ -67,6 +67,12 @@ namespace Android.Graphics
 		public int GetPixel (int x, int y) => (int) (uint) sk.GetPixel (x, y);
 		public void SetPixel (int x, int y, int color) => sk.SetPixel (x, y, new SKColor ((uint) color));
 		public void EraseColor (int color) => sk.Erase (new SKColor ((uint) color));
+		public void GetPixels (int [] pixels, int offset, int stride, int x, int y, int width, int height)
+		{
+			for (int row = 0; row < height; row++)
+				for (int col = 0; col < width; col++)
+					pixels [offset + row * stride + col] = (int) (uint) sk.GetPixel (x + col, y + row);
+		}
 		public int DescribeContents () => 0;
 		public void WriteToParcel (Android.OS.Parcel dest, Android.OS.ParcelableWriteFlags flags) { }
 

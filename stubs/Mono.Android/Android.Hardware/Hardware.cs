@@ -7,10 +7,17 @@ using Java.Interop;
 
 namespace Android.Hardware
 {
+	/// <summary>The camera is a device: what it sees is what the host shows it (an image), frame by frame.</summary>
 	[Register ("android/hardware/Camera", DoNotGenerateAcw = true)]
 	public partial class Camera : Java.Lang.Object
 	{
 		protected Camera (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		/// <summary>Each frame the camera sees, for whoever has it open.</summary>
+		public static event Action<Android.Graphics.Bitmap>? Frame;
+
+		/// <summary>The camera sees this picture.</summary>
+		public static void See (Android.Graphics.Bitmap picture) => Frame?.Invoke (picture);
 
 		[Register ("android/hardware/Camera$PreviewCallback", "", "Android.Hardware.Camera/IPreviewCallbackInvoker")]
 		public partial interface IPreviewCallback : IJavaObject, IJavaPeerable

@@ -204,6 +204,7 @@ namespace weldavan.android.ui
         public override void OnResume()
         {
             base.OnResume();
+            GlobalData.Instance.NowScanning = false;
             Controller.EnabledReceivePushTimer(true);
             GlobalEventCenter.Instance.NotifyGlobalEvent(this, new GlobalEventArgs(GlobalEventEnum.Native_Server_Start));
         }

@@ -374,6 +374,12 @@ namespace weldavan.core.controller
 				Scan(callParams, callBack);
 			} else if ("openfingerprint".Equals(funcName)){
 				OpenFingerPrint(callParams, callBack);
+			} else if ("openqrcode".Equals(funcName)){
+				scanCallBack = callBack;
+				GlobalData.Instance.NowScanning = true;
+				GlobalNotifyEvent (this, new GlobalEventFunctionArgs (GlobalEventEnum.Function_Start, "003"));
+			} else if ("openshake".Equals(funcName)){
+				GotoShake();
 			} else if ("share".Equals(funcName)){
 				Share(callParams, callBack);
 			} else if ("clientVerify".Equals(funcName)) {
