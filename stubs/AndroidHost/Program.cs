@@ -22,6 +22,7 @@ namespace AndroidHost
   js <name>.<method> [arg]   the page's script calls window.<name>.<method>(arg)
   fetch <url>            the page requests a URL (e.g. the app's listener on 127.0.0.1:1717)
   camera <image file>    the camera sees this picture (PNG, JPEG, ...)
+  shake <x> <y> <z>      the accelerometer senses this acceleration (m/s², on the three axes)
   finger match|nomatch   a finger touches the fingerprint reader
   fingerprint none|unenrolled|ready   the device has no reader, a reader with no finger enrolled, or both
   reply ok|cancel|fail   the user finishes in the other app the app opened (WeChat, QQ, ...) and comes back
@@ -135,6 +136,10 @@ namespace AndroidHost
 			case "camera":
 				var picture = Android.Graphics.BitmapFactory.DecodeFile (rest) ?? throw new ArgumentException ("not an image: " + rest);
 				device.On (() => Android.Hardware.Camera.See (picture));
+				break;
+			case "shake":
+				var axes = rest.Split (' ', StringSplitOptions.RemoveEmptyEntries).Select (a => float.Parse (a, System.Globalization.CultureInfo.InvariantCulture)).ToArray ();
+				device.On (() => Android.App.ActivityThread.GetService<Android.Hardware.SensorManager> (Android.Content.Context.SensorService)?.Sense (Android.Hardware.SensorType.Accelerometer, axes));
 				break;
 			case "finger":
 				device.On (() => Android.App.ActivityThread.GetService<Android.Hardware.Fingerprints.FingerprintManager> (Android.Content.Context.FingerprintService)?.Touch (rest == "match"));
