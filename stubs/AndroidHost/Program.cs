@@ -26,6 +26,7 @@ namespace AndroidHost
   finger match|nomatch   a finger touches the fingerprint reader
   fingerprint none|unenrolled|ready   the device has no reader, a reader with no finger enrolled, or both
   reply ok|cancel|fail   the user finishes in the other app the app opened (WeChat, QQ, ...) and comes back
+  revoke <permission>    take a permission from the app, e.g. android.permission.CAMERA (grant <permission> gives it back)
   uninstall <package>    remove another app from the device (install <package> puts it back):
                          com.tencent.mm (WeChat), com.tencent.mobileqq (QQ), com.jalvabex.talnenex, com.eg.android.AlipayGphone
   start <activity> [key=value ...]   another app starts one of the app's activities with these extras (numbers as ints)
@@ -152,6 +153,12 @@ namespace AndroidHost
 				if (!device.On (() => Android.App.ActivityThread.Reply (rest)))
 					Console.WriteLine ("! no other app is open");
 				break;
+			case "revoke":
+				Android.App.Permissions.Refuse (rest);
+				return false;
+			case "grant":
+				Android.App.Permissions.Grant (rest);
+				return false;
 			case "uninstall":
 				Android.App.ActivityThread.InstalledPackages.Remove (rest);
 				return false;

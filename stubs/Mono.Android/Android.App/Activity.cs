@@ -185,13 +185,16 @@ namespace Android.App
 		protected virtual void OnActivityResult (int requestCode, [GeneratedEnum] Result resultCode, Intent? data) { }
 		public virtual void OnRequestPermissionsResult (int requestCode, string [] permissions, [GeneratedEnum] Android.Content.PM.Permission [] grantResults) { }
 
-		internal virtual void PerformCreate (Bundle? state) => OnCreate (state);
-		internal virtual void PerformStart () { started = true; OnStart (); }
+		// an activity of a bound SDK runs its Java side's lifecycle too
+		void JavaSide (string member, params object? [] args) => Java.Interop.JniBridge.TryCallJavaSide (Handle, member, args);
+
+		internal virtual void PerformCreate (Bundle? state) { OnCreate (state); JavaSide ("onCreate.(Landroid/os/Bundle;)V", state); }
+		internal virtual void PerformStart () { started = true; OnStart (); JavaSide ("onStart.()V"); }
 		internal virtual void PerformRestart () { if (started) return; OnRestart (); PerformStart (); }
-		internal virtual void PerformResume () { resumed = true; OnResume (); OnPostResume (); }
-		internal virtual void PerformPause () { if (!resumed) return; resumed = false; OnPause (); }
-		internal virtual void PerformStop () { if (!started) return; started = false; OnStop (); }
-		internal virtual void PerformDestroy () { IsDestroyed = true; OnDestroy (); }
+		internal virtual void PerformResume () { resumed = true; OnResume (); OnPostResume (); JavaSide ("onResume.()V"); }
+		internal virtual void PerformPause () { if (!resumed) return; resumed = false; OnPause (); JavaSide ("onPause.()V"); }
+		internal virtual void PerformStop () { if (!started) return; started = false; OnStop (); JavaSide ("onStop.()V"); }
+		internal virtual void PerformDestroy () { IsDestroyed = true; OnDestroy (); JavaSide ("onDestroy.()V"); }
 		internal void PerformUserLeaveHint () => OnUserLeaveHint ();
 		internal void DeliverResult (int requestCode, Result resultCode, Intent? data) => OnActivityResult (requestCode, resultCode, data);
 		internal void DeliverPermissions (int requestCode, string [] permissions, Android.Content.PM.Permission [] results) => OnRequestPermissionsResult (requestCode, permissions, results);
@@ -203,7 +206,7 @@ namespace Android.App
 		public abstract void Hide ();
 	}
 
-	/// <summary>Runtime permissions: granted unless the host says the user refuses.</summary>
+	/// <summary>Runtime permissions: granted, unless the host takes one back; asking for one the app lacks shows the system's prompt.</summary>
 	public static class Permissions
 	{
 		static readonly HashSet<string> refused = new HashSet<string> ();
@@ -212,12 +215,23 @@ namespace Android.App
 		public static Android.Content.PM.Permission Check (string permission)
 			=> refused.Contains (permission) ? Android.Content.PM.Permission.Denied : Android.Content.PM.Permission.Granted;
 
-		/// <summary>The system's permission prompt: the user answers as set above, and the result reaches the activity.</summary>
+		/// <summary>The system's permission prompt ([拒绝] / [允许]) for those not granted; the answers reach the activity.</summary>
 		public static void Request (Activity activity, string [] permissions, int requestCode)
 		{
-			var results = Array.ConvertAll (permissions, Check);
-			ActivityThread.Report ("permissions: " + string.Join (", ", permissions));
-			Looper.MainLooper.Post (() => activity.DeliverPermissions (requestCode, permissions, results));
+			void Deliver () => activity.DeliverPermissions (requestCode, permissions, Array.ConvertAll (permissions, Check));
+			var missing = Array.FindAll (permissions, p => Check (p) != Android.Content.PM.Permission.Granted);
+			if (missing.Length == 0) {
+				Looper.MainLooper.Post (Deliver);
+				return;
+			}
+			var prompt = new AlertDialog.Builder (activity)
+				.SetTitle ("权限请求")
+				.SetMessage ("允许应用使用：" + string.Join ("、", Array.ConvertAll (missing, p => p.Substring (p.LastIndexOf ('.') + 1))) + "？")
+				.SetNegativeButton ("拒绝", (s, e) => Deliver ())
+				.SetPositiveButton ("允许", (s, e) => { foreach (var p in missing) Grant (p); Deliver (); })
+				.Create ();
+			prompt.SetCancelable (false);
+			prompt.Show ();
 		}
 	}
 }

@@ -83,7 +83,10 @@ namespace Android.App
 					Report ($"opens {intent}");
 				return null;
 			}
-			var activity = (Activity) Activator.CreateInstance (type)!;
+			// an activity of a bound SDK is made on its Java side, then given its managed peer, as Xamarin does
+			var activity = type.GetCustomAttribute<RegisterAttribute> (false) is RegisterAttribute bound
+				? (Activity) Java.Interop.JniBridge.GetObject (MakeJavaSide (bound.Name), type)!
+				: (Activity) Activator.CreateInstance (type)!;
 			activity.Attach (intent, caller, requestCode);
 			var previous = TopActivity;
 			stack.Add (activity);
@@ -94,6 +97,8 @@ namespace Android.App
 			previous?.PerformStop ();
 			return activity;
 		}
+
+		static unsafe IntPtr MakeJavaSide (string className) => Java.Interop.JniBridge.CreateInstance (className, "()V", null);
 
 		internal static void Finished (Activity activity)
 		{

@@ -428,6 +428,18 @@ namespace Java.Interop
 			throw new JniBridgeException ($"JNI stand-in: {className}.{member} is not on the Java side of {(target == null ? e.ClassName ?? e.Peer?.GetType ().ToString () : target.GetType ().ToString ())}");
 		}
 
+		/// <summary>Runs a Java method of the object's Java side if it has one; false when it does not.</summary>
+		public static bool TryCallJavaSide (IntPtr self, string member, params object? [] values)
+		{
+			if (EntryOf (self)?.Target is not JavaSideObject target)
+				return false;
+			var m = FindJavaSideMethod (target.GetType (), member, values, BindingFlags.Instance);
+			if (m == null)
+				return false;
+			Invoke (m, target, values);
+			return true;
+		}
+
 		static MemberInfo? FindJavaSideMember (Type t, string member, MemberTypes kind, BindingFlags scope)
 		{
 			var flags = scope | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.FlattenHierarchy;

@@ -1551,7 +1551,7 @@ namespace weldavan.android.ui
                 if (data != null)
                 {
                     idCardEntity.cardAuthority = data.GetStringExtra("com.telranex.ocrlib.authority");
-                    idCardEntity.cardValidity = data.GetStringExtra("com.telranex.ocrlib.validity").Replace(".", "");
+                    idCardEntity.cardValidity = data.GetStringExtra("com.telranex.ocrlib.validity")?.Replace(".", "");
                     imageBytesBack = data.GetByteArrayExtra("com.telranex.ocrlib.picture");
                     if (imageBytesBack != null)
                     {
@@ -1574,7 +1574,7 @@ namespace weldavan.android.ui
                 ocr.ScanBankCardActivityResult(resultCode.GetHashCode(), data);
                 if (data != null)
                 {
-                    bankEntity.bankcardNumber = data.GetStringExtra("com.telranex.ocrlib.number").Replace(" ", "");
+                    bankEntity.bankcardNumber = data.GetStringExtra("com.telranex.ocrlib.number")?.Replace(" ", "");
                     bankEntity.bankcardBankName = data.GetStringExtra("com.telranex.ocrlib.bankname");
                     bankEntity.bankcardBandIdentificationNumber = data.GetStringExtra("com.telranex.ocrlib.bankidentificationnumber");
                     bankEntity.bankcardCardName = data.GetStringExtra("com.telranex.ocrlib.cardname");
@@ -1988,7 +1988,7 @@ namespace weldavan.android.ui
                 if (ContextCompat.CheckSelfPermission(ViewController.Activity.BaseContext, permission)
                     != (int)Permission.Granted)
                 {
-                    ActivityCompat.RequestPermissions(ViewController.Activity, new string[] { permission }, requestCode);
+                    ViewController.RequestPermissions(new string[] { permission }, requestCode);
                     return;
                 }
                 switch (requestCode) {

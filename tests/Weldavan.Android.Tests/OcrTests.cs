@@ -1,0 +1,118 @@
+using System;
+using System.Collections.Concurrent;
+using System.IO;
+using System.Linq;
+using Android.App;
+using Android.Content;
+using AndroidHost;
+using BankServer;
+using Com.Wellafen.Idcardscan.Sdk;
+using Newtonsoft.Json.Linq;
+using SkiaSharp;
+using weldavan.android.ui;
+using Xunit;
+
+namespace Weldavan.Android.Tests
+{
+	/// <summary>The app on its home page in this process, where a test can hand a screen what an activity returns.</summary>
+	public sealed class AppOnHome : IDisposable
+	{
+		readonly Server server = Server.Start ();
+		readonly BlockingCollection<string> scripts = new BlockingCollection<string> ();
+		public readonly Device Device;
+
+		public AppOnHome ()
+		{
+			Environment.SetEnvironmentVariable ("WELDAVAN_CONFIG_URL", server.Url + "mob/client/");
+			Environment.SetEnvironmentVariable ("WELDAVAN_BANK_HOST", server.Url.TrimEnd ('/'));
+			ActivityThread.Reported += text => { if (text.StartsWith ("js: ")) scripts.Add (text.Substring (4)); };
+			Device = new Device (typeof (weldavan.android.MainApp).Assembly, Path.Combine (Path.GetTempPath (), "weldavan-test-" + Guid.NewGuid ().ToString ("N")));
+			Assert.True (Device.WaitFor ("#webView"));
+		}
+
+		/// <summary>The JSON the page's <paramref name="function"/> receives when the scan activity returns OK with this result.</summary>
+		public JObject PageGets (string function, int requestCode, Java.Lang.Object result)
+		{
+			while (scripts.TryTake (out _)) { }
+			Device.On (() => {
+				var home = ((global::Android.Support.V4.App.FragmentActivity) ActivityThread.TopActivity!).SupportFragmentManager.Fragments.OfType<HomeFragment> ().Single ();
+				home.OnActivityResult (requestCode, (int) Result.Ok, new Intent ().PutExtra ("EXTRA_KEY_RESULT", (Java.IO.ISerializable) result));
+			});
+			Assert.True (scripts.TryTake (out var script, TimeSpan.FromSeconds (10)));
+			Assert.StartsWith (function + "('", script);
+			return JObject.Parse (script.Substring (function.Length + 2, script.Length - function.Length - 4));
+		}
+
+		public void Dispose () => server.Dispose ();
+	}
+
+	/// <summary>The scans run behind the SDK's licence check: these hand the app the result a licensed scan returns.</summary>
+	public class OcrTests : IClassFixture<AppOnHome>
+	{
+		readonly AppOnHome app;
+		public OcrTests (AppOnHome app) { this.app = app; }
+
+		static string Picture (int width, int height)
+		{
+			var path = Path.Combine (Path.GetTempPath (), "card-" + Guid.NewGuid ().ToString ("N") + ".jpg");
+			using var bitmap = new SKBitmap (width, height);
+			bitmap.Erase (SKColors.SteelBlue);
+			using var file = File.Create (path);
+			SKImage.FromBitmap (bitmap).Encode (SKEncodedImageFormat.Jpeg, 90).SaveTo (file);
+			return path;
+		}
+
+		static void AssertPicture (JToken base64, int width, int height)
+		{
+			using var image = SKBitmap.Decode (Convert.FromBase64String ((string) base64!));
+			Assert.Equal ((width, height), (image.Width, image.Height));
+		}
+
+		[Fact]
+		public void TheFrontOfAnIdCardReachesThePage ()
+		{
+			var card = new ResultData {
+				IsFront = true, Name = "张三", Sex = "男", National = "汉", Birthday = "1990年03月07日",
+				Address = "北京市东城区一号", Id = "110101199003070011", TrimImagePath = Picture (428, 270), AvatarPath = Picture (80, 100),
+			};
+			var json = app.PageGets ("scanIdCardFrontResult", HomeFragment.REQUEST_CODE_IDCARD_SIDE_FRONT, card);
+			Assert.Equal (("张三", "男", "汉", "北京市东城区一号", "110101199003070011"),
+				((string) json ["cardName"], (string) json ["cardSex"], (string) json ["cardNation"], (string) json ["cardAddress"], (string) json ["cardID"]));
+			Assert.Equal (("1990", "03", "07"), ((string) json ["cardYear"], (string) json ["cardMonth"], (string) json ["cardDay"]));
+			AssertPicture (json ["cardImage"], 428, 270);
+		}
+
+		[Fact]
+		public void TheBackOfAnIdCardReachesThePageWithItsValidityWithoutDots ()
+		{
+			var card = new ResultData { IsFront = false, Issueauthority = "北京市公安局东城分局", Validity = "2015.01.01-2035.01.01", TrimImagePath = Picture (428, 270) };
+			var json = app.PageGets ("scanIdCardBackResult", HomeFragment.REQUEST_CODE_IDCARD_SIDE_BACK, card);
+			Assert.Equal (("北京市公安局东城分局", "20150101-20350101"), ((string) json ["cardAuthority"], (string) json ["cardValidity"]));
+			AssertPicture (json ["cardImage"], 428, 270);
+		}
+
+		[Fact]
+		public void ABankCardReachesThePageWithItsNumberWithoutSpacesAndItsKind ()
+		{
+			var card = new Com.Wellafen.Ccrengine.CCREngine.ResultData ("6222 0212 3456 7890", Com.Wellafen.Ccrengine.CCREngine.CcrTypeDebitCard, "工商银行", "01020000", 0, "张三");
+			var json = app.PageGets ("scanBankCardResult", HomeFragment.REQUEST_CODE_BANK_CARD, card);
+			Assert.Equal (("6222021234567890", "工商银行", "01020000", "张三", "借记卡"),
+				((string) json ["bankcardNumber"], (string) json ["bankcardBankName"], (string) json ["bankcardBandIdentificationNumber"], (string) json ["bankcardCardName"], (string) json ["bankcardCardType"]));
+		}
+
+		[Fact]
+		public void TheSdkRefusesThePlaceholderKeyOnceTheCameraIsAllowed ()
+		{
+			using var server = Server.Start ();
+			using var host = new HostProcess (server.Url);
+			host.Send ("waitfor #webView");
+			var front = host.Send ("js teltevan_android_js_object.scanIdCardFront");
+			Assert.Contains ("* toast: Error >>> 102\nMSG:AppKey无效", front.Replace ("\r", ""));
+			host.Send ("revoke android.permission.CAMERA");
+			Assert.Contains ("Button [允许]", host.Send ("js teltevan_android_js_object.scanBankCard"));
+			var bank = host.Send ("answer 允许");
+			Assert.Contains ("* toast: Error >>> 102\nMSG:AppKey无效", bank.Replace ("\r", ""));
+			Assert.Contains ("* js: scanBankCardResult('{\"bankcardNumber\":null", bank);
+		}
+	}
+}
