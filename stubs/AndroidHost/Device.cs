@@ -199,6 +199,9 @@ namespace AndroidHost
 		/// <summary>The page navigates to a URL, as a link or a script would.</summary>
 		public void Navigate (string url) => On (() => Page.Navigate (url));
 
+		/// <summary>The user taps the page's file input; false if the app does not open a chooser.</summary>
+		public bool ChooseFile () => On (() => Page.ChooseFile ());
+
 		/// <summary>The page's script calls window.<paramref name="name"/>.<paramref name="method"/>(args).</summary>
 		public object? Script (string name, string method, string [] args)
 		{

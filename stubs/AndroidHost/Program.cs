@@ -9,6 +9,9 @@ namespace AndroidHost
 {
 	public static class Program
 	{
+		/// <summary>The host's own output; what the app writes to its console goes to standard error, as logcat.</summary>
+		static TextWriter Screen = Console.Out;
+
 		const string Help = @"commands:
   screen                 show the screen
   tap <id>               tap the shown view with that id (in the open dialog first)
@@ -20,12 +23,14 @@ namespace AndroidHost
   reopen                 come back to the app
   navigate <url>         the page goes to a URL (a link or a script)
   js <name>.<method> [arg]   the page's script calls window.<name>.<method>(arg)
+  choosefile             tap the page's file input (<input type=file>)
   fetch <url>            the page requests a URL (e.g. the app's listener on 127.0.0.1:1717)
   camera <image file>    the camera sees this picture (PNG, JPEG, ...)
   shake <x> <y> <z>      the accelerometer senses this acceleration (m/s², on the three axes)
   finger match|nomatch   a finger touches the fingerprint reader
   fingerprint none|unenrolled|ready   the device has no reader, a reader with no finger enrolled, or both
   reply ok|cancel|fail   the user finishes in the other app the app opened (WeChat, QQ, ...) and comes back
+  reply <image file> | camera <image file> | cancel   in the system's picture chooser: pick a file, take a photo, or go back
   revoke <permission>    take a permission from the app, e.g. android.permission.CAMERA (grant <permission> gives it back)
   uninstall <package>    remove another app from the device (install <package> puts it back):
                          com.tencent.mm (WeChat), com.tencent.mobileqq (QQ), com.jalvabex.talnenex, com.eg.android.AlipayGphone
@@ -38,6 +43,8 @@ namespace AndroidHost
 
 		public static int Main (string [] args)
 		{
+			Screen = Console.Out;
+			Console.SetOut (Console.Error);
 			string? server = null;
 			string dataDir = Path.Combine (Path.GetTempPath (), "weldavan-device");
 			for (int i = 0; i < args.Length; i++) {
@@ -50,16 +57,16 @@ namespace AndroidHost
 			if (server == null) {
 				started = BankServer.Server.Start ();
 				server = started.Url;
-				Console.WriteLine ("bank server: " + server);
+				Screen.WriteLine ("bank server: " + server);
 			}
 			Environment.SetEnvironmentVariable ("WELDAVAN_CONFIG_URL", server + "mob/client/");
 			Environment.SetEnvironmentVariable ("WELDAVAN_BANK_HOST", server.TrimEnd ('/'));
 
-			Android.App.ActivityThread.Reported += text => Console.WriteLine ("* " + text);
+			Android.App.ActivityThread.Reported += text => Screen.WriteLine ("* " + text);
 			var device = new Device (typeof (weldavan.android.MainApp).Assembly, dataDir);
 			device.Settle ();
-			Console.Write (device.Screen ());
-			Console.WriteLine (">");
+			Screen.Write (device.Screen ());
+			Screen.WriteLine (">");
 			string? line, shown = device.Screen ();
 			while ((line = Console.ReadLine ()) != null) {
 				line = line.Trim ();
@@ -71,12 +78,12 @@ namespace AndroidHost
 					bool show = Run (device, line);
 					var screen = device.Screen ();
 					if (show || screen != shown)
-						Console.Write (screen);
+						Screen.Write (screen);
 					shown = screen;
 				} catch (Exception e) {
-					Console.WriteLine ("! " + (e.InnerException ?? e).Message);
+					Screen.WriteLine ("! " + (e.InnerException ?? e).Message);
 				}
-				Console.WriteLine (">");
+				Screen.WriteLine (">");
 			}
 			started?.Dispose ();
 			return 0;
@@ -91,7 +98,7 @@ namespace AndroidHost
 			case "screen":
 				return true;
 			case "help":
-				Console.WriteLine (Help);
+				Screen.WriteLine (Help);
 				return false;
 			case "tap":
 				device.Tap (rest);
@@ -116,6 +123,10 @@ namespace AndroidHost
 			case "reopen":
 				device.Reopen ();
 				break;
+			case "choosefile":
+				if (!device.ChooseFile ())
+					Screen.WriteLine ("! the app opens no chooser");
+				break;
 			case "navigate":
 				device.Navigate (rest);
 				break;
@@ -126,12 +137,12 @@ namespace AndroidHost
 					throw new ArgumentException ("js <name>.<method> [arg]");
 				var result = device.Script (call [0].Substring (0, dot), call [0].Substring (dot + 1), call.Length > 1 ? new [] { call [1] } : Array.Empty<string> ());
 				if (result != null)
-					Console.WriteLine ("= " + result);
+					Screen.WriteLine ("= " + result);
 				break;
 			case "fetch":
 				using (var http = new System.Net.Http.HttpClient ()) {
 					var response = http.GetAsync (rest).GetAwaiter ().GetResult ();
-					Console.WriteLine ($"= {(int) response.StatusCode} {response.Content.ReadAsStringAsync ().GetAwaiter ().GetResult ()}");
+					Screen.WriteLine ($"= {(int) response.StatusCode} {response.Content.ReadAsStringAsync ().GetAwaiter ().GetResult ()}");
 				}
 				break;
 			case "camera":
@@ -151,7 +162,7 @@ namespace AndroidHost
 				return false;
 			case "reply":
 				if (!device.On (() => Android.App.ActivityThread.Reply (rest)))
-					Console.WriteLine ("! no other app is open");
+					Screen.WriteLine ("! no other app is open");
 				break;
 			case "revoke":
 				Android.App.Permissions.Refuse (rest);
@@ -191,10 +202,10 @@ namespace AndroidHost
 				break;
 			case "waitfor":
 				if (!device.WaitFor (rest))
-					Console.WriteLine ("! the screen does not show \"" + rest + "\"");
+					Screen.WriteLine ("! the screen does not show \"" + rest + "\"");
 				return true;
 			default:
-				Console.WriteLine ("! unknown command (help lists them)");
+				Screen.WriteLine ("! unknown command (help lists them)");
 				return false;
 			}
 			device.Settle ();

@@ -1,6 +1,7 @@
 // Stand-in for the bank's servers (the app's back end), on a loopback port. It serves what the app asks
 // for: the encrypted init config (made from data/config.json), the client version check (data/version.json),
-// the H5 pages (data/*.html) and the tracking endpoint.
+// the H5 pages (data/*.html), the tracking endpoint, the face-information request (POST /, the security
+// request of the bank's security library) and the ID-card picture upload (POST /app/uploadPicture.do).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -25,6 +26,9 @@ namespace BankServer
 
 		/// <summary>The tracking records the app sent, newest last.</summary>
 		public List<string> Tracks { get; } = new List<string> ();
+
+		/// <summary>The pictures uploaded, by file name.</summary>
+		public Dictionary<string, byte []> Pictures { get; } = new Dictionary<string, byte []> ();
 
 		Server (string dataDir, int port)
 		{
@@ -91,6 +95,10 @@ namespace BankServer
 					Tracks.Add (r.QueryString ["trackData"] ?? "");
 				return Text ("application/json", "{\"code\":\"0000\"}");
 			}
+			if (r.HttpMethod == "POST" && path == "/")
+				return Text ("application/json", FaceInfo (ReadForm (r)));
+			if (r.HttpMethod == "POST" && path == "/app/uploadPicture.do")
+				return Text ("application/json", UploadPicture (r));
 			var file = Path.Combine (dataDir, path.TrimStart ('/'));
 			if (path.EndsWith (".html") && File.Exists (file))
 				return Text ("text/html; charset=utf-8", File.ReadAllText (file).Replace ("{server}", Url.TrimEnd ('/')));
@@ -133,6 +141,62 @@ namespace BankServer
 				["versionUpgradeDescription"] = (string?) data ["versionUpgradeDescription"],
 				["currentDownloadUrl"] = ((string?) data ["currentDownloadUrl"])?.Replace ("{server}", Url.TrimEnd ('/')),
 			}.ToJsonString ();
+		}
+
+		static Dictionary<string, string> ReadForm (HttpListenerRequest r)
+		{
+			using var reader = new StreamReader (r.InputStream, Encoding.UTF8);
+			return Microsoft.AspNetCore.WebUtilities.QueryHelpers.ParseQuery (reader.ReadToEnd ()).ToDictionary (f => f.Key, f => f.Value.ToString ());
+		}
+
+		/// <summary>
+		/// The face-information request: the live photo (base64_Ecrp_Txn_Inf, base64 of a JPEG or PNG) of the
+		/// customer of BRANCHID. The answer is encrypted in the security library's scheme (SEC_VERSION
+		/// "STANDIN-BASE64-1": base64 of the UTF-8 text); the codes other than 000000 say what is wrong.
+		/// </summary>
+		public static string FaceInfo (IReadOnlyDictionary<string, string> form)
+		{
+			string Field (string name) => form.TryGetValue (name, out var v) ? v : "";
+			JsonObject Refuse (string code, string message) => new JsonObject { ["Res_Rtn_Code"] = code, ["Res_Rtn_Msg"] = message };
+			if (Field ("SEC_VERSION") != "STANDIN-BASE64-1")
+				return Refuse ("SEC001", "安全库版本不支持").ToJsonString ();
+			if (Field ("base64_Ecrp_Txn_Inf") == "")
+				return Refuse ("FACE01", "未收到人脸照片").ToJsonString ();
+			var photo = new byte [Field ("base64_Ecrp_Txn_Inf").Length];
+			if (!Convert.TryFromBase64String (Field ("base64_Ecrp_Txn_Inf"), photo, out int length) || !IsPicture (photo.AsSpan (0, length)))
+				return Refuse ("FACE02", "人脸照片无法识别").ToJsonString ();
+			var info = new JsonObject {
+				["TXCODE"] = Field ("TXCODE"), ["BRANCHID"] = Field ("BRANCHID"), ["SYSTEM_TIME"] = Field ("SYSTEM_TIME"),
+				["Face_MD5"] = Convert.ToHexStringLower (MD5.HashData (photo.AsSpan (0, length))),
+			};
+			var answer = Refuse ("000000", "交易成功");
+			answer ["Ret_Enc_Inf"] = Convert.ToBase64String (Encoding.UTF8.GetBytes (info.ToJsonString ()));
+			return answer.ToJsonString ();
+		}
+
+		static bool IsPicture (ReadOnlySpan<byte> b)
+			=> b.StartsWith (new byte [] { 0xFF, 0xD8, 0xFF }) || b.StartsWith (new byte [] { 0x89, (byte) 'P', (byte) 'N', (byte) 'G' });
+
+		/// <summary>A picture uploaded as the multipart part "file" (a JPEG or PNG) is kept under its file name.</summary>
+		string UploadPicture (HttpListenerRequest r)
+		{
+			var boundary = Microsoft.Net.Http.Headers.MediaTypeHeaderValue.Parse (r.ContentType ?? "").Boundary.ToString ().Trim ('"');
+			var reader = new Microsoft.AspNetCore.WebUtilities.MultipartReader (boundary, r.InputStream);
+			bool stored = false;
+			Microsoft.AspNetCore.WebUtilities.MultipartSection? section;
+			while (boundary != "" && (section = reader.ReadNextSectionAsync ().Result) != null) {
+				var disposition = Microsoft.Net.Http.Headers.ContentDispositionHeaderValue.Parse (section.ContentDisposition);
+				if (disposition.Name.ToString ().Trim ('"') != "file")
+					continue;
+				var picture = new MemoryStream ();
+				section.Body.CopyTo (picture);
+				if (!IsPicture (picture.ToArray ()))
+					break;
+				lock (Pictures)
+					Pictures [disposition.FileName.ToString ().Trim ('"')] = picture.ToArray ();
+				stored = true;
+			}
+			return new JsonObject { ["SUCCESS"] = stored }.ToJsonString ();
 		}
 
 		public void Dispose () => listener.Close ();

@@ -1,17 +1,12 @@
 using BankServer;
 using Xunit;
 
+using static Weldavan.Android.Tests.HostProcess;
+
 namespace Weldavan.Android.Tests
 {
 	public class FingerprintTests
 	{
-		static HostProcess Home (Server server)
-		{
-			var host = new HostProcess (server.Url);
-			host.Send ("waitfor #webView");
-			return host;
-		}
-
 		[Fact]
 		public void AMatchingFingerPassesTheCheckAndTheScreenCloses ()
 		{

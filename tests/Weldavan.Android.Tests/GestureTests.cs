@@ -2,6 +2,8 @@ using System.Text.RegularExpressions;
 using BankServer;
 using Xunit;
 
+using static Weldavan.Android.Tests.HostProcess;
+
 namespace Weldavan.Android.Tests
 {
 	public class GestureTests
@@ -9,13 +11,6 @@ namespace Weldavan.Android.Tests
 		// the 3×3 grid's points are 360 px apart, the first at (180, 180) of the line view
 		const string ZShape = "touch gpl 180,180 540,180 900,180 900,540";
 		const string Diagonal = "touch gpl 180,180 540,540 900,900 540,900";
-
-		static HostProcess Home (Server server, string? dataDir = null)
-		{
-			var host = new HostProcess (server.Url, dataDir);
-			host.Send ("waitfor #webView");
-			return host;
-		}
 
 		static string SetPattern (HostProcess host)
 		{

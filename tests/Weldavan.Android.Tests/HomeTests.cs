@@ -3,17 +3,12 @@ using System.Linq;
 using BankServer;
 using Xunit;
 
+using static Weldavan.Android.Tests.HostProcess;
+
 namespace Weldavan.Android.Tests
 {
 	public class HomeTests
 	{
-		static HostProcess Home (Server server, string? dataDir = null)
-		{
-			var host = new HostProcess (server.Url, dataDir);
-			Assert.Contains ("#webView", host.Send ("waitfor #webView"));
-			return host;
-		}
-
 		[Fact]
 		public void ThePageCallsTheNativeDispatcherThroughTheJsInterface ()
 		{

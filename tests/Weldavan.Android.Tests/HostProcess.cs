@@ -34,6 +34,30 @@ namespace Weldavan.Android.Tests
 			Started = Collect ();
 		}
 
+		/// <summary>The host started against the server, on the home page.</summary>
+		public static HostProcess Home (BankServer.Server server, string? dataDir = null)
+		{
+			var host = new HostProcess (server.Url, dataDir);
+			Assert.Contains ("MainActivity [HomeFragment]", host.Send ("waitfor MainActivity [HomeFragment]"));
+			return host;
+		}
+
+		/// <summary>A picture file of one colour, as a camera or the device's files would hold it.</summary>
+		public static string Picture (int width, int height, SkiaSharp.SKColor colour, SkiaSharp.SKEncodedImageFormat format = SkiaSharp.SKEncodedImageFormat.Png)
+		{
+			using var bitmap = new SkiaSharp.SKBitmap (width, height);
+			bitmap.Erase (colour);
+			return Picture (bitmap, format);
+		}
+
+		public static string Picture (SkiaSharp.SKBitmap bitmap, SkiaSharp.SKEncodedImageFormat format = SkiaSharp.SKEncodedImageFormat.Png)
+		{
+			var path = Path.Combine (Path.GetTempPath (), "picture-" + Guid.NewGuid ().ToString ("N") + "." + format.ToString ().ToLowerInvariant ());
+			using var file = File.Create (path);
+			SkiaSharp.SKImage.FromBitmap (bitmap).Encode (format, 90).SaveTo (file);
+			return path;
+		}
+
 		public string DataDir { get; }
 		/// <summary>What the host printed until it first waited for input.</summary>
 		public string Started { get; }

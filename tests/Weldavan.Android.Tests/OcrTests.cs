@@ -17,17 +17,17 @@ namespace Weldavan.Android.Tests
 	/// <summary>The app on its home page in this process, where a test can hand a screen what an activity returns.</summary>
 	public sealed class AppOnHome : IDisposable
 	{
-		readonly Server server = Server.Start ();
+		public readonly Server Server = Server.Start ();
 		readonly BlockingCollection<string> scripts = new BlockingCollection<string> ();
 		public readonly Device Device;
 
 		public AppOnHome ()
 		{
-			Environment.SetEnvironmentVariable ("WELDAVAN_CONFIG_URL", server.Url + "mob/client/");
-			Environment.SetEnvironmentVariable ("WELDAVAN_BANK_HOST", server.Url.TrimEnd ('/'));
+			Environment.SetEnvironmentVariable ("WELDAVAN_CONFIG_URL", Server.Url + "mob/client/");
+			Environment.SetEnvironmentVariable ("WELDAVAN_BANK_HOST", Server.Url.TrimEnd ('/'));
 			ActivityThread.Reported += text => { if (text.StartsWith ("js: ")) scripts.Add (text.Substring (4)); };
 			Device = new Device (typeof (weldavan.android.MainApp).Assembly, Path.Combine (Path.GetTempPath (), "weldavan-test-" + Guid.NewGuid ().ToString ("N")));
-			Assert.True (Device.WaitFor ("#webView"));
+			Assert.True (Device.WaitFor ("MainActivity [HomeFragment]"));
 		}
 
 		/// <summary>The JSON the page's <paramref name="function"/> receives when the scan activity returns OK with this result.</summary>
@@ -38,12 +38,26 @@ namespace Weldavan.Android.Tests
 				var home = ((global::Android.Support.V4.App.FragmentActivity) ActivityThread.TopActivity!).SupportFragmentManager.Fragments.OfType<HomeFragment> ().Single ();
 				home.OnActivityResult (requestCode, (int) Result.Ok, new Intent ().PutExtra ("EXTRA_KEY_RESULT", (Java.IO.ISerializable) result));
 			});
-			Assert.True (scripts.TryTake (out var script, TimeSpan.FromSeconds (10)));
+			var script = NextScript ();
 			Assert.StartsWith (function + "('", script);
 			return JObject.Parse (script.Substring (function.Length + 2, script.Length - function.Length - 4));
 		}
 
-		public void Dispose () => server.Dispose ();
+		/// <summary>What the app runs in the page after the page calls window.teltevan_android_js_object.<paramref name="method"/>(arg).</summary>
+		public string PageCalls (string method, string arg)
+		{
+			while (scripts.TryTake (out _)) { }
+			Device.Script ("teltevan_android_js_object", method, new [] { arg });
+			return NextScript ();
+		}
+
+		string NextScript ()
+		{
+			Assert.True (scripts.TryTake (out var script, TimeSpan.FromSeconds (10)));
+			return script;
+		}
+
+		public void Dispose () => Server.Dispose ();
 	}
 
 	/// <summary>The scans run behind the SDK's licence check: these hand the app the result a licensed scan returns.</summary>
@@ -52,15 +66,7 @@ namespace Weldavan.Android.Tests
 		readonly AppOnHome app;
 		public OcrTests (AppOnHome app) { this.app = app; }
 
-		static string Picture (int width, int height)
-		{
-			var path = Path.Combine (Path.GetTempPath (), "card-" + Guid.NewGuid ().ToString ("N") + ".jpg");
-			using var bitmap = new SKBitmap (width, height);
-			bitmap.Erase (SKColors.SteelBlue);
-			using var file = File.Create (path);
-			SKImage.FromBitmap (bitmap).Encode (SKEncodedImageFormat.Jpeg, 90).SaveTo (file);
-			return path;
-		}
+		static string Picture (int width, int height) => HostProcess.Picture (width, height, SKColors.SteelBlue, SKEncodedImageFormat.Jpeg);
 
 		static void AssertPicture (JToken base64, int width, int height)
 		{
@@ -101,11 +107,25 @@ namespace Weldavan.Android.Tests
 		}
 
 		[Fact]
+		public void BothSidesOfTheScannedIdCardAreUploaded ()
+		{
+			app.PageGets ("scanIdCardFrontResult", HomeFragment.REQUEST_CODE_IDCARD_SIDE_FRONT, new ResultData { IsFront = true, Birthday = "1990年03月07日", TrimImagePath = Picture (428, 270) });
+			app.PageGets ("scanIdCardBackResult", HomeFragment.REQUEST_CODE_IDCARD_SIDE_BACK, new ResultData { IsFront = false, Validity = "", TrimImagePath = Picture (400, 250) });
+			var upload = "{\"File_Nm\":\"A100\",\"USERID\":\"u1\",\"BRANCHID\":\"1001\",\"ACTION\":\"app/uploadPicture.do\"}";
+			Assert.Equal ("createPictureResult()", app.PageCalls ("createPicture", upload));
+			lock (app.Server.Pictures) {
+				using var front = SKBitmap.Decode (app.Server.Pictures ["A100_ZM.jpg"]);
+				using var back = SKBitmap.Decode (app.Server.Pictures ["A100_FM.jpg"]);
+				Assert.Equal ((428, 400), (front.Width, back.Width));
+			}
+			Assert.Equal ("errorHandle(,'上传图片失败，请稍后尝试。')", app.PageCalls ("createPicture", upload.Replace ("uploadPicture", "nowhere")));
+		}
+
+		[Fact]
 		public void TheSdkRefusesThePlaceholderKeyOnceTheCameraIsAllowed ()
 		{
 			using var server = Server.Start ();
-			using var host = new HostProcess (server.Url);
-			host.Send ("waitfor #webView");
+			using var host = HostProcess.Home (server);
 			var front = host.Send ("js teltevan_android_js_object.scanIdCardFront");
 			Assert.Contains ("* toast: Error >>> 102\nMSG:AppKey无效", front.Replace ("\r", ""));
 			host.Send ("revoke android.permission.CAMERA");

@@ -4,6 +4,8 @@ using BankServer;
 using SkiaSharp;
 using Xunit;
 
+using static Weldavan.Android.Tests.HostProcess;
+
 namespace Weldavan.Android.Tests
 {
 	public class ScanTests
@@ -15,17 +17,7 @@ namespace Weldavan.Android.Tests
 			var pixels = writer.Write (text);
 			using var bitmap = new SKBitmap (new SKImageInfo (pixels.Width, pixels.Height, SKColorType.Bgra8888));
 			System.Runtime.InteropServices.Marshal.Copy (pixels.Pixels, 0, bitmap.GetPixels (), pixels.Pixels.Length);
-			var path = Path.Combine (Path.GetTempPath (), "qr-" + Guid.NewGuid ().ToString ("N") + ".png");
-			using var file = File.Create (path);
-			SKImage.FromBitmap (bitmap).Encode (SKEncodedImageFormat.Png, 100).SaveTo (file);
-			return path;
-		}
-
-		static HostProcess Home (Server server)
-		{
-			var host = new HostProcess (server.Url);
-			host.Send ("waitfor #webView");
-			return host;
+			return Picture (bitmap);
 		}
 
 		[Fact]
@@ -46,13 +38,7 @@ namespace Weldavan.Android.Tests
 			using var server = Server.Start ();
 			using var host = Home (server);
 			host.Send ("navigate weldavan://scan?nativeCallBack=onScan");
-			var blank = Path.Combine (Path.GetTempPath (), "blank-" + Guid.NewGuid ().ToString ("N") + ".png");
-			using (var b = new SKBitmap (64, 64)) {
-				b.Erase (SKColors.White);
-				using var f = File.Create (blank);
-				SKImage.FromBitmap (b).Encode (SKEncodedImageFormat.Png, 100).SaveTo (f);
-			}
-			var nothing = host.Send ("camera " + blank);
+			var nothing = host.Send ("camera " + Picture (64, 64, SKColors.White));
 			Assert.DoesNotContain ("* js:", nothing);
 			Assert.Contains ("ZxingActivity", host.Send ("screen"));
 			var cancelled = host.Send ("tap btn_back");

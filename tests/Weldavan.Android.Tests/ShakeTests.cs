@@ -8,8 +8,7 @@ namespace Weldavan.Android.Tests
 	{
 		static HostProcess Shake (Server server)
 		{
-			var host = new HostProcess (server.Url);
-			host.Send ("waitfor #webView");
+			var host = HostProcess.Home (server);
 			Assert.Contains ("[ShakeFragment]", host.Send ("navigate weldavan://openshake?nativeCallBack=x"));
 			return host;
 		}

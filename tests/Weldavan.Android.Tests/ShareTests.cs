@@ -1,18 +1,13 @@
 using BankServer;
 using Xunit;
 
+using static Weldavan.Android.Tests.HostProcess;
+
 namespace Weldavan.Android.Tests
 {
 	public class ShareTests
 	{
 		const string Share = "navigate weldavan://share?shareType=0&shareTitle=理财&shareImage=http://x/a.png&shareDescription=稳健&shareUrl=http://x/p";
-
-		static HostProcess Home (Server server)
-		{
-			var host = new HostProcess (server.Url);
-			host.Send ("waitfor #webView");
-			return host;
-		}
 
 		/// <summary>Opens the share panel, taps a target and answers in the other app.</summary>
 		static string ShareVia (HostProcess host, string target, string reply)

@@ -29,7 +29,8 @@ namespace Weldavan.Android.Tests
 		{
 			using var server = Server.Start ();
 			using var host = new HostProcess (server.Url);
-			var screen = host.Send ("waitfor #webView");
+			host.Send ("waitfor MainActivity [HomeFragment]");
+			var screen = host.Send ("screen");
 			Assert.Matches (new Regex (@"#webView WebView url=" + Regex.Escape (server.Url) + @"index\.html\?p1=4&p2=weldavan&.*p4=1\.0\.0&"), screen);
 			Assert.Contains ("[HomeFragment]", screen);
 		}
@@ -55,7 +56,7 @@ namespace Weldavan.Android.Tests
 			var screen = host.Send ("waitfor 更新提醒");
 			Assert.Contains ("[以后再说]", screen);
 			Assert.Contains ("[立即更新]", screen);
-			Assert.Contains ("[HomeFragment]", host.Send ("answer 以后再说") + host.Send ("waitfor #webView"));
+			Assert.Contains ("[HomeFragment]", host.Send ("answer 以后再说") + host.Send ("waitfor MainActivity [HomeFragment]"));
 		}
 
 		[Fact]

@@ -79,7 +79,9 @@ namespace Android.App
 				if (intent.Categories.Contains (Intent.CategoryHome)) {
 					Report ("home screen");
 					PressHome ();
-				} else
+				} else if (intent.Action == Intent.ActionChooser && caller != null && requestCode >= 0)
+					OpenOtherApp ("android", "选择图片 (reply <image file> | camera <image file> | cancel)", answer => Pick (caller, requestCode, intent, answer));
+				else
 					Report ($"opens {intent}");
 				return null;
 			}
@@ -185,6 +187,24 @@ namespace Android.App
 			OtherApp = null;
 			a (answer);
 			return true;
+		}
+
+		/// <summary>
+		/// The system's picker answers: a picture from the device's files (its file: URI as the data), or one the
+		/// camera takes (written where the chooser's capture intent says, with no data), or nothing (cancel).
+		/// </summary>
+		static void Pick (Activity caller, int requestCode, Intent chooser, string answer)
+		{
+			if (answer == "cancel") {
+				ReturnResult (caller, requestCode, Result.Canceled, null);
+			} else if (answer.StartsWith ("camera ")) {
+				var capture = chooser.GetParcelableArrayExtra (Intent.ExtraInitialIntents)?.OfType<Intent> ().First (i => i.Action == Android.Provider.MediaStore.ActionImageCapture);
+				var output = ((Android.Net.Uri) capture!.GetParcelableExtra (Android.Provider.MediaStore.ExtraOutput)!).Path!;
+				Directory.CreateDirectory (Path.GetDirectoryName (output)!);
+				File.Copy (answer.Substring (7), output, true);
+				ReturnResult (caller, requestCode, Result.Ok, null);
+			} else
+				ReturnResult (caller, requestCode, Result.Ok, new Intent ().SetData (Android.Net.Uri.FromFile (new Java.IO.File (Path.GetFullPath (answer)))));
 		}
 
 		/// <summary>The other app returns a result to the activity that started it, which comes to the front again.</summary>

@@ -181,6 +181,7 @@ namespace Android.Content
 		public virtual Android.OS.Bundle? GetBundleExtra (string name) => extras.GetBundle (name);
 		public virtual Java.IO.ISerializable? GetSerializableExtra (string name) => extras.GetSerializable (name);
 		public virtual Java.Lang.Object? GetParcelableExtra (string name) => extras.GetParcelable (name);
+		public virtual Android.OS.IParcelable []? GetParcelableArrayExtra (string name) => extras.GetParcelableArray (name);
 		public virtual bool HasExtra (string name) => extras.ContainsKey (name);
 
 		public static Intent CreateChooser (Intent target, string? title)

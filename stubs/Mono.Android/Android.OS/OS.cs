@@ -103,6 +103,7 @@ namespace Android.OS
 		public byte []? GetByteArray (string key) => map.TryGetValue (key, out var v) ? v as byte [] : null;
 		public Java.IO.ISerializable? GetSerializable (string key) => map.TryGetValue (key, out var v) ? v as Java.IO.ISerializable : null;
 		public Java.Lang.Object? GetParcelable (string key) => map.TryGetValue (key, out var v) ? v as Java.Lang.Object : null;
+		public IParcelable []? GetParcelableArray (string key) => map.TryGetValue (key, out var v) ? v as IParcelable [] : null;
 		public IList<string>? GetStringArrayList (string key) => map.TryGetValue (key, out var v) ? v as IList<string> : null;
 	}
 

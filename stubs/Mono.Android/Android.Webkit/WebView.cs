@@ -179,6 +179,22 @@ namespace Android.Webkit
 		}
 
 		public IEnumerable<string> JavascriptInterfaces => interfaces.Keys;
+
+		/// <summary>The user taps the page's file input (an image): the chrome client chooses; the files it gives the page are reported.</summary>
+		public bool ChooseFile () => ChromeClient?.OnShowFileChooser (this, new ChosenFiles (), new ImageInput ()) == true;
+
+		sealed class ChosenFiles : Java.Lang.Object, IValueCallback
+		{
+			public void OnReceiveValue (Java.Lang.Object? value)
+				=> Android.App.ActivityThread.Report ("page gets files: " + string.Join (", ", (IEnumerable<Android.Net.Uri>?) value?.ToArray<Android.Net.Uri> () ?? Array.Empty<Android.Net.Uri> ()));
+		}
+
+		sealed class ImageInput : WebChromeClient.FileChooserParams
+		{
+			public override string [] GetAcceptTypes () => new [] { "image/*" };
+			public override bool IsCaptureEnabled => false;
+			public override Intent CreateIntent () => new Intent (Intent.ActionGetContent).SetType ("image/*");
+		}
 	}
 
 	[Register ("android/webkit/WebSettings", DoNotGenerateAcw = true)]

@@ -194,7 +194,7 @@ namespace Java.Text
 		public SimpleDateFormat (string pattern) { this.pattern = pattern.Replace ("S", "f").Replace ("a", "tt").Replace ("E", "ddd").Replace ("'", "\\'"); }
 		public SimpleDateFormat (string pattern, Java.Util.Locale locale) : this (pattern) { }
 		public override string Format (Java.Util.Date date) => DateTimeOffset.FromUnixTimeMilliseconds (date.Time).LocalDateTime.ToString (pattern, System.Globalization.CultureInfo.InvariantCulture);
-		public string Format (Java.Lang.Object date) => Format ((Java.Util.Date) date);
+		public string Format (Java.Lang.Object date) => ((DateFormat) this).Format ((Java.Util.Date) date);
 		public override Java.Util.Date Parse (string source)
 			=> DateTime.TryParseExact (source, pattern, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AssumeLocal, out var d)
 				? new Java.Util.Date (new DateTimeOffset (d).ToUnixTimeMilliseconds ())
