@@ -57,7 +57,13 @@ namespace Weldavan.Android.Tests
 			return script;
 		}
 
-		public void Dispose () => Server.Dispose ();
+		/// <summary>The app goes to the background (and frees its local listener's port for the other tests' apps).</summary>
+		public void Dispose ()
+		{
+			Device.Home ();
+			Device.Settle ();
+			Server.Dispose ();
+		}
 	}
 
 	/// <summary>The scans run behind the SDK's licence check: these hand the app the result a licensed scan returns.</summary>
