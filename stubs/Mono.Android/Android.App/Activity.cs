@@ -185,16 +185,14 @@ namespace Android.App
 		protected virtual void OnActivityResult (int requestCode, [GeneratedEnum] Result resultCode, Intent? data) { }
 		public virtual void OnRequestPermissionsResult (int requestCode, string [] permissions, [GeneratedEnum] Android.Content.PM.Permission [] grantResults) { }
 
-		// an activity of a bound SDK runs its Java side's lifecycle too
-		void JavaSide (string member, params object? [] args) => Java.Interop.JniBridge.TryCallJavaSide (Handle, member, args);
-
-		internal virtual void PerformCreate (Bundle? state) { OnCreate (state); JavaSide ("onCreate.(Landroid/os/Bundle;)V", state); }
-		internal virtual void PerformStart () { started = true; OnStart (); JavaSide ("onStart.()V"); }
+		// an activity of a bound SDK runs its Java side's onCreate too
+		internal virtual void PerformCreate (Bundle? state) { OnCreate (state); Java.Interop.JniBridge.TryCallJavaSide (Handle, "onCreate.(Landroid/os/Bundle;)V", state); }
+		internal virtual void PerformStart () { started = true; OnStart (); }
 		internal virtual void PerformRestart () { if (started) return; OnRestart (); PerformStart (); }
-		internal virtual void PerformResume () { resumed = true; OnResume (); OnPostResume (); JavaSide ("onResume.()V"); }
-		internal virtual void PerformPause () { if (!resumed) return; resumed = false; OnPause (); JavaSide ("onPause.()V"); }
-		internal virtual void PerformStop () { if (!started) return; started = false; OnStop (); JavaSide ("onStop.()V"); }
-		internal virtual void PerformDestroy () { IsDestroyed = true; OnDestroy (); JavaSide ("onDestroy.()V"); }
+		internal virtual void PerformResume () { resumed = true; OnResume (); OnPostResume (); }
+		internal virtual void PerformPause () { if (!resumed) return; resumed = false; OnPause (); }
+		internal virtual void PerformStop () { if (!started) return; started = false; OnStop (); }
+		internal virtual void PerformDestroy () { IsDestroyed = true; OnDestroy (); }
 		internal void PerformUserLeaveHint () => OnUserLeaveHint ();
 		internal void DeliverResult (int requestCode, Result resultCode, Intent? data) => OnActivityResult (requestCode, resultCode, data);
 		internal void DeliverPermissions (int requestCode, string [] permissions, Android.Content.PM.Permission [] results) => OnRequestPermissionsResult (requestCode, permissions, results);
