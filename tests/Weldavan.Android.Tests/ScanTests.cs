@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using BankServer;
 using SkiaSharp;
 using Xunit;
@@ -51,10 +52,14 @@ namespace Weldavan.Android.Tests
 		{
 			using var server = Server.Start ();
 			using var host = Home (server);
+			var page = host.Send ("screen").Split ('\n').Single (l => l.Contains ("#webView"));
 			Assert.Contains ("#btn_exit Button [取消]", host.Send ("navigate weldavan://openqrcode?nativeCallBack=onQR"));
 			var scanned = host.Send ("camera " + QrImage ("https://bank.example/pay/42"));
-			Assert.Contains ("MainActivity [HomeFragment]", scanned);
-			Assert.DoesNotContain ("QRCodeScanFragment", scanned);
+			Assert.Contains ("* js: onQR('{\"code\": 0000, \"token\":\"https://bank.example/pay/42\"}');", scanned);
+			Assert.Contains (page, scanned);
+			host.Send ("navigate weldavan://openqrcode?nativeCallBack=onQR");
+			Assert.Contains ("#titleTitle TextView \"扫一扫\"", host.Send ("tap btn_exit"));
+			Assert.Contains (page, host.Send ("tap titleLeftButton"));
 		}
 	}
 }

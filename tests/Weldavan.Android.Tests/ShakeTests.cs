@@ -27,6 +27,7 @@ namespace Weldavan.Android.Tests
 			Assert.Equal (3, Regex.Matches (detail, "#tv_getStatus TextView \"未领取\"").Count);
 			Assert.Equal (6, Regex.Matches (detail, "#tv_getStatus").Count);
 			Assert.Contains ("[ShakeFragment]", host.Send ("tap btn_goback"));
+			Assert.Contains ("#webView WebView url=" + server.Url, host.Send ("tap titleLeftButton"));
 		}
 
 		[Fact]

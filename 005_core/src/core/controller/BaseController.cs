@@ -11,6 +11,8 @@ namespace weldavan.core.controller
     {
         private bool initDataPending;
 
+        private Action onViewAppear;
+
         public T HomeView { get; private set; }
 
         public virtual void SetHomeView(T view)
@@ -67,6 +69,29 @@ namespace weldavan.core.controller
             {
                 initDataPending = false;
                 InitData();
+            }
+            Action pending = onViewAppear;
+            onViewAppear = null;
+            if (pending != null)
+            {
+                pending();
+            }
+        }
+
+        ///<summary>视图下次出现时执行（视图被其他功能的视图替换后重建时，例如 H5 主页）。</summary>
+        public void RunOnViewAppear(Action action)
+        {
+            onViewAppear += action;
+        }
+
+        ///<summary>本功能的视图替换 H5 主页的视图：主页回来时（其视图已重建）再打开它此刻的页面。</summary>
+        protected void KeepHomePage()
+        {
+            HomeController home = MainController.getInstance().GetExistController("001") as HomeController;
+            string url = home == null ? null : home.HomeView.CurrentUrl();
+            if (!string.IsNullOrEmpty(url))
+            {
+                home.RunOnViewAppear(() => home.HomeView.OpenUrl(url));
             }
         }
 

@@ -15,17 +15,21 @@ namespace weldavan.core.controller
             get { return "扫一扫"; }
         }
 
+        public override void Start(bool animated)
+        {
+            KeepHomePage();
+            base.Start(animated);
+        }
+
+        ///<summary>主页的视图回来后才能执行页面的回调。</summary>
         public void Scan(string text)
         {
             HomeController homeController = MainController.getInstance().GetExistController("001") as HomeController;
             if (homeController != null)
             {
-                homeController.ScanSuccussCallBack(this, text);
+                homeController.RunOnViewAppear(() => homeController.ScanSuccussCallBack(null, text));
             }
-            else
-            {
-                Close();
-            }
+            Close();
         }
     }
 }

@@ -17,6 +17,12 @@ namespace weldavan.core.controller
             get { return "摇一摇"; }
         }
 
+        public override void Start(bool animated)
+        {
+            KeepHomePage();
+            base.Start(animated);
+        }
+
         public void GotoGiftDetail()
         {
             GlobalNotifyEvent(this, new GlobalEventFunctionArgs(GlobalEventEnum.Function_Start, "007"));
