@@ -56,6 +56,10 @@ namespace Weldavan.Android.Tests
 			var picked = Face ();
 			host.Send ("choosefile");
 			Assert.Contains ("* page gets files: file://" + picked, host.Send ("reply " + picked));
+			host.Send ("revoke android.permission.CAMERA");
+			Assert.Contains ("Button [拒绝]", host.Send ("choosefile"));
+			Assert.DoesNotContain ("* js:", host.Send ("answer 拒绝"));
+			Assert.Contains ("* js: OpenImagePickerCallBack(,'','','')", host.Send ("choosefile"));
 		}
 
 		[Fact]

@@ -8,11 +8,11 @@ namespace Weldavan.Android.Tests
 	public class FingerprintTests
 	{
 		[Fact]
-		public void AMatchingFingerPassesTheCheckAndTheScreenCloses ()
+		public void AMatchingFingerPassesTheCheckOpenedByThePageAndTheScreenCloses ()
 		{
 			using var server = Server.Start ();
 			using var host = Home (server);
-			Assert.Contains ("请验证指纹以开通指纹登录", host.Send ("navigate weldavan://checkFingerPrintPassword?nativeCallBack=cb"));
+			Assert.Contains ("请验证指纹以开通指纹登录", host.Send ("navigate weldavan://openfingerprint?nativeCallBack=cb"));
 			Assert.Contains ("\"验证失败\"", host.Send ("finger nomatch"));
 			Assert.Contains ("请验证指纹以开通指纹登录", host.Send ("wait 700"));
 			var passed = host.Send ("finger match");

@@ -208,8 +208,11 @@ namespace Android.App
 	public static class Permissions
 	{
 		static readonly HashSet<string> refused = new HashSet<string> ();
+		static readonly HashSet<string> refusedAtPrompt = new HashSet<string> ();
 		public static void Refuse (string permission) => refused.Add (permission);
-		public static void Grant (string permission) => refused.Remove (permission);
+		public static void Grant (string permission) { refused.Remove (permission); refusedAtPrompt.Remove (permission); }
+		/// <summary>What ShouldShowRequestPermissionRationale answers: the user refused it at the prompt and has not granted it since.</summary>
+		public static bool RefusedAtPrompt (string permission) => refusedAtPrompt.Contains (permission);
 		public static Android.Content.PM.Permission Check (string permission)
 			=> refused.Contains (permission) ? Android.Content.PM.Permission.Denied : Android.Content.PM.Permission.Granted;
 
@@ -225,7 +228,7 @@ namespace Android.App
 			var prompt = new AlertDialog.Builder (activity)
 				.SetTitle ("权限请求")
 				.SetMessage ("允许应用使用：" + string.Join ("、", Array.ConvertAll (missing, p => p.Substring (p.LastIndexOf ('.') + 1))) + "？")
-				.SetNegativeButton ("拒绝", (s, e) => Deliver ())
+				.SetNegativeButton ("拒绝", (s, e) => { refusedAtPrompt.UnionWith (missing); Deliver (); })
 				.SetPositiveButton ("允许", (s, e) => { foreach (var p in missing) Grant (p); Deliver (); })
 				.Create ();
 			prompt.SetCancelable (false);

@@ -66,7 +66,7 @@ namespace Android.Support.V4.App
 		public void StartActivity (Intent intent) => Activity!.StartActivity (intent);
 		public void StartActivityForResult (Intent intent, int requestCode) => Activity!.StartActivityFromFragment (this, intent, requestCode);
 		public void RequestPermissions (string [] permissions, int requestCode) => Activity!.RequestPermissionsFromFragment (this, permissions, requestCode);
-		public bool ShouldShowRequestPermissionRationale (string permission) => false;
+		public bool ShouldShowRequestPermissionRationale (string permission) => Android.App.Permissions.RefusedAtPrompt (permission);
 		public string GetString (int resId) => Resources.GetString (resId);
 
 		internal void MoveTo (State target, ViewGroup? container)
@@ -326,7 +326,7 @@ namespace Android.Support.V4.App
 	public partial class ActivityCompat : Android.Support.V4.Content.ContextCompat
 	{
 		public static void RequestPermissions (Android.App.Activity activity, string [] permissions, int requestCode) => Android.App.Permissions.Request (activity, permissions, requestCode);
-		public static bool ShouldShowRequestPermissionRationale (Android.App.Activity activity, string permission) => false;
+		public static bool ShouldShowRequestPermissionRationale (Android.App.Activity activity, string permission) => Android.App.Permissions.RefusedAtPrompt (permission);
 		public static void FinishAffinity (Android.App.Activity activity) => activity.Finish ();
 	}
 }

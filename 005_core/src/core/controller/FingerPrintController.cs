@@ -77,16 +77,16 @@ namespace weldavan.core.controller
             {
                 base.Close();
             }
+            else if (callbacks.checkFingerPrintFinishDelegate != null)
+            {
+                callbacks.checkFingerPrintFinishDelegate(this, succeeded);
+            }
             else if (succeeded && callbacks.setNewPasswordFinishDelegate != null)
             {
                 string token = fundBiz.GetGesturePasswordToken(GlobalData.Instance.Options.Uuid + Guid.NewGuid().ToString());
                 GlobalData.Instance.Options.FingerPrintPasswordToken = token;
                 fundBiz.SaveOptions();
                 callbacks.setNewPasswordFinishDelegate(this, token);
-            }
-            else if (callbacks.checkFingerPrintFinishDelegate != null)
-            {
-                callbacks.checkFingerPrintFinishDelegate(this, succeeded);
             }
             else if (!succeeded && callbacks.cancelFingerPrintDelegate != null)
             {

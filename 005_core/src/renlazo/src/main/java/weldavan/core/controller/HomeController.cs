@@ -621,7 +621,7 @@ namespace weldavan.core.controller
 			otherParams.checkFingerPrintFinishDelegate = CheckFingerPrintCallBack;
 			otherParams.setNewPasswordFinishDelegate = SetFingerPrintCallBack;
 
-			GlobalNotifyEvent (this, new GlobalEventFunctionArgs (GlobalEventEnum.Function_Start,"004"));
+			GlobalNotifyEvent (this, new GlobalEventFunctionArgs (GlobalEventEnum.Function_Start,"004",otherParams));
 		}
 
 		public void SetFingerPrintCallBack(FingerPrintController c, string token)
