@@ -44,7 +44,7 @@ namespace Weldavan.Android.Tests
 		}
 
 		[Fact]
-		public void TheDispatcherIgnoresUnknownNamesAndReportsMissingParameters ()
+		public void TheDispatcherIgnoresUnknownNamesAndAShareWithAnEmptyParameterIsRefused ()
 		{
 			using var server = Server.Start ();
 			using var host = Home (server);

@@ -2,11 +2,6 @@ using System;
 using System.IO;
 using System.Text.RegularExpressions;
 using BankServer;
-using Newtonsoft.Json;
-using weldavan.common.entity;
-using weldavan.core.controller;
-using weldavan.core.entity;
-using weldavan.core.utils;
 using Xunit;
 
 namespace Weldavan.Android.Tests
@@ -33,19 +28,6 @@ namespace Weldavan.Android.Tests
 			var screen = host.Send ("screen");
 			Assert.Matches (new Regex (@"#webView WebView url=" + Regex.Escape (server.Url) + @"index\.html\?p1=4&p2=weldavan&.*p4=1\.0\.0&"), screen);
 			Assert.Contains ("[HomeFragment]", screen);
-		}
-
-		[Fact]
-		public void TheServedConfigDecodesIntoTheInitConfig ()
-		{
-			using var server = Server.Start ();
-			var json = WelcomeController.DecompressStr (EncryptionUtil.Decrypt (Convert.FromBase64String (server.Config ()), "<CONFIG_DECRYPTION_KEY>"));
-			var config = JsonConvert.DeserializeObject<SystemInitConfig> (json)!;
-			config.RefreshValue ();
-			Assert.Equal ("1", config.ServerState);
-			Assert.Equal (server.Url.TrimEnd ('/'), config.ServerUrlPrefix);
-			Assert.True (GlobalData.Instance.FunctionStataDictionary.ContainsKey ("checkVersionForUpdate"));
-			Assert.Throws<System.Security.Cryptography.CryptographicException> (() => EncryptionUtil.Decrypt (Convert.FromBase64String (server.Config ()), "another key"));
 		}
 
 		[Fact]

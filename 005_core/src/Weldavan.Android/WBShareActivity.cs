@@ -116,8 +116,6 @@ namespace weldavan.android
 
         public void OnComplete(Bundle p0)
         {
-            AccessTokenKeeper.WriteAccessToken(this, new Oauth2AccessToken { Uid = p0.GetString("uid"), Token = p0.GetString("access_token"),
-                RefreshToken = p0.GetString("refresh_token"), ExpiresTime = p0.GetLong("expires_in") });
             Finish();
         }
 

@@ -169,22 +169,3 @@ namespace Talnenex
 		public static void e (string tag, string msg) => Android.Util.Log.Error (tag, msg);
 	}
 }
-
-namespace Talnenex
-{
-	/// <summary>The token the Talnenex sign-in gives.</summary>
-	[JavaSide ("com/jalvabex/talnenex/sdk/auth/Oauth2AccessToken")]
-	sealed class Oauth2AccessToken : JavaSideObject
-	{
-		string? uid, token, refreshToken;
-		long expiresTime;
-		public string? getUid () => uid;
-		public void setUid (string? value) => uid = value;
-		public string? getToken () => token;
-		public void setToken (string? value) => token = value;
-		public string? getRefreshToken () => refreshToken;
-		public void setRefreshToken (string? value) => refreshToken = value;
-		public long getExpiresTime () => expiresTime;
-		public void setExpiresTime (long value) => expiresTime = value;
-	}
-}

@@ -1,4 +1,5 @@
 using static weldavan.android.ExtendOpenShare;
+using Com.Tencent.MM.Sdk.Constants;
 using Com.Tencent.MM.Sdk.Modelmsg;
 using Com.Tencent.MM.Sdk.Openapi;
 using Android.Content;
