@@ -23,9 +23,6 @@ namespace Android.App
 		public Android.Views.SoftInput WindowSoftInputMode { get; set; }
 		public Android.Content.PM.ScreenOrientation ScreenOrientation { get; set; }
 		public Android.Content.PM.LaunchMode LaunchMode { get; set; }
-		public Android.Content.PM.ConfigChanges ConfigurationChanges { get; set; }
-		public string? TaskAffinity { get; set; }
-		public bool NoHistory { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class)]
@@ -33,9 +30,6 @@ namespace Android.App
 	{
 		public bool UsesCleartextTraffic { get; set; }
 		public bool Debuggable { get; set; }
-		public bool AllowBackup { get; set; }
-		public string? Label { get; set; }
-		public string? Icon { get; set; }
 		public string? Theme { get; set; }
 	}
 
@@ -54,9 +48,6 @@ namespace Android.App
 		public IntentFilterAttribute (string [] actions) { Actions = actions; }
 		public string [] Actions { get; }
 		public string []? Categories { get; set; }
-		public string? DataScheme { get; set; }
-		public string? DataHost { get; set; }
-		public string? DataPathPrefix { get; set; }
 	}
 
 	[Register ("android/app/Application", DoNotGenerateAcw = true)]
@@ -109,14 +100,10 @@ namespace Android.App
 		public virtual string? CallingPackage => Caller?.PackageName;
 		public virtual bool IsFinishing { get; private set; }
 		public virtual bool IsDestroyed { get; private set; }
-		public virtual string? Title { get; set; }
-		public virtual Application? Application => ActivityThread.Application;
-		public virtual ActionBar? ActionBar => null;
 
 		public virtual void SetContentView (int layoutResID) => Window.SetContentView (layoutResID);
 		public virtual void SetContentView (View view) => Window.SetContentView (view);
 		public virtual T? FindViewById<T> (int id) where T : View => Window.FindViewById<T> (id);
-		public virtual View? FindViewById (int id) => Window.FindViewById<View> (id);
 
 		public void RunOnUiThread (Action action)
 		{
@@ -125,8 +112,6 @@ namespace Android.App
 			else
 				Looper.MainLooper.Post (action);
 		}
-
-		public void RunOnUiThread (Java.Lang.IRunnable action) => RunOnUiThread (action.Run);
 
 		/// <summary>As on a device, the new activity starts once the current message is done.</summary>
 		public override void StartActivity (Intent intent) => Looper.MainLooper.Post (() => ActivityThread.Start (this, intent, -1));
@@ -140,8 +125,6 @@ namespace Android.App
 			IsFinishing = true;
 			Looper.MainLooper.Post (() => ActivityThread.Finished (this));
 		}
-
-		public void SetResult (Result resultCode) => SetResult (resultCode, null);
 		public void SetResult (Result resultCode, Intent? data)
 		{
 			ResultCode = resultCode;
@@ -158,8 +141,6 @@ namespace Android.App
 			}
 			return false;
 		}
-
-		public virtual bool OnKeyUp (Keycode keyCode, KeyEvent? e) => false;
 
 		internal void DispatchBack ()
 		{
@@ -196,12 +177,6 @@ namespace Android.App
 		internal void PerformUserLeaveHint () => OnUserLeaveHint ();
 		internal void DeliverResult (int requestCode, Result resultCode, Intent? data) => OnActivityResult (requestCode, resultCode, data);
 		internal void DeliverPermissions (int requestCode, string [] permissions, Android.Content.PM.Permission [] results) => OnRequestPermissionsResult (requestCode, permissions, results);
-	}
-
-	[Register ("android/app/ActionBar", DoNotGenerateAcw = true)]
-	public abstract partial class ActionBar : Java.Lang.Object
-	{
-		public abstract void Hide ();
 	}
 
 	/// <summary>Runtime permissions: granted, unless the host takes one back; asking for one the app lacks shows the system's prompt.</summary>

@@ -38,7 +38,6 @@ namespace Android.App
 
 		public static Application? Application { get; private set; }
 		public static Assembly? AppAssembly { get; private set; }
-		public static IReadOnlyList<Activity> Activities => stack;
 		public static Activity? TopActivity => stack.LastOrDefault (a => !a.IsFinishing);
 		public static IReadOnlyList<Dialog> Dialogs => dialogs;
 		public static Dialog? TopDialog => dialogs.LastOrDefault ();
@@ -246,14 +245,5 @@ namespace Android.App
 		}
 
 		internal static void Dismissed (Dialog d) => dialogs.Remove (d);
-
-		/// <summary>Forgets the process (for a restart): activities, dialogs and services; files stay.</summary>
-		public static void Reset ()
-		{
-			stack.Clear ();
-			dialogs.Clear ();
-			services.Clear ();
-			Application = null;
-		}
 	}
 }

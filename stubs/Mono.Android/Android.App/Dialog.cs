@@ -28,11 +28,6 @@ namespace Android.App
 		public event EventHandler? CancelEvent;
 		public event EventHandler? DismissEvent;
 		public event EventHandler? ShowEvent;
-
-		public virtual void SetContentView (int layoutResID) => Window.SetContentView (layoutResID);
-		public virtual void SetContentView (View view) => Window.SetContentView (view);
-		public virtual T? FindViewById<T> (int id) where T : View => Window.FindViewById<T> (id);
-		public virtual void SetTitle (string? title) => Title = title;
 		public string? Title { get; set; }
 		public virtual void SetCancelable (bool flag) => Cancelable = flag;
 		public virtual void SetCanceledOnTouchOutside (bool cancel) { }
@@ -66,23 +61,6 @@ namespace Android.App
 				return;
 			CancelEvent?.Invoke (this, EventArgs.Empty);
 			Dismiss ();
-		}
-
-		public virtual void Hide () => IsShowing = false;
-
-		/// <summary>Its title and texts, and its buttons in brackets.</summary>
-		public virtual string Describe ()
-		{
-			var parts = new List<string> ();
-			if (!string.IsNullOrEmpty (Title))
-				parts.Add (Title!);
-			foreach (var v in Window.DecorView.Descendants ().Where (v => v.IsShown)) {
-				if (v is Button b)
-					parts.Add ("[" + b.Text + "]");
-				else if (v is TextView t && !string.IsNullOrEmpty (t.Text))
-					parts.Add (t.Text!);
-			}
-			return string.Join (" | ", parts);
 		}
 
 		/// <summary>Taps the button of this dialog that shows <paramref name="text"/>; false if there is none.</summary>
@@ -139,15 +117,9 @@ namespace Android.App
 			public Builder (Context context, int themeResId) : this (context) { }
 
 			public virtual Builder SetTitle (string? title) { this.title = title; return this; }
-			public virtual Builder SetTitle (int titleId) { title = context.GetString (titleId); return this; }
 			public virtual Builder SetMessage (string? message) { this.message = message; return this; }
-			public virtual Builder SetMessage (int messageId) { message = context.GetString (messageId); return this; }
-			public virtual Builder SetCancelable (bool cancelable) { this.cancelable = cancelable; return this; }
-			public virtual Builder SetView (View view) { this.view = view; return this; }
 			public virtual Builder SetPositiveButton (string? text, EventHandler<DialogClickEventArgs>? handler) { buttons.Add ((-1, text, handler)); return this; }
 			public virtual Builder SetNegativeButton (string? text, EventHandler<DialogClickEventArgs>? handler) { buttons.Add ((-2, text, handler)); return this; }
-			public virtual Builder SetNeutralButton (string? text, EventHandler<DialogClickEventArgs>? handler) { buttons.Add ((-3, text, handler)); return this; }
-			public virtual Builder SetOnCancelListener (EventHandler handler) { onCancel = handler; return this; }
 
 			public virtual AlertDialog Create ()
 			{
@@ -162,13 +134,6 @@ namespace Android.App
 					d.CancelEvent += onCancel;
 				return d;
 			}
-
-			public virtual AlertDialog Show ()
-			{
-				var d = Create ();
-				d.Show ();
-				return d;
-			}
 		}
 	}
 
@@ -179,9 +144,5 @@ namespace Android.App
 	{
 		public ProgressDialog (Context context) : base (context) { }
 		public virtual void SetProgressStyle (ProgressDialogStyle style) { }
-		public virtual int Progress { get; set; }
-		public virtual int Max { get; set; } = 100;
-		public virtual void SetProgress (int value) => Progress = value;
-		public virtual void SetMax (int max) => Max = max;
 	}
 }

@@ -30,7 +30,6 @@ namespace Android.App
 	{
 		/// <summary>Whether the device has a screen lock (the host may change it).</summary>
 		public virtual bool IsKeyguardSecure { get; set; } = true;
-		public virtual bool IsKeyguardLocked { get; set; }
 	}
 
 	[Register ("android/app/AlarmManager", DoNotGenerateAcw = true)]

@@ -26,12 +26,9 @@ namespace Android.Content
 		public const string KeyguardService = "keyguard";
 		public const string LayoutInflaterService = "layout_inflater";
 		public const string LocationService = "location";
-		public const string NotificationService = "notification";
 		public const string SensorService = "sensor";
 		public const string TelephonyService = "phone";
 		public const string VibratorService = "vibrator";
-		public const string WifiService = "wifi";
-		public const string WindowService = "window";
 
 		protected Context () { }
 		protected Context (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
@@ -46,10 +43,8 @@ namespace Android.Content
 		public virtual Android.OS.Looper MainLooper => Android.OS.Looper.MainLooper;
 		public virtual Java.IO.File FilesDir => new Java.IO.File (ActivityThread.Storage ("files"));
 		public virtual Java.IO.File CacheDir => new Java.IO.File (ActivityThread.Storage ("cache"));
-		public virtual Java.IO.File? ExternalCacheDir => new Java.IO.File (ActivityThread.Storage ("external/cache"));
 		public virtual Java.IO.File? GetExternalFilesDir (string? type)
 			=> new Java.IO.File (ActivityThread.Storage (type == null ? "external/files" : "external/files/" + type));
-		public virtual Java.IO.File GetDir (string name, FileCreationMode mode) => new Java.IO.File (ActivityThread.Storage ("app_" + name));
 
 		public virtual string GetString (int resId) => Resources.GetString (resId);
 
@@ -76,22 +71,7 @@ namespace Android.Content
 			return File.OpenRead (path);
 		}
 
-		public virtual Stream OpenFileOutput (string name, FileCreationMode mode)
-			=> new FileStream (Path.Combine (FilesDir.Path, name), mode == FileCreationMode.Append ? FileMode.Append : FileMode.Create);
-
-		public virtual bool DeleteFile (string name)
-		{
-			var path = Path.Combine (FilesDir.Path, name);
-			if (!File.Exists (path))
-				return false;
-			File.Delete (path);
-			return true;
-		}
-
 		public virtual void StartActivity (Intent intent) => Android.OS.Looper.MainLooper.Post (() => ActivityThread.Start (null, intent, -1));
-		public virtual void SendBroadcast (Intent intent) => BroadcastReceiver.Deliver (this, intent);
-		public virtual Intent? RegisterReceiver (BroadcastReceiver? receiver, IntentFilter filter) { BroadcastReceiver.Register (receiver, filter); return null; }
-		public virtual void UnregisterReceiver (BroadcastReceiver receiver) => BroadcastReceiver.Unregister (receiver);
 		public virtual Android.Content.PM.Permission CheckSelfPermission (string permission) => Android.App.Permissions.Check (permission);
 	}
 
@@ -105,7 +85,6 @@ namespace Android.Content
 		protected ContextWrapper (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public virtual Context BaseContext => baseContext ?? this;
-		protected virtual void AttachBaseContext (Context @base) => baseContext = @base;
 	}
 
 	/// <summary>An intent: the component (a managed activity type) or the action with its data and extras.</summary>
@@ -117,17 +96,12 @@ namespace Android.Content
 		public const string ActionPick = "android.intent.action.PICK";
 		public const string ActionGetContent = "android.intent.action.GET_CONTENT";
 		public const string ActionChooser = "android.intent.action.CHOOSER";
-		public const string ActionSend = "android.intent.action.SEND";
 		public const string CategoryDefault = "android.intent.category.DEFAULT";
 		public const string CategoryHome = "android.intent.category.HOME";
-		public const string CategoryLauncher = "android.intent.category.LAUNCHER";
 		public const string CategoryOpenable = "android.intent.category.OPENABLE";
-		public const string CategoryBrowsable = "android.intent.category.BROWSABLE";
 		public const string ExtraInitialIntents = "android.intent.extra.INITIAL_INTENTS";
 		public const string ExtraIntent = "android.intent.extra.INTENT";
 		public const string ExtraTitle = "android.intent.extra.TITLE";
-		public const string ExtraText = "android.intent.extra.TEXT";
-		public const string ExtraStream = "android.intent.extra.STREAM";
 
 		readonly Android.OS.Bundle extras = new Android.OS.Bundle ();
 		readonly List<string> categories = new List<string> ();
@@ -158,31 +132,24 @@ namespace Android.Content
 		public virtual Intent SetFlags (ActivityFlags flags) { Flags = flags; return this; }
 		public virtual Intent AddFlags (ActivityFlags flags) { Flags |= flags; return this; }
 		public virtual Intent AddCategory (string category) { categories.Add (category); return this; }
-		public virtual Intent SetClass (Context packageContext, Type type) { ComponentType = type; return this; }
-		public virtual Intent SetClassName (string packageName, string className) { ComponentType = Java.Lang.Class.ManagedTypeOf (className); return this; }
 
 		public virtual Intent PutExtra (string name, string? value) { extras.PutString (name, value); return this; }
 		public virtual Intent PutExtra (string name, bool value) { extras.PutBoolean (name, value); return this; }
 		public virtual Intent PutExtra (string name, int value) { extras.PutInt (name, value); return this; }
 		public virtual Intent PutExtra (string name, long value) { extras.PutLong (name, value); return this; }
-		public virtual Intent PutExtra (string name, double value) { extras.PutDouble (name, value); return this; }
 		public virtual Intent PutExtra (string name, byte []? value) { extras.PutByteArray (name, value); return this; }
 		public virtual Intent PutExtra (string name, Android.OS.Bundle? value) { extras.PutBundle (name, value); return this; }
 		public virtual Intent PutExtra (string name, Android.OS.IParcelable? value) { extras.PutParcelable (name, value); return this; }
 		public virtual Intent PutExtra (string name, Android.OS.IParcelable []? value) { extras.PutParcelableArray (name, value); return this; }
 		public virtual Intent PutExtra (string name, Java.IO.ISerializable? value) { extras.PutSerializable (name, value); return this; }
-		public virtual Intent PutExtras (Android.OS.Bundle extras) { this.extras.PutAll (extras); return this; }
 
 		public virtual string? GetStringExtra (string name) => extras.GetString (name);
-		public virtual bool GetBooleanExtra (string name, bool defaultValue) => extras.GetBoolean (name, defaultValue);
 		public virtual int GetIntExtra (string name, int defaultValue) => extras.GetInt (name, defaultValue);
-		public virtual long GetLongExtra (string name, long defaultValue) => extras.GetLong (name, defaultValue);
 		public virtual byte []? GetByteArrayExtra (string name) => extras.GetByteArray (name);
 		public virtual Android.OS.Bundle? GetBundleExtra (string name) => extras.GetBundle (name);
 		public virtual Java.IO.ISerializable? GetSerializableExtra (string name) => extras.GetSerializable (name);
 		public virtual Java.Lang.Object? GetParcelableExtra (string name) => extras.GetParcelable (name);
 		public virtual Android.OS.IParcelable []? GetParcelableArrayExtra (string name) => extras.GetParcelableArray (name);
-		public virtual bool HasExtra (string name) => extras.ContainsKey (name);
 
 		public static Intent CreateChooser (Intent target, string? title)
 			=> new Intent (ActionChooser).PutExtra (ExtraIntent, target).PutExtra (ExtraTitle, title);
@@ -196,43 +163,20 @@ namespace Android.Content
 				ComponentType == null ? null : "cmp=" + ComponentType.Name }.Where (s => s != null)) + " }";
 	}
 
-	[Register ("android/content/IntentFilter", DoNotGenerateAcw = true)]
-	public partial class IntentFilter : Java.Lang.Object
-	{
-		readonly List<string> actions = new List<string> ();
-		public IntentFilter () { }
-		public IntentFilter (string action) { actions.Add (action); }
-		public void AddAction (string action) => actions.Add (action);
-		public bool HasAction (string? action) => action != null && actions.Contains (action);
-	}
-
 	[Register ("android/content/BroadcastReceiver", DoNotGenerateAcw = true)]
 	public abstract partial class BroadcastReceiver : Java.Lang.Object
 	{
-		static readonly List<(BroadcastReceiver receiver, IntentFilter filter)> registered = new List<(BroadcastReceiver, IntentFilter)> ();
 
 		protected BroadcastReceiver () { }
 		protected BroadcastReceiver (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public abstract void OnReceive (Context? context, Intent? intent);
-
-		internal static void Register (BroadcastReceiver? r, IntentFilter f) { if (r != null) registered.Add ((r, f)); }
-		internal static void Unregister (BroadcastReceiver r) => registered.RemoveAll (x => x.receiver == r);
-		internal static void Deliver (Context context, Intent intent)
-		{
-			foreach (var (r, f) in registered.ToList ())
-				if (f.HasAction (intent.Action))
-					r.OnReceive (context, intent);
-		}
 	}
 
 	[Register ("android/content/SharedPreferences", "", "Android.Content.ISharedPreferencesInvoker")]
 	public partial interface ISharedPreferences : IJavaObject, IJavaPeerable
 	{
 		string? GetString (string? key, string? defValue);
-		int GetInt (string? key, int defValue);
 		long GetLong (string? key, long defValue);
-		bool GetBoolean (string? key, bool defValue);
-		bool Contains (string? key);
 		ISharedPreferencesEditor? Edit ();
 	}
 
@@ -240,13 +184,9 @@ namespace Android.Content
 	public partial interface ISharedPreferencesEditor : IJavaObject, IJavaPeerable
 	{
 		ISharedPreferencesEditor? PutString (string? key, string? value);
-		ISharedPreferencesEditor? PutInt (string? key, int value);
 		ISharedPreferencesEditor? PutLong (string? key, long value);
-		ISharedPreferencesEditor? PutBoolean (string? key, bool value);
-		ISharedPreferencesEditor? Remove (string? key);
 		ISharedPreferencesEditor? Clear ();
 		bool Commit ();
-		void Apply ();
 	}
 
 	/// <summary>Preferences kept as a JSON file under the app's data folder, as Android keeps an XML file.</summary>
@@ -275,10 +215,7 @@ namespace Android.Content
 		}
 
 		public string? GetString (string? key, string? defValue) => key != null && values.TryGetValue (key, out var v) && v.ValueKind == System.Text.Json.JsonValueKind.String ? v.GetString () : defValue;
-		public int GetInt (string? key, int defValue) => key != null && values.TryGetValue (key, out var v) && v.ValueKind == System.Text.Json.JsonValueKind.Number ? v.GetInt32 () : defValue;
 		public long GetLong (string? key, long defValue) => key != null && values.TryGetValue (key, out var v) && v.ValueKind == System.Text.Json.JsonValueKind.Number ? v.GetInt64 () : defValue;
-		public bool GetBoolean (string? key, bool defValue) => key != null && values.TryGetValue (key, out var v) && (v.ValueKind == System.Text.Json.JsonValueKind.True || v.ValueKind == System.Text.Json.JsonValueKind.False) ? v.GetBoolean () : defValue;
-		public bool Contains (string? key) => key != null && values.ContainsKey (key);
 		public ISharedPreferencesEditor Edit () => new Editor (this);
 
 		sealed class Editor : Java.Lang.Object, ISharedPreferencesEditor
@@ -288,12 +225,8 @@ namespace Android.Content
 			bool clear;
 			public Editor (SharedPreferences prefs) { this.prefs = prefs; }
 			public ISharedPreferencesEditor PutString (string? key, string? value) { changes [key!] = value; return this; }
-			public ISharedPreferencesEditor PutInt (string? key, int value) { changes [key!] = value; return this; }
 			public ISharedPreferencesEditor PutLong (string? key, long value) { changes [key!] = value; return this; }
-			public ISharedPreferencesEditor PutBoolean (string? key, bool value) { changes [key!] = value; return this; }
-			public ISharedPreferencesEditor Remove (string? key) { changes [key!] = null; return this; }
 			public ISharedPreferencesEditor Clear () { clear = true; return this; }
-			public void Apply () => Commit ();
 			public bool Commit ()
 			{
 				if (clear)
@@ -316,8 +249,6 @@ namespace Android.Content
 		/// <summary>Only file: URIs name content here; a query gives a cursor with the file's path as "_data".</summary>
 		public Android.Database.ICursor? Query (Android.Net.Uri uri, string []? projection, string? selection, string []? selectionArgs, string? sortOrder)
 			=> uri.Path == null ? null : new Android.Database.MatrixCursor (new [] { "_data" }, new [] { new object? [] { uri.Path } });
-
-		public Stream? OpenInputStream (Android.Net.Uri uri) => uri.Path == null ? null : File.OpenRead (uri.Path);
 	}
 
 	[Register ("android/content/ContentUris", DoNotGenerateAcw = true)]
@@ -334,7 +265,6 @@ namespace Android.Content
 		public string? Label { get; }
 		public int ItemCount => items.Count;
 		public Item GetItemAt (int index) => items [index];
-		public void AddItem (Item item) => items.Add (item);
 		public static ClipData NewPlainText (string? label, string? text) => new ClipData (label, new Item (text));
 
 		[Register ("android/content/ClipData$Item", DoNotGenerateAcw = true)]
@@ -359,8 +289,6 @@ namespace Android.Content
 
 	public interface IDialogInterface : IJavaObject
 	{
-		void Cancel ();
-		void Dismiss ();
 	}
 
 	public class DialogClickEventArgs : EventArgs
@@ -424,7 +352,6 @@ namespace Android.Content.PM
 		readonly byte [] bytes;
 		public Signature (byte [] signature) { bytes = signature; }
 		public byte [] ToByteArray () => (byte []) bytes.Clone ();
-		public string ToCharsString () => Convert.ToHexString (bytes).ToLowerInvariant ();
 	}
 }
 

@@ -122,7 +122,6 @@ namespace Android.Content.Res
 		public static Resources System { get; } = new Resources ();
 
 		public virtual Android.Util.DisplayMetrics DisplayMetrics { get; } = new Android.Util.DisplayMetrics ();
-		public virtual Configuration Configuration { get; } = new Configuration ();
 		public virtual AssetManager Assets { get; } = new AssetManager ();
 
 		public virtual string GetString (int id)
@@ -132,9 +131,6 @@ namespace Android.Content.Res
 
 		public virtual global::System.IO.Stream OpenRawResource (int id)
 			=> ResourceTable.OpenFile (id) ?? throw new NotFoundException ($"Resource ID #0x{id:x}");
-
-		public virtual Android.Graphics.Drawables.Drawable GetDrawable (int id)
-			=> new Android.Graphics.Drawables.BitmapDrawable (this, Android.Graphics.BitmapFactory.DecodeResource (this, id)) { ResourceId = id };
 
 		[Register ("android/content/res/Resources$NotFoundException", DoNotGenerateAcw = true)]
 		public partial class NotFoundException : Java.Lang.RuntimeException
@@ -173,9 +169,5 @@ namespace Android.Util
 		public int WidthPixels { get; set; } = 1080;
 		public int HeightPixels { get; set; } = 1920;
 		public float Density { get; set; } = 3f;
-		public float ScaledDensity { get; set; } = 3f;
-		public int DensityDpi { get; set; } = 480;
-		public float Xdpi { get; set; } = 480f;
-		public float Ydpi { get; set; } = 480f;
 	}
 }

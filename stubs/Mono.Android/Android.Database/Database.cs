@@ -11,19 +11,9 @@ namespace Android.Database
 	{
 		int Count { get; }
 		int Position { get; }
-		int ColumnCount { get; }
-		bool IsClosed { get; }
 		bool MoveToFirst ();
-		bool MoveToNext ();
-		bool MoveToPosition (int position);
-		int GetColumnIndex (string? columnName);
 		int GetColumnIndexOrThrow (string? columnName);
-		string? GetColumnName (int columnIndex);
 		string? GetString (int columnIndex);
-		int GetInt (int columnIndex);
-		long GetLong (int columnIndex);
-		double GetDouble (int columnIndex);
-		bool IsNull (int columnIndex);
 	}
 
 	[Register ("android/database/MatrixCursor", DoNotGenerateAcw = true)]
@@ -34,14 +24,10 @@ namespace Android.Database
 
 		public MatrixCursor (string [] columnNames) { columns = columnNames; }
 		public MatrixCursor (string [] columnNames, IEnumerable<object? []> rows) : this (columnNames) { this.rows.AddRange (rows); }
-
-		public void AddRow (object? [] columnValues) => rows.Add (columnValues);
 		public int Count => rows.Count;
 		public int Position { get; private set; } = -1;
-		public int ColumnCount => columns.Length;
 		public bool IsClosed { get; private set; }
 		public bool MoveToFirst () => MoveToPosition (0);
-		public bool MoveToNext () => MoveToPosition (Position + 1);
 		public bool MoveToPosition (int position) { Position = Math.Min (Math.Max (position, -1), rows.Count); return position >= 0 && position < rows.Count; }
 		public int GetColumnIndex (string? columnName) => Array.IndexOf (columns, columnName);
 		public int GetColumnIndexOrThrow (string? columnName)
@@ -49,13 +35,8 @@ namespace Android.Database
 			int i = GetColumnIndex (columnName);
 			return i >= 0 ? i : throw new Java.Lang.IllegalArgumentException ($"column '{columnName}' does not exist");
 		}
-		public string? GetColumnName (int columnIndex) => columns [columnIndex];
 		object? Value (int i) => rows [Position] [i];
 		public string? GetString (int columnIndex) => Value (columnIndex)?.ToString ();
-		public int GetInt (int columnIndex) => Convert.ToInt32 (Value (columnIndex));
-		public long GetLong (int columnIndex) => Convert.ToInt64 (Value (columnIndex));
-		public double GetDouble (int columnIndex) => Convert.ToDouble (Value (columnIndex));
-		public bool IsNull (int columnIndex) => Value (columnIndex) == null;
 		public void Close () => IsClosed = true;
 	}
 }

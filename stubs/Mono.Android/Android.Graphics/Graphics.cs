@@ -14,16 +14,8 @@ namespace Android.Graphics
 		public Color (int argb) { this.argb = (uint) argb; }
 		public Color (int r, int g, int b) : this (r, g, b, 255) { }
 		public Color (int r, int g, int b, int a) { argb = (uint) ((a & 255) << 24 | (r & 255) << 16 | (g & 255) << 8 | (b & 255)); }
-		public byte A => (byte) (argb >> 24);
-		public byte R => (byte) (argb >> 16);
-		public byte G => (byte) (argb >> 8);
 		public byte B => (byte) argb;
-		public int ToArgb () => (int) argb;
-		public static Color Argb (int a, int r, int g, int b) => new Color (r, g, b, a);
 		public static Color Rgb (int r, int g, int b) => new Color (r, g, b);
-		public static int GetRedComponent (int color) => (color >> 16) & 255;
-		public static int GetGreenComponent (int color) => (color >> 8) & 255;
-		public static int GetBlueComponent (int color) => color & 255;
 
 		/// <summary>"#RRGGBB" or "#AARRGGBB", as Android parses it.</summary>
 		public static Color ParseColor (string colorString)
@@ -38,15 +30,9 @@ namespace Android.Graphics
 		public static Color Black => new Color (unchecked ((int) 0xFF000000));
 		public static Color White => new Color (unchecked ((int) 0xFFFFFFFF));
 		public static Color Red => new Color (unchecked ((int) 0xFFFF0000));
-		public static Color Green => new Color (unchecked ((int) 0xFF00FF00));
-		public static Color Blue => new Color (unchecked ((int) 0xFF0000FF));
 		public static Color Yellow => new Color (unchecked ((int) 0xFFFFFF00));
-		public static Color Gray => new Color (unchecked ((int) 0xFF888888));
-		public static Color DarkGray => new Color (unchecked ((int) 0xFF444444));
-		public static Color LightGray => new Color (unchecked ((int) 0xFFCCCCCC));
 
 		internal SKColor Sk => new SKColor (argb);
-		public static implicit operator int (Color c) => (int) c.argb;
 		public override string ToString () => "#" + argb.ToString ("X8");
 	}
 
@@ -60,13 +46,8 @@ namespace Android.Graphics
 
 		public int Width => sk.Width;
 		public int Height => sk.Height;
-		public int ByteCount => sk.ByteCount;
 		public bool IsRecycled { get; private set; }
-		public Config GetConfig () => sk.ColorType == SKColorType.Rgb565 ? Config.Rgb565! : Config.Argb8888!;
 		public void Recycle () => IsRecycled = true;
-		public int GetPixel (int x, int y) => (int) (uint) sk.GetPixel (x, y);
-		public void SetPixel (int x, int y, int color) => sk.SetPixel (x, y, new SKColor ((uint) color));
-		public void EraseColor (int color) => sk.Erase (new SKColor ((uint) color));
 		public void GetPixels (int [] pixels, int offset, int stride, int x, int y, int width, int height)
 		{
 			for (int row = 0; row < height; row++)
@@ -120,12 +101,9 @@ namespace Android.Graphics
 			readonly int ordinal;
 			Config (string name, int ordinal) { this.name = name; this.ordinal = ordinal; }
 			public Config (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { name = "ARGB_8888"; ordinal = 3; }
-			public static Config? Alpha8 { get; } = new Config ("ALPHA_8", 1);
 			public static Config? Rgb565 { get; } = new Config ("RGB_565", 2);
-			public static Config? Argb4444 { get; } = new Config ("ARGB_4444", 3);
 			public static Config? Argb8888 { get; } = new Config ("ARGB_8888", 4);
 			public override string Name () => name;
-			public override int Ordinal () => ordinal;
 		}
 
 		[Register ("android/graphics/Bitmap$CompressFormat", DoNotGenerateAcw = true)]
@@ -138,7 +116,6 @@ namespace Android.Graphics
 			public static CompressFormat? Png { get; } = new CompressFormat ("PNG", 1);
 			public static CompressFormat? Webp { get; } = new CompressFormat ("WEBP", 2);
 			public override string Name () => name;
-			public override int Ordinal () => ordinal;
 		}
 	}
 
@@ -221,10 +198,7 @@ namespace Android.Graphics
 		public int Bottom { get; set; }
 		public int Width () => Right - Left;
 		public int Height () => Bottom - Top;
-		public int CenterX () => (Left + Right) / 2;
-		public int CenterY () => (Top + Bottom) / 2;
 		public void Set (int left, int top, int right, int bottom) { Left = left; Top = top; Right = right; Bottom = bottom; }
-		public bool Contains (int x, int y) => x >= Left && x < Right && y >= Top && y < Bottom;
 		public int DescribeContents () => 0;
 		public void WriteToParcel (Android.OS.Parcel dest, Android.OS.ParcelableWriteFlags flags) { }
 		internal SKRect Sk => new SKRect (Left, Top, Right, Bottom);
@@ -241,8 +215,6 @@ namespace Android.Graphics
 		public float Top { get; set; }
 		public float Right { get; set; }
 		public float Bottom { get; set; }
-		public float Width () => Right - Left;
-		public float Height () => Bottom - Top;
 		internal SKRect Sk => new SKRect (Left, Top, Right, Bottom);
 	}
 
@@ -261,11 +233,7 @@ namespace Android.Graphics
 		internal SKMatrix sk = SKMatrix.Identity;
 		public Matrix () { }
 		public bool PostRotate (float degrees) { sk = sk.PostConcat (SKMatrix.CreateRotationDegrees (degrees)); return true; }
-		public bool PostRotate (float degrees, float px, float py) { sk = sk.PostConcat (SKMatrix.CreateRotationDegrees (degrees, px, py)); return true; }
 		public bool PostScale (float sx, float sy) { sk = sk.PostConcat (SKMatrix.CreateScale (sx, sy)); return true; }
-		public bool PostTranslate (float dx, float dy) { sk = sk.PostConcat (SKMatrix.CreateTranslation (dx, dy)); return true; }
-		public void SetRotate (float degrees) => sk = SKMatrix.CreateRotationDegrees (degrees);
-		public void SetScale (float sx, float sy) => sk = SKMatrix.CreateScale (sx, sy);
 	}
 
 	public enum TypefaceStyle { Normal = 0, Bold = 1, Italic = 2, BoldItalic = 3 }
@@ -274,7 +242,6 @@ namespace Android.Graphics
 	public partial class Typeface : Java.Lang.Object
 	{
 		public static Typeface Default { get; } = new Typeface ();
-		public static Typeface DefaultBold { get; } = new Typeface ();
 		public static Typeface Create (Typeface? family, TypefaceStyle style) => Default;
 	}
 
@@ -287,13 +254,8 @@ namespace Android.Graphics
 			readonly string name;
 			internal readonly SKBlendMode sk;
 			Mode (string name, SKBlendMode sk) { this.name = name; this.sk = sk; }
-			public static Mode? Clear { get; } = new Mode ("CLEAR", SKBlendMode.Clear);
-			public static Mode? Src { get; } = new Mode ("SRC", SKBlendMode.Src);
 			public static Mode? SrcIn { get; } = new Mode ("SRC_IN", SKBlendMode.SrcIn);
-			public static Mode? SrcOver { get; } = new Mode ("SRC_OVER", SKBlendMode.SrcOver);
-			public static Mode? DstIn { get; } = new Mode ("DST_IN", SKBlendMode.DstIn);
 			public override string Name () => name;
-			public override int Ordinal () => (int) sk;
 		}
 	}
 
@@ -321,16 +283,12 @@ namespace Android.Graphics
 		public int Alpha { get => sk.Color.Alpha; set => sk.Color = sk.Color.WithAlpha ((byte) value); }
 		public float StrokeWidth { get => sk.StrokeWidth; set => sk.StrokeWidth = value; }
 		public float TextSize { get => font.Size; set => font.Size = value; }
-		public bool Dither { get; set; }
-		public bool FilterBitmap { get; set; }
 		public void SetStyle (Style style) => sk.Style = style == Style.Stroke ? SKPaintStyle.Stroke : style == Style.Fill ? SKPaintStyle.Fill : SKPaintStyle.StrokeAndFill;
 		public Xfermode? SetXfermode (Xfermode? xfermode)
 		{
 			sk.BlendMode = (xfermode as PorterDuffXfermode)?.Mode.sk ?? SKBlendMode.SrcOver;
 			return xfermode;
 		}
-		public void SetARGB (int a, int r, int g, int b) => sk.Color = new SKColor ((byte) r, (byte) g, (byte) b, (byte) a);
-		public float MeasureText (string text) => font.MeasureText (text);
 		public void GetTextBounds (string text, int start, int end, Rect bounds)
 		{
 			font.MeasureText (text.Substring (start, end - start), out var r);
@@ -346,9 +304,7 @@ namespace Android.Graphics
 			Style (string name, int ordinal) { this.name = name; this.ordinal = ordinal; }
 			public static Style? Fill { get; } = new Style ("FILL", 0);
 			public static Style? Stroke { get; } = new Style ("STROKE", 1);
-			public static Style? FillAndStroke { get; } = new Style ("FILL_AND_STROKE", 2);
 			public override string Name () => name;
-			public override int Ordinal () => ordinal;
 		}
 	}
 
@@ -365,30 +321,11 @@ namespace Android.Graphics
 		public int Width { get; }
 		public int Height { get; }
 		public void DrawARGB (int a, int r, int g, int b) => sk.DrawColor (new SKColor ((byte) r, (byte) g, (byte) b, (byte) a));
-		public void DrawColor (Color color) => sk.DrawColor (color.Sk);
 		public void DrawLine (float startX, float startY, float stopX, float stopY, Paint paint) => sk.DrawLine (startX, startY, stopX, stopY, paint.sk);
-		public void DrawCircle (float cx, float cy, float radius, Paint paint) => sk.DrawCircle (cx, cy, radius, paint.sk);
-		public void DrawRect (Rect r, Paint paint) => sk.DrawRect (r.Sk, paint.sk);
-		public void DrawRect (RectF r, Paint paint) => sk.DrawRect (r.Sk, paint.sk);
 		public void DrawRoundRect (RectF rect, float rx, float ry, Paint paint) => sk.DrawRoundRect (rect.Sk, rx, ry, paint.sk);
 		public void DrawText (string text, float x, float y, Paint paint) => sk.DrawText (text, x, y, paint.Font, paint.sk);
-		public void DrawBitmap (Bitmap bitmap, float left, float top, Paint? paint) => sk.DrawBitmap (bitmap.sk, left, top, paint?.sk);
 		public void DrawBitmap (Bitmap bitmap, Rect? src, Rect dst, Paint? paint)
 			=> sk.DrawBitmap (bitmap.sk, src?.Sk ?? new SKRect (0, 0, bitmap.Width, bitmap.Height), dst.Sk, paint?.sk);
-		public void DrawBitmap (Bitmap bitmap, Rect? src, RectF dst, Paint? paint)
-			=> sk.DrawBitmap (bitmap.sk, src?.Sk ?? new SKRect (0, 0, bitmap.Width, bitmap.Height), dst.Sk, paint?.sk);
-		public void DrawBitmap (Bitmap bitmap, Matrix matrix, Paint? paint)
-		{
-			sk.Save ();
-			sk.Concat (matrix.sk);
-			sk.DrawBitmap (bitmap.sk, 0, 0, paint?.sk);
-			sk.Restore ();
-		}
-		public int Save () => sk.Save ();
-		public void Restore () => sk.Restore ();
-		public void Translate (float dx, float dy) => sk.Translate (dx, dy);
-		public void Rotate (float degrees) => sk.RotateDegrees (degrees);
-		public void Scale (float sx, float sy) => sk.Scale (sx, sy);
 	}
 }
 
@@ -399,16 +336,8 @@ namespace Android.Graphics.Drawables
 	{
 		protected Drawable () { }
 		protected Drawable (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public virtual int IntrinsicWidth => -1;
-		public virtual int IntrinsicHeight => -1;
-		public virtual Rect Bounds { get; set; } = new Rect ();
-		public virtual void SetBounds (int left, int top, int right, int bottom) => Bounds = new Rect (left, top, right, bottom);
-		public virtual void Draw (Canvas canvas) { }
-		public virtual void SetAlpha (int alpha) { }
 		public static Drawable? CreateFromPath (string pathName)
 			=> BitmapFactory.DecodeFile (pathName) is Bitmap b ? new BitmapDrawable (b) : null;
-		public static Drawable? CreateFromStream (System.IO.Stream? s, string? srcName)
-			=> BitmapFactory.DecodeStream (s) is Bitmap b ? new BitmapDrawable (b) : null;
 	}
 
 	[Register ("android/graphics/drawable/BitmapDrawable", DoNotGenerateAcw = true)]
@@ -417,11 +346,6 @@ namespace Android.Graphics.Drawables
 		public BitmapDrawable (Bitmap? bitmap) { Bitmap = bitmap; }
 		public BitmapDrawable (Android.Content.Res.Resources? res, Bitmap? bitmap) { Bitmap = bitmap; }
 		public Bitmap? Bitmap { get; }
-		/// <summary>The resource the bitmap came from, when it came from one.</summary>
-		public int ResourceId { get; internal set; }
-		public override int IntrinsicWidth => Bitmap?.Width ?? -1;
-		public override int IntrinsicHeight => Bitmap?.Height ?? -1;
-		public override void Draw (Canvas canvas) { if (Bitmap != null) canvas.DrawBitmap (Bitmap, null, Bounds, null); }
 	}
 
 	[Register ("android/graphics/drawable/ColorDrawable", DoNotGenerateAcw = true)]
@@ -430,7 +354,6 @@ namespace Android.Graphics.Drawables
 		public ColorDrawable () { }
 		public ColorDrawable (Color color) { Color = color; }
 		public Color Color { get; set; }
-		public override void Draw (Canvas canvas) => canvas.DrawColor (Color);
 	}
 
 	/// <summary>A drawable set by resource id (an image, a shape or a selector of the app).</summary>
@@ -447,11 +370,5 @@ namespace Android.Graphics.Drawables
 	{
 		readonly System.Collections.Generic.List<(Drawable frame, int duration)> frames = new System.Collections.Generic.List<(Drawable, int)> ();
 		public AnimationDrawable () { }
-		public bool OneShot { get; set; }
-		public bool IsRunning { get; private set; }
-		public int NumberOfFrames => frames.Count;
-		public void AddFrame (Drawable frame, int duration) => frames.Add ((frame, duration));
-		public void Start () { IsRunning = true; Android.App.ActivityThread.Report ($"animation: {frames.Count} frames"); }
-		public void Stop () => IsRunning = false;
 	}
 }

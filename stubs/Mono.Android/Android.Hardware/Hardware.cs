@@ -35,7 +35,6 @@ namespace Android.Hardware
 	{
 		internal Sensor (SensorType type) { Type = type; }
 		public SensorType Type { get; }
-		public string Name => Type.ToString ();
 	}
 
 	[Register ("android/hardware/SensorEvent", DoNotGenerateAcw = true)]
@@ -45,7 +44,6 @@ namespace Android.Hardware
 		public Sensor Sensor { get; }
 		public IList<float> Values { get; }
 		public long Timestamp { get; }
-		public SensorStatus Accuracy => SensorStatus.AccuracyHigh;
 	}
 
 	[Register ("android/hardware/SensorEventListener", "", "Android.Hardware.ISensorEventListenerInvoker")]
@@ -58,7 +56,6 @@ namespace Android.Hardware
 	[Register ("android/hardware/SensorManager", DoNotGenerateAcw = true)]
 	public partial class SensorManager : Java.Lang.Object
 	{
-		public const float GravityEarth = 9.80665f;
 		readonly List<(ISensorEventListener listener, Sensor sensor)> listeners = new List<(ISensorEventListener, Sensor)> ();
 
 		public virtual Sensor? GetDefaultSensor (SensorType type) => new Sensor (type);
@@ -70,8 +67,6 @@ namespace Android.Hardware
 			return true;
 		}
 		public virtual void UnregisterListener (ISensorEventListener? listener) => listeners.RemoveAll (l => l.listener == listener);
-		public virtual void UnregisterListener (ISensorEventListener? listener, Sensor? sensor) => listeners.RemoveAll (l => l.listener == listener && (sensor == null || l.sensor.Type == sensor.Type));
-		public int ListenerCount => listeners.Count;
 
 		/// <summary>The sensor senses <paramref name="values"/>: each listener registered for it hears it on the main thread.</summary>
 		public void Sense (SensorType type, params float [] values)
@@ -113,8 +108,6 @@ namespace Android.Hardware.Fingerprints
 				};
 		}
 
-		public bool IsListening => waiting != null;
-
 		/// <summary>A finger touches the reader: it matches an enrolled finger or not; or the reader fails.</summary>
 		public void Touch (bool matches)
 		{
@@ -128,14 +121,6 @@ namespace Android.Hardware.Fingerprints
 				} else
 					cb.OnAuthenticationFailed ();
 			});
-		}
-
-		public void Fail (FingerprintState error, string message)
-		{
-			var cb = waiting;
-			waiting = null;
-			if (cb != null)
-				Android.OS.Looper.MainLooper.Post (() => cb.OnAuthenticationError (error, new Java.Lang.String (message)));
 		}
 
 		[Register ("android/hardware/fingerprint/FingerprintManager$AuthenticationCallback", DoNotGenerateAcw = true)]
@@ -152,7 +137,6 @@ namespace Android.Hardware.Fingerprints
 		[Register ("android/hardware/fingerprint/FingerprintManager$AuthenticationResult", DoNotGenerateAcw = true)]
 		public partial class AuthenticationResult : Java.Lang.Object
 		{
-			public CryptoObject? CryptoObject => null;
 		}
 
 		[Register ("android/hardware/fingerprint/FingerprintManager$CryptoObject", DoNotGenerateAcw = true)]
@@ -166,7 +150,6 @@ namespace Android.Renderscripts
 	public partial class RenderScript : Java.Lang.Object
 	{
 		public static RenderScript Create (Android.Content.Context ctx) => new RenderScript ();
-		public void Destroy () { }
 	}
 
 	[Register ("android/renderscript/Element", DoNotGenerateAcw = true)]

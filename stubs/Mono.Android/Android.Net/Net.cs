@@ -14,14 +14,10 @@ namespace Android.Net
 		public void WriteToParcel (Android.OS.Parcel dest, Android.OS.ParcelableWriteFlags flags) { }
 		public static Uri Parse (string uriString) => new StringUri (uriString);
 		public static Uri FromFile (Java.IO.File file) => new StringUri ("file://" + file.AbsolutePath);
-		public static Uri Empty { get; } = new StringUri ("");
 		public abstract string? Scheme { get; }
 		public abstract string? Path { get; }
 		public abstract string? Authority { get; }
-		public abstract string? Host { get; }
-		public abstract string? Query { get; }
 		public abstract string? LastPathSegment { get; }
-		public abstract string? GetQueryParameter (string key);
 
 		sealed class StringUri : Uri
 		{
@@ -31,18 +27,7 @@ namespace Android.Net
 			public override string? Scheme => u?.Scheme ?? (s.Contains (':') ? s.Substring (0, s.IndexOf (':')) : null);
 			public override string? Path => u == null ? s : System.Uri.UnescapeDataString (u.AbsolutePath);
 			public override string? Authority => u?.Authority;
-			public override string? Host => u?.Host;
-			public override string? Query => u == null || u.Query.Length == 0 ? null : u.Query.Substring (1);
 			public override string? LastPathSegment => Path?.TrimEnd ('/').Split ('/') [^1];
-			public override string? GetQueryParameter (string key)
-			{
-				foreach (var pair in (Query ?? "").Split ('&')) {
-					int eq = pair.IndexOf ('=');
-					if (eq > 0 && System.Uri.UnescapeDataString (pair.Substring (0, eq)) == key)
-						return System.Uri.UnescapeDataString (pair.Substring (eq + 1));
-				}
-				return null;
-			}
 			public override string ToString () => s;
 			public override bool Equals (object? obj) => obj is StringUri o && o.s == s;
 			public override int GetHashCode () => s.GetHashCode ();
@@ -74,8 +59,6 @@ namespace Android.Net
 		public string TypeName { get; }
 		public string SubtypeName { get; }
 		public bool IsAvailable => state == State.Connected;
-		public bool IsConnected => state == State.Connected;
-		public bool IsConnectedOrConnecting => state == State.Connected || state == State.Connecting;
 		public State GetState () => state;
 
 		[Register ("android/net/NetworkInfo$State", DoNotGenerateAcw = true)]
@@ -88,7 +71,6 @@ namespace Android.Net
 			public static State? Connected { get; } = new State ("CONNECTED", 1);
 			public static State? Disconnected { get; } = new State ("DISCONNECTED", 3);
 			public override string Name () => name;
-			public override int Ordinal () => ordinal;
 		}
 	}
 }
@@ -103,7 +85,6 @@ namespace Android.Telephony
 		/// <summary>A device with no SIM card.</summary>
 		public virtual NetworkType NetworkType { get; set; }
 		public virtual string? SimOperatorName { get; set; } = "";
-		public virtual string? SimOperator { get; set; } = "";
 		public virtual string? Line1Number { get; set; } = "";
 		public virtual string? DeviceId { get; set; } = "000000000000000";
 		public virtual string? SubscriberId { get; set; }
@@ -115,8 +96,6 @@ namespace Android.Locations
 	[Register ("android/location/LocationManager", DoNotGenerateAcw = true)]
 	public partial class LocationManager : Java.Lang.Object
 	{
-		public const string GpsProvider = "gps";
-		public const string NetworkProvider = "network";
 		/// <summary>Where the device is, when the host says (null: no fix).</summary>
 		public static Location? LastKnown { get; set; }
 		public virtual bool IsProviderEnabled (string provider) => LastKnown != null;
@@ -149,7 +128,6 @@ namespace Android.Provider
 				{
 					public const string Data = "_data";
 					public const string Id = "_id";
-					public const string DisplayName = "_display_name";
 				}
 			}
 		}
@@ -159,15 +137,6 @@ namespace Android.Provider
 	{
 		public static bool IsDocumentUri (Android.Content.Context context, Android.Net.Uri uri) => uri.Authority?.EndsWith (".documents") == true;
 		public static string GetDocumentId (Android.Net.Uri uri) => uri.LastPathSegment ?? "";
-	}
-
-	public sealed partial class Settings
-	{
-		public sealed partial class Secure
-		{
-			public const string AndroidId = "android_id";
-			public static string? GetString (Android.Content.ContentResolver resolver, string name) => name == AndroidId ? "0123456789abcdef" : null;
-		}
 	}
 }
 
@@ -182,15 +151,12 @@ namespace Android.Media
 		public const string TagOrientation = "Orientation";
 		public ExifInterface (string filename) { }
 		public int GetAttributeInt (string tag, int defaultValue) => defaultValue;
-		public string? GetAttribute (string tag) => null;
 	}
 
 	[Register ("android/media/MediaPlayer", DoNotGenerateAcw = true)]
 	public partial class MediaPlayer : Java.Lang.Object
 	{
 		public static MediaPlayer Create (Android.Content.Context context, int resid) => new MediaPlayer ();
-		public void Start () => Android.App.ActivityThread.Report ("sound");
-		public void Release () { }
 	}
 }
 
@@ -199,8 +165,5 @@ namespace Android.Animation
 	[Register ("android/animation/Animator", DoNotGenerateAcw = true)]
 	public abstract partial class Animator : Java.Lang.Object
 	{
-		public abstract long Duration { get; set; }
-		public virtual void Start () { }
-		public virtual void Cancel () { }
 	}
 }

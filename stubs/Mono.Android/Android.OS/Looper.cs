@@ -45,12 +45,6 @@ namespace Android.OS
 			}
 		}
 
-		internal void Remove (Action action)
-		{
-			lock (gate)
-				queue.RemoveAll (m => m.action == action);
-		}
-
 		bool TryTake (out Action? action, out long wait)
 		{
 			lock (gate) {
@@ -85,28 +79,6 @@ namespace Android.OS
 				return queue.Count == 0 ? -1 : Math.Max (0, queue [0].due - Now);
 		}
 
-		/// <summary>Runs messages until the queue has none due within <paramref name="settleMillis"/>, or the time runs out.</summary>
-		public void RunUntilIdle (int settleMillis = 50, int timeoutMillis = 10000)
-		{
-			var end = Now + timeoutMillis;
-			while (Now < end) {
-				long wait = RunPending ();
-				if (wait < 0 || wait > settleMillis) {
-					lock (gate)
-						if (queue.Count == 0 || queue [0].due - Now > settleMillis)
-							Monitor.Wait (gate, settleMillis);
-					if (!HasDue (settleMillis))
-						return;
-				}
-			}
-		}
-
-		bool HasDue (int within)
-		{
-			lock (gate)
-				return queue.Count > 0 && queue [0].due - Now <= within;
-		}
-
 		/// <summary>Runs the loop until Quit.</summary>
 		public void Loop ()
 		{
@@ -115,14 +87,6 @@ namespace Android.OS
 				lock (gate)
 					if (!quit && (queue.Count == 0 || queue [0].due > Now))
 						Monitor.Wait (gate, wait < 0 ? 100 : (int) Math.Min (wait, 100));
-			}
-		}
-
-		public void Quit ()
-		{
-			lock (gate) {
-				quit = true;
-				Monitor.PulseAll (gate);
 			}
 		}
 
@@ -153,26 +117,6 @@ namespace Android.OS
 		public Handler () : this (Looper.MyLooper () ?? Looper.MainLooper) { }
 		public Handler (Looper looper) { this.looper = looper; }
 		public Handler (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { looper = Looper.MainLooper; }
-
-		public Looper Looper => looper;
 		public bool Post (Action action) { looper.Post (action); return true; }
-		public bool Post (Java.Lang.IRunnable r) { looper.Post (r.Run); return true; }
-		public bool PostDelayed (Action action, long delayMillis) { looper.Post (action, delayMillis); return true; }
-		public bool PostDelayed (Java.Lang.IRunnable r, long delayMillis) { looper.Post (r.Run, delayMillis); return true; }
-		public void RemoveCallbacks (Action action) => looper.Remove (action);
-
-		public bool SendMessage (Message msg) { looper.Post (() => HandleMessage (msg)); return true; }
-		public bool SendEmptyMessage (int what) => SendMessage (new Message { What = what });
-		public bool SendEmptyMessageDelayed (int what, long delayMillis) { looper.Post (() => HandleMessage (new Message { What = what }), delayMillis); return true; }
-		public virtual void HandleMessage (Message msg) { }
-	}
-
-	[Register ("android/os/Message", DoNotGenerateAcw = true)]
-	public sealed partial class Message : Java.Lang.Object
-	{
-		public int What { get; set; }
-		public int Arg1 { get; set; }
-		public int Arg2 { get; set; }
-		public Java.Lang.Object? Obj { get; set; }
 	}
 }

@@ -19,23 +19,17 @@ namespace Android.OS
 	[Register ("android/os/Parcelable$Creator", "", "Android.OS.IParcelableCreatorInvoker")]
 	public partial interface IParcelableCreator : IJavaObject, IJavaPeerable
 	{
-		Java.Lang.Object? CreateFromParcel (Parcel? source);
-		Java.Lang.Object? []? NewArray (int size);
 	}
 
 	[Register ("android/os/Parcelable$Creator", DoNotGenerateAcw = true)]
 	internal sealed class IParcelableCreatorInvoker : Java.Lang.Object, IParcelableCreator
 	{
 		public IParcelableCreatorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public Java.Lang.Object? CreateFromParcel (Parcel? source)
-			=> (Java.Lang.Object?) JniBridge.Convert (JniBridge.Call (JniBridge.Resolve (Handle)!, "createFromParcel.(Landroid/os/Parcel;)Ljava/lang/Object;", JniBridge.ToJava (source)), typeof (Java.Lang.Object));
-		public Java.Lang.Object? []? NewArray (int size) => new Java.Lang.Object? [size];
 	}
 
 	[Register ("android/os/IInterface", "", "Android.OS.IInterfaceInvoker")]
 	public partial interface IInterface : IJavaObject, IJavaPeerable
 	{
-		IBinder? AsBinder ();
 	}
 
 	[Register ("android/os/IBinder", "", "Android.OS.IBinderInvoker")]
@@ -56,30 +50,17 @@ namespace Android.OS
 
 		public BaseBundle () { }
 		protected BaseBundle (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
-		public ICollection<string> KeySet () => map.Keys;
-		public bool ContainsKey (string key) => map.ContainsKey (key);
 		public bool IsEmpty => map.Count == 0;
 		public int Size () => map.Count;
-		public void Remove (string key) => map.Remove (key);
-		public Java.Lang.Object? Get (string key) => map.TryGetValue (key, out var v) ? v as Java.Lang.Object ?? Wrap (v) : null;
-		static Java.Lang.Object? Wrap (object? v) => v switch { null => null, string s => new Java.Lang.String (s), int i => new Java.Lang.Integer (i), long l => new Java.Lang.Long (l), bool b => new Java.Lang.Boolean (b), _ => null };
 		T Value<T> (string key, T defaultValue) => map.TryGetValue (key, out var v) && v is T t ? t : defaultValue;
 
 		public void PutString (string key, string? value) => map [key] = value;
 		public void PutInt (string key, int value) => map [key] = value;
 		public void PutLong (string key, long value) => map [key] = value;
 		public void PutBoolean (string key, bool value) => map [key] = value;
-		public void PutDouble (string key, double value) => map [key] = value;
 		public string? GetString (string key) => Value<string?> (key, null);
-		public string? GetString (string key, string? defaultValue) => Value (key, defaultValue);
 		public int GetInt (string key) => Value (key, 0);
 		public int GetInt (string key, int defaultValue) => Value (key, defaultValue);
-		public long GetLong (string key) => Value (key, 0L);
-		public long GetLong (string key, long defaultValue) => Value (key, defaultValue);
-		public bool GetBoolean (string key) => Value (key, false);
-		public bool GetBoolean (string key, bool defaultValue) => Value (key, defaultValue);
-		public double GetDouble (string key) => Value (key, 0.0);
 	}
 
 	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
@@ -98,13 +79,11 @@ namespace Android.OS
 		public void PutParcelable (string key, IParcelable? value) => map [key] = value;
 		public void PutParcelableArray (string key, IParcelable []? value) => map [key] = value;
 		public void PutStringArrayList (string key, IList<string>? value) => map [key] = value;
-		public void PutCharSequence (string key, Java.Lang.ICharSequence? value) => map [key] = value?.ToString ();
 		public Bundle? GetBundle (string key) => map.TryGetValue (key, out var v) ? v as Bundle : null;
 		public byte []? GetByteArray (string key) => map.TryGetValue (key, out var v) ? v as byte [] : null;
 		public Java.IO.ISerializable? GetSerializable (string key) => map.TryGetValue (key, out var v) ? v as Java.IO.ISerializable : null;
 		public Java.Lang.Object? GetParcelable (string key) => map.TryGetValue (key, out var v) ? v as Java.Lang.Object : null;
 		public IParcelable []? GetParcelableArray (string key) => map.TryGetValue (key, out var v) ? v as IParcelable [] : null;
-		public IList<string>? GetStringArrayList (string key) => map.TryGetValue (key, out var v) ? v as IList<string> : null;
 	}
 
 	[Register ("android/os/PersistableBundle", DoNotGenerateAcw = true)]
@@ -120,7 +99,6 @@ namespace Android.OS
 		/// <summary>A device as shipped: not rooted (ro.secure=1).</summary>
 		public static Dictionary<string, string> Values { get; } = new Dictionary<string, string> { ["ro.secure"] = "1", ["ro.debuggable"] = "0" };
 		public static string Get (string key) => Values.TryGetValue (key, out var v) ? v : "";
-		public static string Get (string key, string def) => Values.TryGetValue (key, out var v) ? v : def;
 		public static void Set (string key, string val) => Values [key] = val;
 	}
 
@@ -132,8 +110,6 @@ namespace Android.OS
 		public static string Model => "Stand-in";
 		public static string Id => "STANDIN";
 		public static string Serial => "unknown";
-		public static string Manufacturer => "Stand-in";
-		public static string Brand => "standin";
 
 		[Register ("android/os/Build$VERSION", DoNotGenerateAcw = true)]
 		public partial class VERSION : Java.Lang.Object
@@ -149,7 +125,6 @@ namespace Android.OS
 		public const string MediaMounted = "mounted";
 		public static string ExternalStorageState => MediaMounted;
 		public static Java.IO.File ExternalStorageDirectory => new Java.IO.File (Android.App.ActivityThread.Storage ("external"));
-		public static Java.IO.File DataDirectory => new Java.IO.File (Android.App.ActivityThread.Storage ("data"));
 	}
 
 	[Register ("android/os/StatFs", DoNotGenerateAcw = true)]
@@ -159,7 +134,6 @@ namespace Android.OS
 		public StatFs (string path) { drive = new System.IO.DriveInfo (System.IO.Path.GetPathRoot (System.IO.Path.GetFullPath (path))!); }
 		public int BlockSize => 4096;
 		public int AvailableBlocks => (int) Math.Min (int.MaxValue, drive.AvailableFreeSpace / 4096);
-		public long AvailableBytes => drive.AvailableFreeSpace;
 	}
 
 	[Register ("android/os/StrictMode", DoNotGenerateAcw = true)]
@@ -183,23 +157,13 @@ namespace Android.OS
 	public sealed partial class CancellationSignal : Java.Lang.Object
 	{
 		public event EventHandler? CancelEvent;
-		public bool IsCanceled { get; private set; }
-		public void Cancel ()
-		{
-			if (IsCanceled)
-				return;
-			IsCanceled = true;
-			CancelEvent?.Invoke (this, EventArgs.Empty);
-		}
 	}
 
 	/// <summary>The vibrator is a device: it notes each vibration where the host can see it.</summary>
 	[Register ("android/os/Vibrator", DoNotGenerateAcw = true)]
 	public partial class Vibrator : Java.Lang.Object
 	{
-		public virtual bool HasVibrator => true;
 		public virtual void Vibrate (long milliseconds) => Android.App.ActivityThread.Report ($"vibrate {milliseconds} ms");
-		public virtual void Cancel () { }
 	}
 
 	/// <summary>Runs DoInBackground on the thread pool and OnPostExecute on the main thread.</summary>
@@ -209,18 +173,6 @@ namespace Android.OS
 		protected AsyncTask () { }
 		protected AsyncTask (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		protected abstract Java.Lang.Object? DoInBackground (params Java.Lang.Object? [] @params);
-		protected virtual void OnPreExecute () { }
 		protected virtual void OnPostExecute (Java.Lang.Object? result) { }
-
-		public AsyncTask Execute (params Java.Lang.Object? [] @params)
-		{
-			OnPreExecute ();
-			var looper = Looper.MainLooper;
-			System.Threading.Tasks.Task.Run (() => {
-				var result = DoInBackground (@params);
-				looper.Post (() => OnPostExecute (result));
-			});
-			return this;
-		}
 	}
 }

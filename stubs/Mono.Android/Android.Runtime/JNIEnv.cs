@@ -7,7 +7,6 @@ namespace Android.Runtime
 {
 	public static unsafe class JNIEnv
 	{
-		public static IntPtr Handle => IntPtr.Zero;
 
 		static object? Call (IntPtr self, IntPtr id, JValue* args)
 			=> JniBridge.CallJavaSide (self, JniBridge.ClassNameOf (self), JniBridge.MemberOf (id), Args (JniBridge.MemberOf (id), args));
@@ -26,7 +25,6 @@ namespace Android.Runtime
 		// ---- classes, ids, references ----
 
 		public static IntPtr FindClass (string classname) => JniBridge.FindClass (classname);
-		public static IntPtr FindClass (Type type) => JniBridge.FindClass (GetJniName (type));
 		public static IntPtr FindClass (string classname, ref IntPtr cachedJniClassHandle)
 		{
 			if (cachedJniClassHandle == IntPtr.Zero)
@@ -38,7 +36,6 @@ namespace Android.Runtime
 		public static IntPtr GetObjectClass (IntPtr jobject) => JniBridge.FindClass (JniBridge.ClassNameOf (jobject));
 		public static string GetClassNameFromInstance (IntPtr jobject) => JniBridge.ClassNameOf (jobject).Replace ('/', '.');
 		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => JniBridge.IsInstanceOf (obj, clazz);
-		public static bool IsSameObject (IntPtr ref1, IntPtr ref2) => ref1 == ref2;
 
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => JniBridge.MemberId (name, signature);
 		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) => JniBridge.MemberId (name, signature);
@@ -48,7 +45,6 @@ namespace Android.Runtime
 		public static IntPtr NewGlobalRef (IntPtr jobject) => jobject;
 		public static void DeleteGlobalRef (IntPtr jobject) { }
 		public static void DeleteLocalRef (IntPtr jobject) { }
-		public static IntPtr NewLocalRef (IntPtr jobject) => jobject;
 
 		// ---- creating instances ----
 
@@ -71,21 +67,10 @@ namespace Android.Runtime
 				return JniBridge.CreateInstance (jniClassName, jniCtorSignature, (JniArgumentValue*) p);
 		}
 
-		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, JValue* constructorParameters)
-			=> JniBridge.CreateInstance (GetJniName (type), jniCtorSignature, (JniArgumentValue*) constructorParameters);
-
-		public static IntPtr StartCreateInstance (IntPtr jniClass, IntPtr constructorId, JValue* constructorParameters)
-		{
-			var member = JniBridge.MemberOf (constructorId);
-			return JniBridge.CreateInstance (ClassName (jniClass), member.Substring (member.IndexOf ('.') + 1), (JniArgumentValue*) constructorParameters);
-		}
-
 		static string ClassName (IntPtr jniClass) => JniBridge.Resolve (jniClass)!.ToString ()!;
 
 		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, params JValue [] constructorParameters) { }
 		public static void FinishCreateInstance (IntPtr instance, IntPtr jniClass, IntPtr constructorId, params JValue [] constructorParameters) { }
-		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, JValue* constructorParameters) { }
-		public static void FinishCreateInstance (IntPtr instance, IntPtr jniClass, IntPtr constructorId, JValue* constructorParameters) { }
 
 		// ---- instance methods ----
 
@@ -94,14 +79,8 @@ namespace Android.Runtime
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => Call (jobject, jmethod, parms);
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => (bool) Call (jobject, jmethod, (JValue*) null)!;
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (bool) Call (jobject, jmethod, parms)!;
-		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => (bool) Call (jobject, jmethod, parms)!;
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => Convert.ToInt32 (Call (jobject, jmethod, (JValue*) null));
-		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Convert.ToInt32 (Call (jobject, jmethod, parms));
-		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => Convert.ToInt32 (Call (jobject, jmethod, parms));
-		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod) => Convert.ToInt64 (Call (jobject, jmethod, (JValue*) null));
-		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Convert.ToInt64 (Call (jobject, jmethod, parms));
 		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod) => Convert.ToSingle (Call (jobject, jmethod, (JValue*) null));
-		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Convert.ToSingle (Call (jobject, jmethod, parms));
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => Obj (Call (jobject, jmethod, (JValue*) null));
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Obj (Call (jobject, jmethod, parms));
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => Obj (Call (jobject, jmethod, parms));
@@ -111,14 +90,9 @@ namespace Android.Runtime
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => Call (jobject, jmethod, parms);
 		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (bool) Call (jobject, jmethod, (JValue*) null)!;
 		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (bool) Call (jobject, jmethod, parms)!;
-		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => (bool) Call (jobject, jmethod, parms)!;
 		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Convert.ToInt32 (Call (jobject, jmethod, (JValue*) null));
-		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Convert.ToInt32 (Call (jobject, jmethod, parms));
-		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => Convert.ToInt32 (Call (jobject, jmethod, parms));
 		public static float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Convert.ToSingle (Call (jobject, jmethod, (JValue*) null));
-		public static float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Convert.ToSingle (Call (jobject, jmethod, parms));
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Obj (Call (jobject, jmethod, (JValue*) null));
-		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Obj (Call (jobject, jmethod, parms));
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => Obj (Call (jobject, jmethod, parms));
 
 		// ---- static methods ----
@@ -131,14 +105,6 @@ namespace Android.Runtime
 
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) => Obj (CallStatic (jclass, jmethod, null));
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => Obj (CallStatic (jclass, jmethod, parms));
-		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms)
-		{
-			fixed (JValue* p = parms)
-				return Obj (CallStatic (jclass, jmethod, p));
-		}
-		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => CallStatic (jclass, jmethod, parms);
-		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => Convert.ToInt32 (CallStatic (jclass, jmethod, parms));
-		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => (bool) CallStatic (jclass, jmethod, parms)!;
 
 		// ---- fields ----
 
@@ -151,28 +117,18 @@ namespace Android.Runtime
 		public static bool GetBooleanField (IntPtr jobject, IntPtr jfieldID) => (bool) Get (jobject, jfieldID)!;
 		public static int GetIntField (IntPtr jobject, IntPtr jfieldID) => Convert.ToInt32 (Get (jobject, jfieldID));
 		public static long GetLongField (IntPtr jobject, IntPtr jfieldID) => Convert.ToInt64 (Get (jobject, jfieldID));
-		public static float GetFloatField (IntPtr jobject, IntPtr jfieldID) => Convert.ToSingle (Get (jobject, jfieldID));
-		public static double GetDoubleField (IntPtr jobject, IntPtr jfieldID) => Convert.ToDouble (Get (jobject, jfieldID));
 
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val) => Set (jobject, jfieldID, JniBridge.Resolve (val));
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, bool val) => Set (jobject, jfieldID, val);
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, int val) => Set (jobject, jfieldID, val);
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, long val) => Set (jobject, jfieldID, val);
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, float val) => Set (jobject, jfieldID, val);
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, double val) => Set (jobject, jfieldID, val);
 
 		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) => Obj (GetStatic (jclass, jfieldID));
-		public static int GetStaticIntField (IntPtr jclass, IntPtr jfieldID) => Convert.ToInt32 (GetStatic (jclass, jfieldID));
-		public static bool GetStaticBooleanField (IntPtr jclass, IntPtr jfieldID) => (bool) GetStatic (jclass, jfieldID)!;
 		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, IntPtr val) => SetStatic (jclass, jfieldID, JniBridge.Resolve (val));
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, bool val) => SetStatic (jclass, jfieldID, val);
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, int val) => SetStatic (jclass, jfieldID, val);
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, long val) => SetStatic (jclass, jfieldID, val);
 
 		// ---- strings, arrays, objects ----
 
 		public static IntPtr NewString (string? text) => text == null ? IntPtr.Zero : JniBridge.NewHandle (text);
-		public static IntPtr NewString (Java.Lang.ICharSequence? text) => NewString (text?.ToString ());
 
 		public static string? GetString (IntPtr value, JniHandleOwnership transfer)
 		{
@@ -181,22 +137,12 @@ namespace Android.Runtime
 		}
 
 		public static IntPtr ToLocalJniHandle (IJavaObject? value) => value == null ? IntPtr.Zero : value.Handle;
-		public static IntPtr ToJniHandle (IJavaObject? value) => value == null ? IntPtr.Zero : value.Handle;
 
 		public static IntPtr NewArray<T> (T []? array) => array == null ? IntPtr.Zero : JniBridge.HandleOf (JniBridge.ArrayToJava (array));
-		public static IntPtr NewArray (Array? array, Type elementType) => array == null ? IntPtr.Zero : JniBridge.HandleOf (JniBridge.ArrayToJava (array));
-
-		public static T []? GetArray<T> (IntPtr array_ptr)
-			=> array_ptr == IntPtr.Zero ? null : (T []?) JniBridge.Convert (JniBridge.Resolve (array_ptr), typeof (T []));
 		public static Array? GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type? element_type = null)
 			=> array_ptr == IntPtr.Zero ? null : (Array?) JniBridge.Convert (JniBridge.Resolve (array_ptr), (element_type ?? typeof (Java.Lang.Object)).MakeArrayType ());
-		public static Java.Lang.Object? []? GetObjectArray (IntPtr array_ptr, Type [] element_types)
-			=> GetArray<Java.Lang.Object> (array_ptr);
 
 		public static void CopyArray<T> (IntPtr src, T [] dest) => JniBridge.CopyFromJava (src, dest);
 		public static void CopyArray<T> (T [] src, IntPtr dest) => JniBridge.CopyToJava (src, dest);
-		public static void CopyArray (IntPtr src, Array dest, Type elementType) => JniBridge.CopyFromJava (src, dest);
-		public static void CopyArray (Array src, Type elementType, IntPtr dest) => JniBridge.CopyToJava (src, dest);
-		public static int GetArrayLength (IntPtr array_ptr) => ((Array) JniBridge.Resolve (array_ptr)!).Length;
 	}
 }

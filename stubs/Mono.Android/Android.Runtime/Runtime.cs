@@ -27,26 +27,10 @@ namespace Android.Runtime
 		public string? Signature { get; set; }
 		public string? Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.ReturnValue)]
 	public sealed class GeneratedEnumAttribute : Attribute { }
-
-	[AttributeUsage (AttributeTargets.All)]
-	public sealed class PreserveAttribute : Attribute
-	{
-		public bool AllMembers { get; set; }
-		public bool Conditional { get; set; }
-	}
-
-	[AttributeUsage (AttributeTargets.Field | AttributeTargets.Property | AttributeTargets.Method | AttributeTargets.Parameter | AttributeTargets.ReturnValue)]
-	public sealed class IntDefinitionAttribute : Attribute
-	{
-		public IntDefinitionAttribute (string constantMember) { ConstantMember = constantMember; }
-		public string ConstantMember { get; }
-		public string? JniField { get; set; }
-	}
 
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface)]
 	public sealed class AnnotationAttribute : Attribute
@@ -67,8 +51,6 @@ namespace Android.Runtime
 		[FieldOffset (0)] float f;
 		[FieldOffset (0)] double d;
 		[FieldOffset (0)] IntPtr l;
-
-		public static JValue Zero = new JValue (IntPtr.Zero);
 
 		public JValue (bool value) { this = default; z = value; }
 		public JValue (sbyte value) { this = default; b = value; }

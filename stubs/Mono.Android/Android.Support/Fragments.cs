@@ -26,19 +26,13 @@ namespace Android.Support.V4.App
 		public FragmentActivity? Activity => manager?.activity;
 		public Context? Context => Activity;
 		public Android.Content.Res.Resources Resources => (Activity ?? throw new Java.Lang.IllegalStateException ($"Fragment {this} not attached to a context.")).Resources;
-		public FragmentManager? FragmentManager => manager;
 		public Android.Views.View? View { get; private set; }
-		public Bundle? Arguments { get; set; }
 		public string? Tag { get; internal set; }
 		public int Id => containerId;
 		public bool RetainInstance { get; set; }
 		public bool IsAdded => manager != null && manager.added.Contains (this);
-		public bool IsDetached => manager == null;
 		public bool IsHidden { get; internal set; }
-		public bool IsResumed => state == State.Resumed;
 		public bool IsRemoving { get; internal set; }
-		public virtual bool UserVisibleHint { get; set; } = true;
-		public LayoutInflater LayoutInflater => LayoutInflater.From (Activity!);
 
 		/// <summary>Added, not hidden, its view shown in the window, as Android's isVisible().</summary>
 		public bool IsVisible => IsAdded && !IsHidden && View != null && View.WindowToken != null && View.Visibility == ViewStates.Visible;
@@ -59,15 +53,12 @@ namespace Android.Support.V4.App
 		public virtual void OnDetach () { }
 		public virtual void OnSaveInstanceState (Bundle outState) { }
 		public virtual void OnLowMemory () { }
-		public virtual void OnHiddenChanged (bool hidden) { }
 		public virtual void OnActivityResult (int requestCode, int resultCode, Intent? data) { }
 		public virtual void OnRequestPermissionsResult (int requestCode, string [] permissions, [GeneratedEnum] Android.Content.PM.Permission [] grantResults) { }
 
 		public void StartActivity (Intent intent) => Activity!.StartActivity (intent);
 		public void StartActivityForResult (Intent intent, int requestCode) => Activity!.StartActivityFromFragment (this, intent, requestCode);
 		public void RequestPermissions (string [] permissions, int requestCode) => Activity!.RequestPermissionsFromFragment (this, permissions, requestCode);
-		public bool ShouldShowRequestPermissionRationale (string permission) => Android.App.Permissions.RefusedAtPrompt (permission);
-		public string GetString (int resId) => Resources.GetString (resId);
 
 		internal void MoveTo (State target, ViewGroup? container)
 		{
@@ -124,33 +115,7 @@ namespace Android.Support.V4.App
 	public partial class DialogFragment : Fragment, IDialogInterface
 	{
 		public DialogFragment () { }
-		public Dialog? Dialog { get; private set; }
-		public bool Cancelable { get; set; } = true;
 		public virtual Dialog OnCreateDialog (Bundle? savedInstanceState) => new Dialog (Activity!);
-
-		public virtual void Show (FragmentManager manager, string? tag)
-		{
-			manager.BeginTransaction ().Add (this, tag).Commit ();
-			manager.activity.RunOnUiThread (() => {
-				Dialog = OnCreateDialog (null);
-				Dialog.SetCancelable (Cancelable);
-				if (View != null)
-					Dialog.SetContentView (View);
-				Dialog.DismissEvent += (s, e) => Dismiss ();
-				Dialog.Show ();
-			});
-		}
-
-		public void Dismiss ()
-		{
-			var d = Dialog;
-			Dialog = null;
-			d?.Dismiss ();
-			if (IsAdded)
-				FragmentManager!.BeginTransaction ().Remove (this).CommitAllowingStateLoss ();
-		}
-
-		public void Cancel () => Dialog?.Cancel ();
 		public override Android.Views.View? OnCreateView (LayoutInflater inflater, ViewGroup? container, Bundle? savedInstanceState) => null;
 	}
 
@@ -166,8 +131,6 @@ namespace Android.Support.V4.App
 
 		public IList<Fragment> Fragments => added.ToList ();
 		public FragmentTransaction BeginTransaction () => new FragmentTransaction (this);
-		public Fragment? FindFragmentByTag (string tag) => added.LastOrDefault (f => f.Tag == tag);
-		public Fragment? FindFragmentById (int id) => added.LastOrDefault (f => f.containerId == id);
 
 		internal void Enqueue (Action ops)
 		{
@@ -220,14 +183,6 @@ namespace Android.Support.V4.App
 			DoAdd (f, containerId, tag);
 		}
 
-		internal void DoHide (Fragment f, bool hide)
-		{
-			f.IsHidden = hide;
-			if (f.View != null)
-				f.View.Visibility = hide ? ViewStates.Gone : ViewStates.Visible;
-			f.OnHiddenChanged (hide);
-		}
-
 		internal void Dispatch (Fragment.State state)
 		{
 			current = state;
@@ -240,8 +195,6 @@ namespace Android.Support.V4.App
 	public partial class FragmentTransaction : Java.Lang.Object
 	{
 		public const int TransitNone = 0;
-		public const int TransitFragmentOpen = 4097;
-		public const int TransitFragmentClose = 8194;
 		readonly FragmentManager manager;
 		readonly List<Action> ops = new List<Action> ();
 		bool committed;
@@ -254,12 +207,8 @@ namespace Android.Support.V4.App
 		public FragmentTransaction Replace (int containerViewId, Fragment fragment) => Replace (containerViewId, fragment, null);
 		public FragmentTransaction Replace (int containerViewId, Fragment fragment, string? tag) { ops.Add (() => manager.DoReplace (containerViewId, fragment, tag)); return this; }
 		public FragmentTransaction Remove (Fragment fragment) { ops.Add (() => manager.DoRemove (fragment)); return this; }
-		public FragmentTransaction Hide (Fragment fragment) { ops.Add (() => manager.DoHide (fragment, true)); return this; }
-		public FragmentTransaction Show (Fragment fragment) { ops.Add (() => manager.DoHide (fragment, false)); return this; }
 		public FragmentTransaction SetTransition (int transit) => this;
 		public FragmentTransaction SetCustomAnimations (int enter, int exit) => this;
-		public FragmentTransaction SetCustomAnimations (int enter, int exit, int popEnter, int popExit) => this;
-		public FragmentTransaction AddToBackStack (string? name) => this;
 
 		public int Commit ()
 		{
@@ -272,7 +221,6 @@ namespace Android.Support.V4.App
 		}
 
 		public int CommitAllowingStateLoss () => Commit ();
-		public void CommitNow () { Commit (); manager.ExecutePendingTransactions (); }
 	}
 
 	[Register ("android/support/v4/app/FragmentActivity", DoNotGenerateAcw = true)]
@@ -325,9 +273,7 @@ namespace Android.Support.V4.App
 	[Register ("android/support/v4/app/ActivityCompat", DoNotGenerateAcw = true)]
 	public partial class ActivityCompat : Android.Support.V4.Content.ContextCompat
 	{
-		public static void RequestPermissions (Android.App.Activity activity, string [] permissions, int requestCode) => Android.App.Permissions.Request (activity, permissions, requestCode);
 		public static bool ShouldShowRequestPermissionRationale (Android.App.Activity activity, string permission) => Android.App.Permissions.RefusedAtPrompt (permission);
-		public static void FinishAffinity (Android.App.Activity activity) => activity.Finish ();
 	}
 }
 
@@ -337,8 +283,6 @@ namespace Android.Support.V4.Content
 	public partial class ContextCompat : Java.Lang.Object
 	{
 		public static int CheckSelfPermission (Context context, string permission) => (int) context.CheckSelfPermission (permission);
-		public static Android.Graphics.Drawables.Drawable GetDrawable (Context context, int id) => context.Resources.GetDrawable (id);
-		public static Android.Graphics.Color GetColor (Context context, int id) => Android.Graphics.Color.Black;
 	}
 
 	[Register ("android/support/v4/content/FileProvider", DoNotGenerateAcw = true)]
@@ -360,7 +304,6 @@ namespace Android.Support.V4.View
 		public abstract bool IsViewFromObject (Android.Views.View view, Java.Lang.Object @object);
 		public virtual Java.Lang.Object InstantiateItem (ViewGroup container, int position) => throw new Java.Lang.UnsupportedOperationException ("Required method instantiateItem was not overridden");
 		public virtual void DestroyItem (ViewGroup container, int position, Java.Lang.Object @object) { }
-		public virtual void NotifyDataSetChanged () { }
 	}
 
 	/// <summary>Pages: the current one is made by the adapter; the host may swipe to another.</summary>
@@ -379,17 +322,6 @@ namespace Android.Support.V4.View
 		public PagerAdapter? Adapter {
 			get => adapter;
 			set { adapter = value; current = 0; Show (); }
-		}
-
-		public int CurrentItem {
-			get => current;
-			set {
-				if (adapter == null || value < 0 || value >= adapter.Count || value == current)
-					return;
-				current = value;
-				Show ();
-				PageSelected?.Invoke (this, new PageSelectedEventArgs (value));
-			}
 		}
 
 		void Show ()
@@ -413,6 +345,5 @@ namespace Android.Support.V4.Graphics
 	[Register ("android/support/v4/graphics/ColorUtils", DoNotGenerateAcw = true)]
 	public sealed partial class ColorUtils : Java.Lang.Object
 	{
-		public static int SetAlphaComponent (int color, int alpha) => (color & 0x00FFFFFF) | (alpha << 24);
 	}
 }

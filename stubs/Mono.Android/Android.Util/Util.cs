@@ -12,10 +12,7 @@ namespace Android.Util
 		static int Write (string level, string? tag, string? msg) { if (on) Console.Error.WriteLine ($"{level}/{tag}: {msg}"); return 0; }
 		public static int Debug (string? tag, string msg) => Write ("D", tag, msg);
 		public static int Info (string? tag, string msg) => Write ("I", tag, msg);
-		public static int Warn (string? tag, string msg) => Write ("W", tag, msg);
 		public static int Error (string? tag, string msg) => Write ("E", tag, msg);
-		public static int Verbose (string? tag, string msg) => Write ("V", tag, msg);
-		public static int Debug (string? tag, string format, params object [] args) => Write ("D", tag, string.Format (format, args));
 		public static int Error (string? tag, string format, params object [] args) => Write ("E", tag, string.Format (format, args));
 	}
 
@@ -40,46 +37,16 @@ namespace Android.Util
 			}
 			return s;
 		}
-
-		public static byte [] Encode (byte [] input, Base64Flags flags) => System.Text.Encoding.ASCII.GetBytes (EncodeToString (input, flags));
-
-		public static byte [] Decode (string str, Base64Flags flags)
-		{
-			var s = new string (Array.FindAll (str.ToCharArray (), c => !char.IsWhiteSpace (c)));
-			if ((flags & Base64Flags.UrlSafe) != 0)
-				s = s.Replace ('-', '+').Replace ('_', '/');
-			s = s.PadRight (s.Length + (4 - s.Length % 4) % 4, '=');
-			return Convert.FromBase64String (s);
-		}
-
-		public static byte [] Decode (byte [] input, Base64Flags flags) => Decode (System.Text.Encoding.ASCII.GetString (input), flags);
-	}
-
-	[Register ("android/util/TypedValue", DoNotGenerateAcw = true)]
-	public partial class TypedValue : Java.Lang.Object
-	{
-		public static float ApplyDimension (ComplexUnitType unit, float value, DisplayMetrics metrics) => unit switch {
-			ComplexUnitType.Dip => value * metrics.Density,
-			ComplexUnitType.Sp => value * metrics.ScaledDensity,
-			ComplexUnitType.Pt => value * metrics.Xdpi / 72f,
-			ComplexUnitType.In => value * metrics.Xdpi,
-			ComplexUnitType.Mm => value * metrics.Xdpi / 25.4f,
-			_ => value,
-		};
 	}
 }
 
 namespace Android.Text
 {
-	[Flags] public enum InputTypes { Null = 0, ClassText = 1, ClassNumber = 2, ClassPhone = 3, TextVariationPassword = 128, NumberVariationPassword = 16 }
 
 	public class TextChangedEventArgs : EventArgs
 	{
 		public TextChangedEventArgs (string? text) { Text = text; }
 		public string? Text { get; }
-		public int Start { get; set; }
-		public int BeforeCount { get; set; }
-		public int AfterCount { get; set; }
 	}
 
 	public class AfterTextChangedEventArgs : EventArgs { }
@@ -88,14 +55,6 @@ namespace Android.Text
 	public partial class TextUtils : Java.Lang.Object
 	{
 		public static bool IsEmpty (string? str) => string.IsNullOrEmpty (str);
-		public static bool IsEmpty (Java.Lang.ICharSequence? str) => str == null || str.Length () == 0;
-		public static bool Equals (string? a, string? b) => a == b;
-	}
-
-	[Register ("android/text/Html", DoNotGenerateAcw = true)]
-	public partial class Html : Java.Lang.Object
-	{
-		public static Java.Lang.ICharSequence FromHtml (string source) => new Java.Lang.String (System.Text.RegularExpressions.Regex.Replace (source, "<[^>]*>", ""));
 	}
 }
 
@@ -109,12 +68,6 @@ namespace Android.Text.Method
 	{
 		public static IMovementMethod Instance { get; } = new ScrollingMovementMethod ();
 	}
-
-	[Register ("android/text/method/LinkMovementMethod", DoNotGenerateAcw = true)]
-	public partial class LinkMovementMethod : ScrollingMovementMethod
-	{
-		public static new IMovementMethod Instance { get; } = new LinkMovementMethod ();
-	}
 }
 
 namespace Android
@@ -125,13 +78,7 @@ namespace Android
 		{
 			public const string AccessCoarseLocation = "android.permission.ACCESS_COARSE_LOCATION";
 			public const string AccessFineLocation = "android.permission.ACCESS_FINE_LOCATION";
-			public const string AccessNetworkState = "android.permission.ACCESS_NETWORK_STATE";
 			public const string Camera = "android.permission.CAMERA";
-			public const string Internet = "android.permission.INTERNET";
-			public const string ReadExternalStorage = "android.permission.READ_EXTERNAL_STORAGE";
-			public const string ReadPhoneState = "android.permission.READ_PHONE_STATE";
-			public const string UseFingerprint = "android.permission.USE_FINGERPRINT";
-			public const string Vibrate = "android.permission.VIBRATE";
 			public const string WriteExternalStorage = "android.permission.WRITE_EXTERNAL_STORAGE";
 		}
 	}

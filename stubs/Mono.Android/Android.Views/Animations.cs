@@ -12,9 +12,6 @@ namespace Android.Views.Animations
 	[Register ("android/view/animation/LinearInterpolator", DoNotGenerateAcw = true)]
 	public partial class LinearInterpolator : Java.Lang.Object, IInterpolator { }
 
-	[Register ("android/view/animation/AccelerateDecelerateInterpolator", DoNotGenerateAcw = true)]
-	public partial class AccelerateDecelerateInterpolator : Java.Lang.Object, IInterpolator { }
-
 	[Register ("android/view/animation/Animation", DoNotGenerateAcw = true)]
 	public abstract partial class Animation : Java.Lang.Object, Java.Lang.ICloneable
 	{
@@ -26,19 +23,12 @@ namespace Android.Views.Animations
 		public virtual long StartOffset { get; set; }
 		public virtual IInterpolator? Interpolator { get; set; }
 		public virtual bool FillAfter { get; set; }
-		public virtual bool FillBefore { get; set; }
 		public virtual int RepeatCount { get; set; }
-		public virtual RepeatMode RepeatMode { get; set; }
 		public bool HasStarted { get; private set; }
 		public bool HasEnded { get; private set; }
 		public event EventHandler<AnimationStartEventArgs>? AnimationStart;
 		public event EventHandler<AnimationEndEventArgs>? AnimationEnd;
-		public event EventHandler<AnimationRepeatEventArgs>? AnimationRepeat;
-		public virtual void SetAnimationListener (IAnimationListener? listener) => this.listener = listener;
 		IAnimationListener? listener;
-
-		public virtual void Cancel () => ended = true;
-		public virtual void Reset () { HasStarted = HasEnded = false; }
 		bool ended;
 
 		/// <summary>Starts on a view: start now, end after the duration (never, when it repeats forever).</summary>
@@ -63,7 +53,6 @@ namespace Android.Views.Animations
 		public partial interface IAnimationListener : IJavaObject, Java.Interop.IJavaPeerable
 		{
 			void OnAnimationEnd (Animation? animation);
-			void OnAnimationRepeat (Animation? animation);
 			void OnAnimationStart (Animation? animation);
 		}
 
@@ -71,8 +60,6 @@ namespace Android.Views.Animations
 		public partial class AnimationEndEventArgs : EventArgs { public AnimationEndEventArgs (Animation animation) { Animation = animation; } public Animation Animation { get; } }
 		public partial class AnimationRepeatEventArgs : EventArgs { public AnimationRepeatEventArgs (Animation animation) { Animation = animation; } public Animation Animation { get; } }
 	}
-
-	public enum RepeatMode { Restart = 1, Reverse = 2 }
 	public enum Dimension { Absolute = 0, RelativeToSelf = 1, RelativeToParent = 2 }
 
 	[Register ("android/view/animation/AlphaAnimation", DoNotGenerateAcw = true)]
@@ -152,19 +139,10 @@ namespace Android.Views.InputMethods
 		public bool ShowSoftInput (View? view, ShowFlags flags) { IsActive = true; return true; }
 		public bool HideSoftInputFromWindow (Android.OS.IBinder? windowToken, HideSoftInputFlags flags) { IsActive = false; return true; }
 		public bool HideSoftInputFromWindow (Android.OS.IBinder? windowToken, int flags) => HideSoftInputFromWindow (windowToken, (HideSoftInputFlags) flags);
-		public void ToggleSoftInput (ShowFlags showFlags, HideSoftInputFlags hideFlags) => IsActive = !IsActive;
 	}
-
-	public enum ImeAction { Done = 6, Go = 2, Next = 5, Search = 3, Send = 4 }
 }
 
 namespace Android.Views.Accessibility
 {
-	public enum EventTypes { ViewClicked = 1, ViewFocused = 8 }
-
-	[Register ("android/view/accessibility/AccessibilityEvent", DoNotGenerateAcw = true)]
-	public sealed partial class AccessibilityEvent : Java.Lang.Object
-	{
-		public EventTypes EventType { get; set; }
-	}
+	public enum EventTypes { }
 }

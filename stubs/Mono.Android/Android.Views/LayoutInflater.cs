@@ -43,9 +43,6 @@ namespace Android.Views
 	{
 		readonly List<XAttribute> attributes;
 		public XmlAttributeSet (XElement e) { attributes = e.Attributes ().Where (a => !a.IsNamespaceDeclaration).ToList (); }
-		public int AttributeCount => attributes.Count;
-		public string? GetAttributeName (int index) => attributes [index].Name.LocalName;
-		public string? GetAttributeValue (int index) => attributes [index].Value;
 		public string? GetAttributeValue (string? namespaceUri, string? name)
 			=> attributes.FirstOrDefault (a => a.Name.LocalName == name && (namespaceUri == null || a.Name.NamespaceName == namespaceUri))?.Value;
 	}

@@ -15,9 +15,6 @@ namespace Android.Util
 	[Register ("android/util/AttributeSet", "", "Android.Util.IAttributeSetInvoker")]
 	public partial interface IAttributeSet : IJavaObject, IJavaPeerable
 	{
-		int AttributeCount { get; }
-		string? GetAttributeName (int index);
-		string? GetAttributeValue (int index);
 		string? GetAttributeValue (string? namespaceUri, string? name);
 	}
 
@@ -49,7 +46,6 @@ namespace Android.Views
 		public KeyEvent (KeyEventActions action, Keycode code) { Action = action; KeyCode = code; }
 		public KeyEventActions Action { get; }
 		public Keycode KeyCode { get; }
-		public int RepeatCount => 0;
 	}
 
 	[Register ("android/view/MotionEvent", DoNotGenerateAcw = true)]
@@ -63,16 +59,9 @@ namespace Android.Views
 		public MotionEventActions ActionMasked => Action & MotionEventActions.Mask;
 		public long EventTime { get; }
 		public long DownTime { get; private set; }
-		public int PointerCount => 1;
 		public float GetX () => x;
 		public float GetY () => y;
-		public float GetX (int pointerIndex) => x;
-		public float GetY (int pointerIndex) => y;
-		public float RawX => x;
-		public float RawY => y;
 		public float X => x;
-		public float Y => y;
-		public void Recycle () { }
 	}
 
 	[Register ("android/view/View", DoNotGenerateAcw = true)]
@@ -93,13 +82,7 @@ namespace Android.Views
 		public virtual Java.Lang.Object? Tag { get; set; }
 		public virtual bool Enabled { get; set; } = true;
 		public virtual bool Clickable { get; set; } = true;
-		public virtual bool Focusable { get; set; }
 		public virtual float Alpha { get; set; } = 1f;
-		public virtual float TranslationX { get; set; }
-		public virtual float TranslationY { get; set; }
-		public virtual float ScaleX { get; set; } = 1f;
-		public virtual float ScaleY { get; set; } = 1f;
-		public virtual float Rotation { get; set; }
 		public virtual ViewGroup.LayoutParams? LayoutParameters { get; set; }
 		public virtual Drawable? Background { get; set; }
 		public virtual bool VerticalScrollBarEnabled { get; set; } = true;
@@ -107,7 +90,6 @@ namespace Android.Views
 		public virtual bool DrawingCacheEnabled { get; set; }
 		public virtual Android.Views.Animations.Animation? Animation { get; private set; }
 		public virtual Android.OS.IBinder? WindowToken => IsAttached ? WindowTokenBinder.Instance : null;
-		public virtual View RootView { get { View v = this; while (v.Parent is View p) v = p; return v; } }
 
 		public virtual ViewStates Visibility {
 			get => visibility;
@@ -140,8 +122,6 @@ namespace Android.Views
 		public virtual int MeasuredHeight => Height;
 		public virtual int Left { get; set; }
 		public virtual int Top { get; set; }
-		public virtual int Right => Left + Width;
-		public virtual int Bottom => Top + Height;
 
 		int Size (bool width)
 		{
@@ -156,14 +136,8 @@ namespace Android.Views
 		}
 
 		public event EventHandler? Click;
-		public event EventHandler<LongClickEventArgs>? LongClick;
 		public event EventHandler<TouchEventArgs>? Touch;
-		public event EventHandler<FocusChangeEventArgs>? FocusChange;
-		public event EventHandler<KeyEventArgs>? KeyPress;
-
-		public virtual void SetOnClickListener (IOnClickListener? l) { clickListener = l; }
 		IOnClickListener? clickListener;
-		public virtual void SetOnTouchListener (IOnTouchListener? l) { touchListener = l; }
 		IOnTouchListener? touchListener;
 
 		/// <summary>A tap, as the user makes it: it reaches the click handlers of an enabled, shown view.</summary>
@@ -175,13 +149,6 @@ namespace Android.Views
 			clickListener?.OnClick (this);
 			Click?.Invoke (this, EventArgs.Empty);
 			return handled;
-		}
-
-		public virtual bool PerformLongClick ()
-		{
-			var e = new LongClickEventArgs (true);
-			LongClick?.Invoke (this, e);
-			return e.Handled;
 		}
 
 		/// <summary>A touch event: the touch listeners, then OnTouchEvent.</summary>
@@ -205,37 +172,15 @@ namespace Android.Views
 			return Enabled && Clickable && (clickListener != null || Click != null);
 		}
 
-		public virtual bool DispatchKeyEvent (KeyEvent e)
-		{
-			var args = new KeyEventArgs (false, e.KeyCode, e);
-			KeyPress?.Invoke (this, args);
-			return args.Handled;
-		}
-
 		protected virtual void OnDraw (Canvas canvas) { }
-		public virtual void Draw (Canvas canvas) { Background?.Draw (canvas); OnDraw (canvas); }
-		protected virtual void OnSizeChanged (int w, int h, int oldw, int oldh) { }
-		protected virtual void OnMeasure (int widthMeasureSpec, int heightMeasureSpec) { }
-		protected virtual void OnLayout (bool changed, int left, int top, int right, int bottom) { }
-		protected virtual void OnAttachedToWindow () { }
-		protected virtual void OnDetachedFromWindow () { }
-		protected void SetMeasuredDimension (int measuredWidth, int measuredHeight) { }
 
 		public virtual void Invalidate () { }
-		public virtual void PostInvalidate () { }
 		public virtual void InvalidateDrawable (Drawable drawable) { }
-		public virtual void RequestLayout () { }
-		public virtual bool RequestFocus () { Focusable = true; FocusChange?.Invoke (this, new FocusChangeEventArgs (true, true)); return true; }
-		public virtual void ClearFocus () { }
 		public virtual void BringToFront () => (Parent as ViewGroup)?.BringChildToFront (this);
-		public virtual bool Post (Action action) { Android.OS.Looper.MainLooper.Post (action); return true; }
-		public virtual bool PostDelayed (Action action, long delayMillis) { Android.OS.Looper.MainLooper.Post (action, delayMillis); return true; }
 
 		public virtual void SetBackgroundResource (int resid) => Background = new ResourceDrawable (resid);
 		public virtual void SetBackgroundColor (Color color) => Background = new ColorDrawable (color);
 		public virtual void SetBackgroundDrawable (Drawable? d) => Background = d;
-		public virtual void SetPadding (int left, int top, int right, int bottom) { }
-		public virtual void SetLayerType (LayerType layerType, Paint? paint) { }
 
 		public virtual void StartAnimation (Android.Views.Animations.Animation animation)
 		{
@@ -255,11 +200,7 @@ namespace Android.Views
 			outRect.Set (0, 0, m.WidthPixels, m.HeightPixels);
 		}
 
-		public virtual void GetLocationOnScreen (int [] location) { location [0] = Left; location [1] = Top; }
-
 		public T? FindViewById<T> (int id) where T : View => FindViewTraversal (id) as T;
-		public View? FindViewById (int id) => FindViewTraversal (id);
-		public View? FindViewWithTag (Java.Lang.Object tag) => Descendants ().FirstOrDefault (v => Equals (v.Tag, tag));
 
 		internal virtual View? FindViewTraversal (int id) => id == Id ? this : null;
 
@@ -281,32 +222,11 @@ namespace Android.Views
 			bool OnTouch (View? v, MotionEvent? e);
 		}
 
-		public partial class LongClickEventArgs : EventArgs
-		{
-			public LongClickEventArgs (bool handled) { Handled = handled; }
-			public bool Handled { get; set; }
-		}
-
 		public partial class TouchEventArgs : EventArgs
 		{
 			public TouchEventArgs (bool handled, MotionEvent e) { Handled = handled; Event = e; }
 			public bool Handled { get; set; }
 			public MotionEvent Event { get; }
-		}
-
-		public partial class FocusChangeEventArgs : EventArgs
-		{
-			public FocusChangeEventArgs (bool handled, bool hasFocus) { Handled = handled; HasFocus = hasFocus; }
-			public bool Handled { get; set; }
-			public bool HasFocus { get; }
-		}
-
-		public partial class KeyEventArgs : EventArgs
-		{
-			public KeyEventArgs (bool handled, Keycode keyCode, KeyEvent e) { Handled = handled; KeyCode = keyCode; Event = e; }
-			public bool Handled { get; set; }
-			public Keycode KeyCode { get; }
-			public KeyEvent Event { get; }
 		}
 
 		sealed class WindowTokenBinder : Java.Lang.Object, Android.OS.IBinder
@@ -315,16 +235,12 @@ namespace Android.Views
 		}
 	}
 
-	public enum LayerType { None = 0, Software = 1, Hardware = 2 }
-
 	[Register ("android/view/ViewParent", "", "Android.Views.IViewParentInvoker")]
 	public partial interface ViewParent : IJavaObject, IJavaPeerable { }
 
 	[Register ("android/view/ViewManager", "", "Android.Views.IViewManagerInvoker")]
 	public partial interface IViewManager : IJavaObject, IJavaPeerable
 	{
-		void AddView (View? view, ViewGroup.LayoutParams? @params);
-		void RemoveView (View? view);
 	}
 
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
@@ -339,7 +255,6 @@ namespace Android.Views
 
 		public int ChildCount => children.Count;
 		public View? GetChildAt (int index) => index >= 0 && index < children.Count ? children [index] : null;
-		public int IndexOfChild (View child) => children.IndexOf (child);
 
 		public virtual void AddView (View? child) => AddView (child, -1);
 		public virtual void AddView (View? child, int index)
@@ -354,17 +269,12 @@ namespace Android.Views
 			else
 				children.Insert (index, child);
 		}
-		public virtual void AddView (View? child, LayoutParams? @params) { if (child != null && @params != null) child.LayoutParameters = @params; AddView (child); }
-		public virtual void AddView (View? child, int index, LayoutParams? @params) { if (child != null && @params != null) child.LayoutParameters = @params; AddView (child, index); }
-		public virtual void AddView (View? child, int width, int height) => AddView (child, new LayoutParams (width, height));
 
 		public virtual void RemoveView (View? view)
 		{
 			if (view != null && children.Remove (view))
 				view.Parent = null;
 		}
-
-		public virtual void RemoveViewAt (int index) => RemoveView (GetChildAt (index));
 
 		public virtual void RemoveAllViews ()
 		{
@@ -403,7 +313,6 @@ namespace Android.Views
 		public partial class LayoutParams : Java.Lang.Object
 		{
 			public const int MatchParent = -1;
-			public const int FillParent = -1;
 			public const int WrapContent = -2;
 			public LayoutParams (int width, int height) { Width = width; Height = height; }
 			public LayoutParams (LayoutParams source) : this (source.Width, source.Height) { }
@@ -441,8 +350,6 @@ namespace Android.Views
 		public View DecorView => decor;
 		public Context Context => context;
 		public WindowManagerFlags Flags { get; private set; }
-		public WindowManagerLayoutParams Attributes { get; set; } = new WindowManagerLayoutParams ();
-		public View? CurrentFocus => null;
 
 		public void SetContentView (int layoutResID)
 		{
@@ -457,24 +364,7 @@ namespace Android.Views
 		}
 
 		public T? FindViewById<T> (int id) where T : View => decor.FindViewById<T> (id);
-		public void AddFlags (WindowManagerFlags flags) => Flags |= flags;
 		public void ClearFlags (WindowManagerFlags flags) => Flags &= ~flags;
-		public void SetFlags (WindowManagerFlags flags, WindowManagerFlags mask) => Flags = (Flags & ~mask) | (flags & mask);
-		public void SetSoftInputMode (SoftInput mode) { }
-		public void SetLayout (int width, int height) { }
-		public void SetGravity (GravityFlags gravity) { }
-		public void SetBackgroundDrawable (Drawable? drawable) { }
-		public void SetBackgroundDrawableResource (int resid) { }
-		public void SetStatusBarColor (Color color) { }
-	}
-
-	[Register ("android/view/WindowManager$LayoutParams", DoNotGenerateAcw = true)]
-	public partial class WindowManagerLayoutParams : ViewGroup.LayoutParams
-	{
-		public WindowManagerLayoutParams () : base (MatchParent, MatchParent) { }
-		public float Alpha { get; set; } = 1f;
-		public float DimAmount { get; set; }
-		public GravityFlags Gravity { get; set; }
 	}
 
 	[Register ("android/view/GestureDetector", DoNotGenerateAcw = true)]
@@ -486,27 +376,6 @@ namespace Android.Views
 		public GestureDetector (IOnGestureListener listener) { this.listener = listener; }
 		public GestureDetector (Context context, IOnGestureListener listener) : this (listener) { }
 
-		/// <summary>Turns a touch sequence into down, tap, scroll and fling callbacks.</summary>
-		public bool OnTouchEvent (MotionEvent e)
-		{
-			switch (e.ActionMasked) {
-			case MotionEventActions.Down:
-				down = e;
-				return listener.OnDown (e);
-			case MotionEventActions.Move:
-				return down != null && listener.OnScroll (down, e, down.GetX () - e.GetX (), down.GetY () - e.GetY ());
-			case MotionEventActions.Up:
-				if (down == null)
-					return false;
-				float dx = e.GetX () - down.GetX (), dy = e.GetY () - down.GetY ();
-				float dt = Math.Max (1, e.EventTime - down.EventTime) / 1000f;
-				bool r = Math.Abs (dx) < 10 && Math.Abs (dy) < 10 ? listener.OnSingleTapUp (e) : listener.OnFling (down, e, dx / dt, dy / dt);
-				down = null;
-				return r;
-			}
-			return false;
-		}
-
 		[Register ("android/view/GestureDetector$OnGestureListener", "", "Android.Views.GestureDetector/IOnGestureListenerInvoker")]
 		public partial interface IOnGestureListener : IJavaObject, IJavaPeerable
 		{
@@ -517,13 +386,6 @@ namespace Android.Views
 			void OnShowPress (MotionEvent? e);
 			bool OnSingleTapUp (MotionEvent? e);
 		}
-	}
-
-	[Register ("android/view/Display", DoNotGenerateAcw = true)]
-	public sealed partial class Display : Java.Lang.Object
-	{
-		public int Width => 1080;
-		public int Height => 1920;
 	}
 }
 

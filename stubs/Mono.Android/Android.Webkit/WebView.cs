@@ -16,7 +16,6 @@ namespace Android.Webkit
 {
 	public enum ClientError { Unknown = -1, HostLookup = -2, Authentication = -4, Connect = -6, Io = -7, Timeout = -8, BadUrl = -12, File = -13, FileNotFound = -14 }
 	public enum CacheModes { Default = -1, NoCache = 2, CacheElseNetwork = 1, CacheOnly = 3 }
-	public enum MixedContentHandling { AlwaysAllow = 0, NeverAllow = 1, CompatibilityMode = 2 }
 
 	[AttributeUsage (AttributeTargets.Method)]
 	public sealed class JavascriptInterfaceAttribute : Attribute { }
@@ -48,13 +47,9 @@ namespace Android.Webkit
 		public virtual void SetWebViewClient (WebViewClient client) => this.client = client;
 		public virtual void SetWebChromeClient (WebChromeClient? client) => ChromeClient = client;
 		public virtual void AddJavascriptInterface (Java.Lang.Object obj, string interfaceName) => interfaces [interfaceName] = obj;
-		public virtual void RemoveJavascriptInterface (string interfaceName) => interfaces.Remove (interfaceName);
 		public virtual void ClearCache (bool includeDiskFiles) { }
-		public virtual void ClearHistory () { history.RemoveRange (0, Math.Max (0, index)); index = history.Count - 1; }
-		public virtual void StopLoading () { }
 		public virtual void OnPause () { }
 		public virtual void OnResume () { }
-		public virtual void Destroy () { }
 
 		public virtual void LoadUrl (string url)
 		{
@@ -70,8 +65,6 @@ namespace Android.Webkit
 			Fetch (url);
 		}
 
-		public virtual void LoadUrl (string url, IDictionary<string, string> additionalHttpHeaders) => LoadUrl (url);
-
 		public virtual void LoadDataWithBaseURL (string? baseUrl, string data, string? mimeType, string? encoding, string? historyUrl)
 		{
 			var url = historyUrl ?? baseUrl ?? "about:blank";
@@ -81,14 +74,9 @@ namespace Android.Webkit
 			Loaded (url, data);
 		}
 
-		public virtual void LoadData (string data, string? mimeType, string? encoding) => LoadDataWithBaseURL (null, data, mimeType, encoding, null);
-
 		public virtual void Reload () { if (Url != null) Fetch (Url); }
-		public virtual bool CanGoBack () => CanGoBackOrForward (-1);
-		public virtual bool CanGoForward () => CanGoBackOrForward (1);
 		public virtual bool CanGoBackOrForward (int steps) => index + steps >= 0 && index + steps < history.Count;
 		public virtual void GoBack () => GoBackOrForward (-1);
-		public virtual void GoForward () => GoBackOrForward (1);
 
 		public virtual void GoBackOrForward (int steps)
 		{
@@ -178,8 +166,6 @@ namespace Android.Webkit
 			return m.GetCustomAttribute<JavascriptInterfaceAttribute> () != null ? m.Name : null;
 		}
 
-		public IEnumerable<string> JavascriptInterfaces => interfaces.Keys;
-
 		/// <summary>The user taps the page's file input (an image): the chrome client chooses; the files it gives the page are reported.</summary>
 		public bool ChooseFile () => ChromeClient?.OnShowFileChooser (this, new ChosenFiles (), new ImageInput ()) == true;
 
@@ -191,9 +177,6 @@ namespace Android.Webkit
 
 		sealed class ImageInput : WebChromeClient.FileChooserParams
 		{
-			public override string [] GetAcceptTypes () => new [] { "image/*" };
-			public override bool IsCaptureEnabled => false;
-			public override Intent CreateIntent () => new Intent (Intent.ActionGetContent).SetType ("image/*");
 		}
 	}
 
@@ -208,28 +191,16 @@ namespace Android.Webkit
 		public bool AllowFileAccess { get; set; }
 		public bool AllowFileAccessFromFileURLs { get; set; }
 		public bool AllowUniversalAccessFromFileURLs { get; set; }
-		public bool AllowContentAccess { get; set; }
 		public bool LoadWithOverviewMode { get; set; }
 		public bool UseWideViewPort { get; set; }
 		public bool DomStorageEnabled { get; set; }
 		public bool DatabaseEnabled { get; set; }
-		public bool LoadsImagesAutomatically { get; set; } = true;
-		public bool BlockNetworkImage { get; set; }
 		public int TextZoom { get; set; } = 100;
-		public string? UserAgentString { get; set; } = "Mozilla/5.0 (Linux; Android 7.0) AppleWebKit/537.36 (KHTML, like Gecko) Version/4.0 Chrome/56.0 Mobile Safari/537.36";
-		public string? DefaultTextEncodingName { get; set; }
 		public CacheModes CacheMode { get; set; }
-		public MixedContentHandling MixedContentMode { get; set; }
 		public void SetSupportZoom (bool support) { }
 		public void SetAppCacheEnabled (bool flag) { }
 		public void SetAppCacheMaxSize (long appCacheMaxSize) { }
 		public void SetAppCachePath (string appCachePath) { }
-		public void SetGeolocationEnabled (bool flag) { }
-		public void SetRenderPriority (RenderPriority priority) { }
-		public void SetPluginState (PluginState state) { }
-
-		public enum RenderPriority { Normal = 0, High = 1, Low = 2 }
-		public enum PluginState { On = 0, OnDemand = 1, Off = 2 }
 	}
 
 	[Register ("android/webkit/WebViewClient", DoNotGenerateAcw = true)]
@@ -242,7 +213,6 @@ namespace Android.Webkit
 		public virtual void OnPageFinished (WebView view, string url) { }
 		public virtual void OnReceivedError (WebView view, [GeneratedEnum] ClientError errorCode, string description, string failingUrl) { }
 		public virtual void OnReceivedHttpError (WebView view, string url, int statusCode) { }
-		public virtual void OnLoadResource (WebView view, string url) { }
 	}
 
 	[Register ("android/webkit/WebChromeClient", DoNotGenerateAcw = true)]
@@ -251,27 +221,13 @@ namespace Android.Webkit
 		public WebChromeClient () { }
 		protected WebChromeClient (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public virtual void OnProgressChanged (WebView view, int newProgress) { }
-		public virtual void OnReceivedTitle (WebView view, string title) { }
-		public virtual bool OnJsAlert (WebView view, string url, string message, JsResult result) => false;
 		public virtual bool OnShowFileChooser (WebView webView, IValueCallback filePathCallback, FileChooserParams fileChooserParams) => false;
 		public virtual void OnGeolocationPermissionsShowPrompt (string origin, GeolocationPermissions.ICallback callback) { }
 
 		[Register ("android/webkit/WebChromeClient$FileChooserParams", DoNotGenerateAcw = true)]
 		public abstract partial class FileChooserParams : Java.Lang.Object
 		{
-			public abstract string [] GetAcceptTypes ();
-			public abstract bool IsCaptureEnabled { get; }
-			public abstract Intent CreateIntent ();
-			public static Android.Net.Uri []? ParseResult (int resultCode, Intent? data)
-				=> resultCode == (int) Android.App.Result.Ok && data?.Data != null ? new [] { data.Data } : null;
 		}
-	}
-
-	[Register ("android/webkit/JsResult", DoNotGenerateAcw = true)]
-	public partial class JsResult : Java.Lang.Object
-	{
-		public void Confirm () { }
-		public void Cancel () { }
 	}
 
 	[Register ("android/webkit/ValueCallback", "", "Android.Webkit.IValueCallbackInvoker")]
@@ -286,7 +242,6 @@ namespace Android.Webkit
 		[Register ("android/webkit/GeolocationPermissions$Callback", "", "Android.Webkit.GeolocationPermissions/ICallbackInvoker")]
 		public partial interface ICallback : IJavaObject, Java.Interop.IJavaPeerable
 		{
-			void Invoke (string? origin, bool allow, bool retain);
 		}
 	}
 
@@ -296,19 +251,12 @@ namespace Android.Webkit
 	{
 		public static CookieManager Instance { get; } = new CookieManager ();
 		internal CookieContainer Container { get; private set; } = new CookieContainer ();
-		public virtual bool AcceptCookie () => true;
-		public virtual void SetAcceptCookie (bool accept) { }
-		public virtual void SetCookie (string url, string value) => Container.SetCookies (new Uri (url), value);
 		public virtual string? GetCookie (string url)
 		{
 			var s = Container.GetCookieHeader (new Uri (url));
 			return s.Length == 0 ? null : s;
 		}
 		public virtual void RemoveAllCookie () { foreach (System.Net.Cookie c in Container.GetAllCookies ()) c.Expired = true; }
-		public virtual void RemoveSessionCookie () => RemoveAllCookie ();
-		public virtual void RemoveAllCookies (IValueCallback? callback) => RemoveAllCookie ();
-		public virtual void Flush () { }
-		public virtual bool HasCookies () => Container.Count > 0;
 	}
 
 	[Register ("android/webkit/CookieSyncManager", DoNotGenerateAcw = true)]
@@ -317,8 +265,6 @@ namespace Android.Webkit
 		public static CookieSyncManager Instance { get; } = new CookieSyncManager ();
 		public static CookieSyncManager CreateInstance (Context context) => Instance;
 		public void Sync () { }
-		public void StartSync () { }
-		public void StopSync () { }
 	}
 }
 
@@ -331,6 +277,5 @@ namespace Java.Interop
 		public ExportAttribute () { }
 		public ExportAttribute (string name) { Name = name; }
 		public string? Name { get; }
-		public string []? Throws { get; set; }
 	}
 }

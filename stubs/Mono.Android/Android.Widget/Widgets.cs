@@ -41,7 +41,6 @@ namespace Android.Widget
 		public LinearLayout (Context context, Android.Util.IAttributeSet? attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 		protected LinearLayout (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public virtual Orientation Orientation { get; set; }
-		public virtual void SetGravity (GravityFlags gravity) { }
 
 		[Register ("android/widget/LinearLayout$LayoutParams", DoNotGenerateAcw = true)]
 		public new partial class LayoutParams : MarginLayoutParams
@@ -49,7 +48,6 @@ namespace Android.Widget
 			public LayoutParams (int width, int height) : base (width, height) { }
 			public LayoutParams (int width, int height, float weight) : base (width, height) { Weight = weight; }
 			public float Weight { get; set; }
-			public GravityFlags Gravity { get; set; }
 		}
 	}
 
@@ -64,14 +62,9 @@ namespace Android.Widget
 		[Register ("android/widget/RelativeLayout$LayoutParams", DoNotGenerateAcw = true)]
 		public new partial class LayoutParams : MarginLayoutParams
 		{
-			readonly Dictionary<LayoutRules, int> rules = new Dictionary<LayoutRules, int> ();
 			public LayoutParams (int width, int height) : base (width, height) { }
-			public void AddRule (LayoutRules verb) => rules [verb] = -1;
-			public void AddRule (LayoutRules verb, int subject) => rules [verb] = subject;
 		}
 	}
-
-	public enum LayoutRules { LeftOf = 0, RightOf = 1, Above = 2, Below = 3, AlignParentLeft = 9, AlignParentTop = 10, AlignParentRight = 11, AlignParentBottom = 12, CenterInParent = 13, CenterHorizontal = 14, CenterVertical = 15 }
 
 	[Register ("android/widget/AbsoluteLayout", DoNotGenerateAcw = true)]
 	public partial class AbsoluteLayout : ViewGroup
@@ -99,13 +92,6 @@ namespace Android.Widget
 		}
 	}
 
-	[Register ("android/widget/ScrollView", DoNotGenerateAcw = true)]
-	public partial class ScrollView : FrameLayout
-	{
-		public ScrollView (Context context) : base (context) { }
-		public ScrollView (Context context, Android.Util.IAttributeSet? attrs) : base (context, attrs) { }
-	}
-
 	[Register ("android/widget/TextView", DoNotGenerateAcw = true)]
 	public partial class TextView : View
 	{
@@ -115,24 +101,16 @@ namespace Android.Widget
 		protected TextView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public virtual string? Text { get; set; }
-		public virtual Java.Lang.ICharSequence? TextFormatted { get => Text == null ? null : new Java.Lang.String (Text); set => Text = value?.ToString (); }
 		public virtual string? Hint { get; set; }
 		public virtual GravityFlags Gravity { get; set; }
 		public virtual Android.Text.Method.IMovementMethod? MovementMethod { get; set; }
 		public virtual float TextSize { get; set; } = 14f;
 		public virtual Color CurrentTextColor { get; private set; } = Color.Black;
-		public virtual int MaxLines { get; set; }
-		public virtual Android.Text.InputTypes InputType { get; set; }
 
 		public void SetText (string? text, BufferType type) => Text = text;
 		public void SetText (int resid) => Text = Context?.GetString (resid);
-		public void SetText (Java.Lang.ICharSequence? text, BufferType type) => Text = text?.ToString ();
 		public virtual void SetTextColor (Color color) => CurrentTextColor = color;
 		public virtual void SetTextSize (Android.Util.ComplexUnitType unit, float size) => TextSize = size;
-		public virtual void SetSingleLine (bool singleLine) { }
-		public virtual void SetLines (int lines) { }
-		public virtual void SetTypeface (Typeface? tf, TypefaceStyle style) { }
-		public virtual void Append (string? text) => Text += text;
 
 		public event EventHandler<Android.Text.TextChangedEventArgs>? TextChanged;
 		public event EventHandler<Android.Text.AfterTextChangedEventArgs>? AfterTextChanged;
@@ -155,9 +133,6 @@ namespace Android.Widget
 		public EditText (Context context, Android.Util.IAttributeSet? attrs) : base (context, attrs) { }
 		public EditText (Context context, Android.Util.IAttributeSet? attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 		protected EditText (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public virtual int SelectionStart => Text?.Length ?? 0;
-		public virtual int SelectionEnd => SelectionStart;
-		public virtual void SetSelection (int index) { }
 	}
 
 	[Register ("android/widget/Button", DoNotGenerateAcw = true)]
@@ -180,7 +155,6 @@ namespace Android.Widget
 		public virtual Drawable? Drawable { get; private set; }
 		public virtual void SetImageResource (int resId) => Drawable = new ResourceDrawable (resId);
 		public virtual void SetImageDrawable (Drawable? drawable) => Drawable = drawable;
-		public virtual void SetImageBitmap (Bitmap? bm) => Drawable = bm == null ? null : new BitmapDrawable (bm);
 		public virtual void SetScaleType (ScaleType scaleType) { }
 
 		public enum ScaleType { Matrix = 0, FitXy = 1, FitStart = 2, FitCenter = 3, FitEnd = 4, Center = 5, CenterCrop = 6, CenterInside = 7 }
@@ -200,15 +174,12 @@ namespace Android.Widget
 		public ProgressBar (Context context, Android.Util.IAttributeSet? attrs) : base (context, attrs) { }
 		public ProgressBar (Context context, Android.Util.IAttributeSet? attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 		public virtual int Progress { get; set; }
-		public virtual int Max { get; set; } = 100;
 	}
 
 	[Register ("android/widget/Adapter", "", "Android.Widget.IAdapterInvoker")]
 	public partial interface IAdapter : IJavaObject, IJavaPeerable
 	{
 		int Count { get; }
-		Java.Lang.Object? GetItem (int position);
-		long GetItemId (int position);
 		View? GetView (int position, View? convertView, ViewGroup? parent);
 	}
 
@@ -234,7 +205,6 @@ namespace Android.Widget
 		protected AdapterView (Context context) : base (context) { }
 		protected AdapterView (Context context, Android.Util.IAttributeSet? attrs) : base (context, attrs) { }
 		protected AdapterView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public event EventHandler<ItemClickEventArgs>? ItemClick;
 
 		public partial class ItemClickEventArgs : EventArgs
 		{
@@ -309,24 +279,6 @@ namespace Android.Widget
 		public virtual bool OutsideTouchable { get; set; }
 		public virtual bool Touchable { get; set; } = true;
 		public virtual bool Focusable { get; set; }
-		public virtual bool IsShowing => shown != null;
-		public virtual int AnimationStyle { get; set; }
-		public event EventHandler? DismissEvent;
-		public virtual void SetBackgroundDrawable (Drawable? background) { }
-
-		/// <summary>Shown as a window over the activity, like a dialog the host can see and tap.</summary>
-		public virtual void ShowAtLocation (View parent, GravityFlags gravity, int x, int y) => Show (parent);
-		public virtual void ShowAsDropDown (View anchor) => Show (anchor);
-
-		void Show (View anchor)
-		{
-			if (ContentView == null || shown != null)
-				return;
-			shown = new Android.App.Dialog (anchor.Context!);
-			shown.SetContentView (ContentView);
-			shown.DismissEvent += (s, e) => { shown = null; DismissEvent?.Invoke (this, EventArgs.Empty); };
-			shown.Show ();
-		}
 
 		public virtual void Dismiss ()
 		{
@@ -350,10 +302,8 @@ namespace Android.Widget
 		public virtual View? View { get; set; }
 		public virtual ToastLength Duration { get; set; }
 		public virtual void SetGravity (GravityFlags gravity, int xOffset, int yOffset) { }
-		public virtual void SetText (string? s) => text = s;
 
 		public static Toast MakeText (Context context, string? text, ToastLength duration) => new Toast (context) { text = text, Duration = duration };
-		public static Toast MakeText (Context context, int resId, ToastLength duration) => MakeText (context, context.GetString (resId), duration);
 
 		/// <summary>The toast's text reaches the host; its view counts as shown for the toast's time.</summary>
 		public virtual void Show ()
@@ -366,7 +316,5 @@ namespace Android.Widget
 			}
 			Android.App.ActivityThread.Report ("toast: " + shown);
 		}
-
-		public virtual void Cancel () { }
 	}
 }

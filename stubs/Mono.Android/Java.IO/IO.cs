@@ -50,22 +50,16 @@ namespace Java.IO
 
 		public string Path => ((FilePath) JniBridge.Resolve (Handle)!).Value;
 		public string AbsolutePath => System.IO.Path.GetFullPath (Path);
-		public string Name => System.IO.Path.GetFileName (Path);
-		public string? Parent => System.IO.Path.GetDirectoryName (Path);
-		public File? ParentFile => Parent == null ? null : new File (Parent);
 		public bool IsDirectory => System.IO.Directory.Exists (Path);
 		public bool IsFile => System.IO.File.Exists (Path);
 		public bool Exists () => IsFile || IsDirectory;
 		public long Length () => IsFile ? new System.IO.FileInfo (Path).Length : 0;
 		public bool Mkdirs () { if (Exists ()) return false; System.IO.Directory.CreateDirectory (Path); return true; }
-		public bool Mkdir () => Mkdirs ();
 		public bool CreateNewFile () { if (Exists ()) return false; System.IO.File.WriteAllBytes (Path, Array.Empty<byte> ()); return true; }
 		public bool RenameTo (File dest) { if (IsFile) System.IO.File.Move (Path, dest.Path, true); else if (IsDirectory) System.IO.Directory.Move (Path, dest.Path); else return false; return true; }
 		public long LastModified () => Exists () ? new DateTimeOffset (System.IO.File.GetLastWriteTimeUtc (Path)).ToUnixTimeMilliseconds () : 0;
 		public File []? ListFiles () => IsDirectory ? Array.ConvertAll (System.IO.Directory.GetFileSystemEntries (Path), p => new File (p)) : null;
 		public string []? List () => IsDirectory ? Array.ConvertAll (System.IO.Directory.GetFileSystemEntries (Path), p => System.IO.Path.GetFileName (p)!) : null;
-		public bool CanRead () => Exists ();
-		public bool CanWrite () => Exists ();
 		public bool Delete ()
 		{
 			if (IsFile)
@@ -76,7 +70,6 @@ namespace Java.IO
 				return false;
 			return true;
 		}
-		public int CompareTo (Java.Lang.Object o) => string.CompareOrdinal (Path, ((File) o).Path);
 		public override string ToString () => Path;
 	}
 

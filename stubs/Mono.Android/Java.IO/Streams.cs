@@ -55,8 +55,6 @@ namespace Java.IO
 		}
 		public FileInputStream (File file) : this (file.Path) { }
 		public override int Read () => s.ReadByte ();
-		public virtual int Read (byte [] buffer) { int n = s.Read (buffer, 0, buffer.Length); return n == 0 ? -1 : n; }
-		public virtual int Available () => (int) (s.Length - s.Position);
 		public override void Close () => s.Dispose ();
 		public Java.Nio.Channels.FileChannel Channel => new Java.Nio.Channels.FileChannel (s);
 	}
@@ -68,10 +66,7 @@ namespace Java.IO
 		public RandomAccessFile (File file, string mode) : this (file.Path, mode) { }
 		public RandomAccessFile (string path, string mode) { s = new FileStream (path, mode.Contains ('w') ? FileMode.OpenOrCreate : FileMode.Open, mode.Contains ('w') ? FileAccess.ReadWrite : FileAccess.Read); }
 		public void Seek (long pos) => s.Position = pos;
-		public long Length () => s.Length;
 		public void Write (byte [] b) => s.Write (b, 0, b.Length);
-		public void Write (byte [] b, int off, int len) => s.Write (b, off, len);
-		public int Read (byte [] b) { int n = s.Read (b, 0, b.Length); return n == 0 ? -1 : n; }
 		public void Close () => s.Dispose ();
 	}
 }

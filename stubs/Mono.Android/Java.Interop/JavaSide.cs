@@ -29,9 +29,6 @@ namespace Java.Interop
 		/// <summary>The managed peer of this object, if the app made or wrapped it.</summary>
 		public Android.Runtime.IJavaObject? Peer => JniBridge.PeerOf (Handle);
 
-		/// <summary>Calls a Java method of this object: the app's override when it has one, else the Java side's.</summary>
-		protected object? Call (string member, params object?[] args) => JniBridge.Call (this, member, args);
-
 		public override string ToString () => JniBridge.ClassNameOf (this).Replace ('/', '.') + "@" + ((long) Handle).ToString ("x");
 	}
 

@@ -43,9 +43,6 @@ namespace Java.Interop
 
 			public void InvokeVirtualVoidMethod (string m, IJavaPeerable self, JniArgumentValue* a) => Call (m, self, a);
 			public bool InvokeVirtualBooleanMethod (string m, IJavaPeerable self, JniArgumentValue* a) => (bool) Call (m, self, a)!;
-			public sbyte InvokeVirtualSByteMethod (string m, IJavaPeerable self, JniArgumentValue* a) => Convert.ToSByte (Call (m, self, a));
-			public char InvokeVirtualCharMethod (string m, IJavaPeerable self, JniArgumentValue* a) => Convert.ToChar (Call (m, self, a));
-			public short InvokeVirtualInt16Method (string m, IJavaPeerable self, JniArgumentValue* a) => Convert.ToInt16 (Call (m, self, a));
 			public int InvokeVirtualInt32Method (string m, IJavaPeerable self, JniArgumentValue* a) => Convert.ToInt32 (Call (m, self, a));
 			public long InvokeVirtualInt64Method (string m, IJavaPeerable self, JniArgumentValue* a) => Convert.ToInt64 (Call (m, self, a));
 			public float InvokeVirtualSingleMethod (string m, IJavaPeerable self, JniArgumentValue* a) => Convert.ToSingle (Call (m, self, a));
@@ -55,13 +52,11 @@ namespace Java.Interop
 			public void InvokeNonvirtualVoidMethod (string m, IJavaPeerable self, JniArgumentValue* a) => Call (m, self, a);
 			public bool InvokeNonvirtualBooleanMethod (string m, IJavaPeerable self, JniArgumentValue* a) => (bool) Call (m, self, a)!;
 			public int InvokeNonvirtualInt32Method (string m, IJavaPeerable self, JniArgumentValue* a) => Convert.ToInt32 (Call (m, self, a));
-			public long InvokeNonvirtualInt64Method (string m, IJavaPeerable self, JniArgumentValue* a) => Convert.ToInt64 (Call (m, self, a));
 			public JniObjectReference InvokeNonvirtualObjectMethod (string m, IJavaPeerable self, JniArgumentValue* a) => Ref (Call (m, self, a));
 
 			public void InvokeAbstractVoidMethod (string m, IJavaPeerable self, JniArgumentValue* a) => Call (m, self, a);
 			public bool InvokeAbstractBooleanMethod (string m, IJavaPeerable self, JniArgumentValue* a) => (bool) Call (m, self, a)!;
 			public int InvokeAbstractInt32Method (string m, IJavaPeerable self, JniArgumentValue* a) => Convert.ToInt32 (Call (m, self, a));
-			public long InvokeAbstractInt64Method (string m, IJavaPeerable self, JniArgumentValue* a) => Convert.ToInt64 (Call (m, self, a));
 			public JniObjectReference InvokeAbstractObjectMethod (string m, IJavaPeerable self, JniArgumentValue* a) => Ref (Call (m, self, a));
 		}
 
@@ -76,8 +71,6 @@ namespace Java.Interop
 			public bool InvokeBooleanMethod (string m, JniArgumentValue* a) => (bool) Call (m, a)!;
 			public int InvokeInt32Method (string m, JniArgumentValue* a) => Convert.ToInt32 (Call (m, a));
 			public long InvokeInt64Method (string m, JniArgumentValue* a) => Convert.ToInt64 (Call (m, a));
-			public float InvokeSingleMethod (string m, JniArgumentValue* a) => Convert.ToSingle (Call (m, a));
-			public double InvokeDoubleMethod (string m, JniArgumentValue* a) => Convert.ToDouble (Call (m, a));
 			public JniObjectReference InvokeObjectMethod (string m, JniArgumentValue* a) => Ref (Call (m, a));
 		}
 
@@ -93,14 +86,10 @@ namespace Java.Interop
 			public bool GetBooleanValue (string f, IJavaPeerable self) => (bool) Get (f, self)!;
 			public int GetInt32Value (string f, IJavaPeerable self) => Convert.ToInt32 (Get (f, self));
 			public long GetInt64Value (string f, IJavaPeerable self) => Convert.ToInt64 (Get (f, self));
-			public float GetSingleValue (string f, IJavaPeerable self) => Convert.ToSingle (Get (f, self));
-			public double GetDoubleValue (string f, IJavaPeerable self) => Convert.ToDouble (Get (f, self));
 
 			public void SetValue (string f, IJavaPeerable self, bool v) => Set (f, self, v);
 			public void SetValue (string f, IJavaPeerable self, int v) => Set (f, self, v);
 			public void SetValue (string f, IJavaPeerable self, long v) => Set (f, self, v);
-			public void SetValue (string f, IJavaPeerable self, float v) => Set (f, self, v);
-			public void SetValue (string f, IJavaPeerable self, double v) => Set (f, self, v);
 			public void SetValue (string f, IJavaPeerable self, JniObjectReference v) => Set (f, self, JniBridge.Resolve (v.Handle));
 		}
 
@@ -112,14 +101,8 @@ namespace Java.Interop
 			object? Get (string f) => JniBridge.GetField (IntPtr.Zero, members.JniPeerTypeName, f);
 
 			public JniObjectReference GetObjectValue (string f) => Ref (Get (f));
-			public bool GetBooleanValue (string f) => (bool) Get (f)!;
 			public int GetInt32Value (string f) => Convert.ToInt32 (Get (f));
-			public long GetInt64Value (string f) => Convert.ToInt64 (Get (f));
-
-			public void SetValue (string f, bool v) => JniBridge.SetField (IntPtr.Zero, members.JniPeerTypeName, f, v);
 			public void SetValue (string f, int v) => JniBridge.SetField (IntPtr.Zero, members.JniPeerTypeName, f, v);
-			public void SetValue (string f, long v) => JniBridge.SetField (IntPtr.Zero, members.JniPeerTypeName, f, v);
-			public void SetValue (string f, JniObjectReference v) => JniBridge.SetField (IntPtr.Zero, members.JniPeerTypeName, f, JniBridge.Resolve (v.Handle));
 		}
 	}
 }

@@ -8,14 +8,11 @@ namespace Java.Lang
 	[Register ("java/lang/CharSequence", "", "Java.Lang.ICharSequenceInvoker")]
 	public partial interface ICharSequence : IJavaObject, IJavaPeerable
 	{
-		int Length ();
-		char CharAt (int index);
 	}
 
 	[Register ("java/lang/Comparable", "", "Java.Lang.IComparableInvoker")]
 	public partial interface IComparable : IJavaObject, IJavaPeerable
 	{
-		int CompareTo (Java.Lang.Object o);
 	}
 
 	[Register ("java/lang/Cloneable", "", "Java.Lang.ICloneableInvoker")]
@@ -37,9 +34,6 @@ namespace Java.Lang
 	{
 		public String (string value) : base (value) { }
 		public String (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public int Length () => ToString ().Length;
-		public char CharAt (int index) => ToString () [index];
-		public int CompareTo (Object o) => string.CompareOrdinal (ToString (), o?.ToString ());
 	}
 
 	[Register ("java/lang/Number", DoNotGenerateAcw = true)]
@@ -47,12 +41,7 @@ namespace Java.Lang
 	{
 		protected Number (object value) : base (value) { }
 		protected Number (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public int IntValue () => System.Convert.ToInt32 (Value);
 		public long LongValue () => System.Convert.ToInt64 (Value);
-		public double DoubleValue () => System.Convert.ToDouble (Value);
-		public float FloatValue () => System.Convert.ToSingle (Value);
-		public short ShortValue () => System.Convert.ToInt16 (Value);
-		public sbyte ByteValue () => System.Convert.ToSByte (Value);
 	}
 
 	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
@@ -60,11 +49,6 @@ namespace Java.Lang
 	{
 		public Integer (int value) : base (value) { }
 		public Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public int CompareTo (Object o) => IntValue ().CompareTo (((Number) o).IntValue ());
-		public static Integer ValueOf (int i) => new Integer (i);
-		public static int ParseInt (string s) => int.TryParse (s, System.Globalization.NumberStyles.AllowLeadingSign, System.Globalization.CultureInfo.InvariantCulture, out var v) ? v : throw new NumberFormatException ($"For input string: \"{s}\"");
-		public static Integer ValueOf (string s) => new Integer (ParseInt (s));
-		public static explicit operator int (Integer value) => value.IntValue ();
 	}
 
 	[Register ("java/lang/Long", DoNotGenerateAcw = true)]
@@ -72,11 +56,8 @@ namespace Java.Lang
 	{
 		public Long (long value) : base (value) { }
 		public Long (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public int CompareTo (Object o) => LongValue ().CompareTo (((Number) o).LongValue ());
-		public static Long ValueOf (long l) => new Long (l);
 		public static Long ValueOf (string s) => new Long (ParseLong (s));
 		public static long ParseLong (string s) => long.TryParse (s, System.Globalization.NumberStyles.AllowLeadingSign, System.Globalization.CultureInfo.InvariantCulture, out var v) ? v : throw new NumberFormatException ($"For input string: \"{s}\"");
-		public static explicit operator long (Long value) => value.LongValue ();
 	}
 
 	[Register ("java/lang/Short", DoNotGenerateAcw = true)]
@@ -112,8 +93,6 @@ namespace Java.Lang
 	{
 		public Boolean (bool value) : base (value) { }
 		public Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public bool BooleanValue () => (bool) Value;
-		public static explicit operator bool (Boolean value) => value.BooleanValue ();
 	}
 
 	[Register ("java/lang/Character", DoNotGenerateAcw = true)]
@@ -121,6 +100,5 @@ namespace Java.Lang
 	{
 		public Character (char value) : base (value) { }
 		public Character (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public char CharValue () => (char) Value;
 	}
 }

@@ -34,8 +34,6 @@ namespace Java.Lang
 
 		public Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public string Name => JniBridge.Resolve (Handle)!.ToString ()!.Replace ('/', '.');
-		public string SimpleName => Name.Substring (Name.LastIndexOf ('.') + 1);
-		public string CanonicalName => Name.Replace ('$', '.');
 
 		/// <summary>The managed type behind the class: a type of the app, or the bound type registered under its name.</summary>
 		public System.Type? ManagedType => managed.TryGetValue (JniBridge.Resolve (Handle)!.ToString ()!, out var t) ? t : ManagedTypeOf (Name);
@@ -103,13 +101,6 @@ namespace Java.Lang
 		public UnsupportedOperationException (string? message) : base (message) { }
 	}
 
-	[Register ("java/lang/NullPointerException", DoNotGenerateAcw = true)]
-	public partial class NullPointerException : RuntimeException
-	{
-		public NullPointerException () { }
-		public NullPointerException (string? message) : base (message) { }
-	}
-
 	[Register ("java/lang/NumberFormatException", DoNotGenerateAcw = true)]
 	public partial class NumberFormatException : IllegalArgumentException
 	{
@@ -119,30 +110,11 @@ namespace Java.Lang
 	[Register ("java/lang/Math", DoNotGenerateAcw = true)]
 	public sealed partial class Math : Object
 	{
-		public static double Sqrt (double a) => System.Math.Sqrt (a);
-		public static double Pow (double a, double b) => System.Math.Pow (a, b);
-		public static int Abs (int a) => System.Math.Abs (a);
-		public static float Abs (float a) => System.Math.Abs (a);
-		public static double Abs (double a) => System.Math.Abs (a);
-		public static int Max (int a, int b) => System.Math.Max (a, b);
-		public static int Min (int a, int b) => System.Math.Min (a, b);
-		public static long Round (double a) => (long) System.Math.Floor (a + 0.5);
-		public static int Round (float a) => (int) System.Math.Floor (a + 0.5f);
-		public static double Floor (double a) => System.Math.Floor (a);
-		public static double Ceil (double a) => System.Math.Ceiling (a);
-		public static double Random () => System.Random.Shared.NextDouble ();
-		public static double Log10 (double a) => System.Math.Log10 (a);
-		public static double Log (double a) => System.Math.Log (a);
 	}
 
 	[Register ("java/lang/System", DoNotGenerateAcw = true)]
 	public sealed partial class JavaSystem : Object
 	{
-		public static long CurrentTimeMillis () => DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ();
-		public static long NanoTime () => System.Diagnostics.Stopwatch.GetTimestamp () * (1_000_000_000L / System.Diagnostics.Stopwatch.Frequency);
-		public static string? GetProperty (string key) => key == "line.separator" ? "\n" : null;
-		public static void Gc () => GC.Collect ();
-		public static void Exit (int status) => System.Environment.Exit (status);
 	}
 
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
@@ -150,9 +122,7 @@ namespace Java.Lang
 	{
 		protected Enum (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		protected Enum () { }
-		public int CompareTo (Object o) => Ordinal () - ((Enum) o).Ordinal ();
 		public override string ToString () => Name ();
-		public virtual int Ordinal () => System.Convert.ToInt32 (JniBridge.CallJavaSide (Handle, JniBridge.ClassNameOf (Handle), "ordinal.()I", System.Array.Empty<object> ()));
 		public virtual string Name () => (string) JniBridge.CallJavaSide (Handle, JniBridge.ClassNameOf (Handle), "name.()Ljava/lang/String;", System.Array.Empty<object> ())!;
 	}
 
@@ -172,21 +142,12 @@ namespace Java.Lang
 		/// <summary>The one Java thread object of a running thread.</summary>
 		public static Thread Of (System.Threading.Thread t) => peers.GetValue (t, x => new Thread { system = x });
 		public static Thread CurrentThread () => Of (System.Threading.Thread.CurrentThread);
-		public string Name => system?.Name ?? "Thread";
 		public long Id => system?.ManagedThreadId ?? 0;
 		public Thread () { }
 		public Thread (System.Action action) { this.action = action; }
 		public Thread (IRunnable runnable) { action = runnable.Run; }
 		public Thread (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public virtual void Run () => action?.Invoke ();
-		public void Start ()
-		{
-			system = new System.Threading.Thread (Run) { IsBackground = true };
-			peers.AddOrUpdate (system, this);
-			system.Start ();
-		}
-		public void Interrupt () { }
-		public static void Sleep (long millis) => System.Threading.Thread.Sleep ((int) millis);
 	}
 }
 
@@ -197,8 +158,6 @@ namespace Java.Lang.Reflect
 	{
 		readonly System.Reflection.MethodInfo method;
 		internal Method (System.Reflection.MethodInfo method) { this.method = method; }
-		public string Name => method.Name;
-		public bool Accessible { get; set; }
 
 		public Java.Lang.Object? Invoke (Java.Lang.Object? receiver, params Java.Lang.Object? []? args)
 		{

@@ -42,9 +42,6 @@ namespace Java.Lang
 		public static T? GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
 			=> (T?) JniBridge.GetObject (handle, typeof (T));
 
-		public static Object? GetObject (IntPtr handle, JniHandleOwnership transfer)
-			=> (Object?) JniBridge.GetObject (handle, typeof (Object));
-
 		public void Dispose ()
 		{
 			Dispose (true);
@@ -59,14 +56,10 @@ namespace Java.Lang
 		/// <summary>The elements of a Java array this object is.</summary>
 		public T []? ToArray<T> () => (T []?) JniBridge.Convert (JniBridge.Resolve (handle), typeof (T []));
 		public Class Class => (Class) JniBridge.GetObject (JniBridge.FindClass (JniBridge.ClassNameOf (handle)), typeof (Class))!;
-		public static explicit operator Object [] (Object value) => value.ToArray<Object> ()!;
 		public static explicit operator Object (Object [] value) => (Object) JniBridge.GetObject (JniBridge.HandleOf (JniBridge.ArrayToJava (value)), typeof (Object))!;
 
 		public static implicit operator Object (string value) => new String (value);
 		public static implicit operator Object (int value) => new Integer (value);
-		public static implicit operator Object (long value) => new Long (value);
-		public static implicit operator Object (bool value) => new Boolean (value);
-		public static implicit operator Object (double value) => new Double (value);
 		public static explicit operator string? (Object? value) => value?.ToString ();
 	}
 
@@ -104,8 +97,6 @@ namespace Java.Lang
 		public virtual JniPeerMembers JniPeerMembers => _members;
 		protected virtual IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected virtual System.Type ThresholdType => _members.ManagedPeerType;
-		public virtual string? LocalizedMessage => Message;
-		public virtual Throwable? Cause => InnerException as Throwable;
 
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{

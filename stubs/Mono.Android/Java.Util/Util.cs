@@ -12,7 +12,6 @@ namespace Java.Util
 		public Date (long date) : base (JniBridge.NewHandle (date), JniHandleOwnership.DoNotTransfer) { }
 		public Date (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public long Time => Convert.ToInt64 (JniBridge.Resolve (Handle));
-		public int CompareTo (Java.Lang.Object o) => Time.CompareTo (((Date) o).Time);
 	}
 
 	[Register ("java/util/Locale", DoNotGenerateAcw = true)]
@@ -20,7 +19,6 @@ namespace Java.Util
 	{
 		public Locale (string language) : base (JniBridge.NewHandle (language), JniHandleOwnership.DoNotTransfer) { }
 		public Locale (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public static Locale Default => new Locale (System.Globalization.CultureInfo.CurrentCulture.Name);
 	}
 
 	[Register ("java/util/LinkedList", DoNotGenerateAcw = true)]
@@ -71,8 +69,6 @@ namespace Java.Nio.Charset
 	{
 		protected Charset (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public string Name () => ((System.Text.Encoding) JniBridge.Resolve (Handle)!).WebName;
-		public static Charset ForName (string charsetName)
-			=> (Charset) JniBridge.GetObject (JniBridge.NewHandle (System.Text.Encoding.GetEncoding (charsetName)), typeof (Charset))!;
 		public override string ToString () => Name ();
 	}
 
@@ -111,20 +107,6 @@ namespace Java.Util
 			lock (timers)
 				timers.Add (t);
 		}
-
-		public void ScheduleAtFixedRate (TimerTask task, long delay, long period) => Schedule (task, delay, period);
-
-		public void Cancel ()
-		{
-			cancelled = true;
-			lock (timers) {
-				foreach (var t in timers)
-					t.Dispose ();
-				timers.Clear ();
-			}
-		}
-
-		public int Purge () => 0;
 	}
 
 	[Register ("java/util/TimerTask", DoNotGenerateAcw = true)]
@@ -135,7 +117,6 @@ namespace Java.Util
 		protected TimerTask () { }
 		protected TimerTask (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public abstract void Run ();
-		public virtual bool Cancel () { Cancelled = true; timer?.Dispose (); return true; }
 	}
 
 	public enum CalendarField { Era = 0, Year = 1, Month = 2, WeekOfYear = 3, Date = 5, DayOfMonth = 5, DayOfYear = 6, DayOfWeek = 7, HourOfDay = 11, Hour = 10, Minute = 12, Second = 13, Millisecond = 14 }
@@ -146,7 +127,6 @@ namespace Java.Util
 		protected DateTime time = DateTime.Now;
 		public static Calendar Instance => new GregorianCalendar ();
 		public Date Time { get => new Date (new DateTimeOffset (time).ToUnixTimeMilliseconds ()); set => time = DateTimeOffset.FromUnixTimeMilliseconds (value.Time).LocalDateTime; }
-		public long TimeInMillis { get => new DateTimeOffset (time).ToUnixTimeMilliseconds (); set => time = DateTimeOffset.FromUnixTimeMilliseconds (value).LocalDateTime; }
 		public int Get (CalendarField field) => field switch {
 			CalendarField.Year => time.Year, CalendarField.Month => time.Month - 1, CalendarField.Date => time.Day,
 			CalendarField.DayOfYear => time.DayOfYear, CalendarField.DayOfWeek => (int) time.DayOfWeek + 1,
@@ -172,7 +152,6 @@ namespace Java.Util
 	{
 		readonly Guid g;
 		UUID (Guid g) { this.g = g; }
-		public static UUID RandomUUID () => new UUID (Guid.NewGuid ());
 		public override string ToString () => g.ToString ();
 	}
 }
@@ -220,38 +199,6 @@ namespace Java.Text
 
 namespace Java.Security
 {
-	[Register ("java/security/MessageDigest", DoNotGenerateAcw = true)]
-	public abstract partial class MessageDigest : Java.Lang.Object
-	{
-		public static MessageDigest GetInstance (string algorithm) => new Hash (algorithm);
-		public abstract void Update (byte [] input);
-		public abstract byte [] Digest ();
-		public abstract byte [] Digest (byte [] input);
-
-		sealed class Hash : MessageDigest
-		{
-			readonly System.Security.Cryptography.IncrementalHash h;
-			public Hash (string algorithm)
-			{
-				var name = algorithm.ToUpperInvariant ().Replace ("-", "") switch {
-					"MD5" => System.Security.Cryptography.HashAlgorithmName.MD5,
-					"SHA1" => System.Security.Cryptography.HashAlgorithmName.SHA1,
-					"SHA256" => System.Security.Cryptography.HashAlgorithmName.SHA256,
-					_ => throw new NoSuchAlgorithmException (algorithm),
-				};
-				h = System.Security.Cryptography.IncrementalHash.CreateHash (name);
-			}
-			public override void Update (byte [] input) => h.AppendData (input);
-			public override byte [] Digest () => h.GetHashAndReset ();
-			public override byte [] Digest (byte [] input) { Update (input); return Digest (); }
-		}
-	}
-
-	[Register ("java/security/NoSuchAlgorithmException", DoNotGenerateAcw = true)]
-	public partial class NoSuchAlgorithmException : Java.Lang.Exception
-	{
-		public NoSuchAlgorithmException (string? message) : base (message) { }
-	}
 }
 
 namespace Java.Security.Cert
@@ -271,9 +218,6 @@ namespace Javax.Crypto.Spec
 	[Register ("javax/crypto/spec/SecretKeySpec", DoNotGenerateAcw = true)]
 	public partial class SecretKeySpec : Java.Lang.Object, Javax.Crypto.ISecretKey
 	{
-		public SecretKeySpec (byte [] key, string algorithm) { Key = key; Algorithm = algorithm; }
-		public byte [] Key { get; }
-		public string Algorithm { get; }
 	}
 }
 

@@ -9,14 +9,12 @@ namespace Org.Apache.Http
 	[Register ("org/apache/http/Header", "", "Org.Apache.Http.IHeaderInvoker")]
 	public partial interface IHeader : IJavaObject, IJavaPeerable
 	{
-		string? Name { get; }
 		string? Value { get; }
 	}
 
 	[Register ("org/apache/http/NameValuePair", "", "Org.Apache.Http.INameValuePairInvoker")]
 	public partial interface INameValuePair : IJavaObject, IJavaPeerable
 	{
-		string? Name { get; }
 		string? Value { get; }
 	}
 
@@ -24,13 +22,7 @@ namespace Org.Apache.Http
 	public partial interface IHttpEntity : IJavaObject, IJavaPeerable
 	{
 		Stream? Content { get; }
-		IHeader? ContentEncoding { get; }
 		long ContentLength { get; }
-		IHeader? ContentType { get; }
-		bool IsChunked { get; }
-		bool IsRepeatable { get; }
-		bool IsStreaming { get; }
-		void ConsumeContent ();
 		void WriteTo (Stream? outstream);
 	}
 
@@ -38,8 +30,6 @@ namespace Org.Apache.Http
 	public partial interface IStatusLine : IJavaObject, IJavaPeerable
 	{
 		ProtocolVersion? ProtocolVersion { get; }
-		string? ReasonPhrase { get; }
-		int StatusCode { get; }
 	}
 
 	[Register ("org/apache/http/HttpMessage", "", "Org.Apache.Http.IHttpMessageInvoker")]
@@ -62,8 +52,6 @@ namespace Org.Apache.Http
 	[Register ("org/apache/http/HttpResponse", "", "Org.Apache.Http.IHttpResponseInvoker")]
 	public partial interface IHttpResponse : IHttpMessage
 	{
-		IHttpEntity? Entity { get; set; }
-		IStatusLine? StatusLine { get; set; }
 	}
 
 	[Register ("org/apache/http/ProtocolVersion", DoNotGenerateAcw = true)]
@@ -86,13 +74,9 @@ namespace Org.Apache.Http.Entity
 		protected AbstractHttpEntity () { }
 		protected AbstractHttpEntity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public abstract Stream? Content { get; }
-		public virtual IHeader? ContentEncoding { get; set; }
 		public abstract long ContentLength { get; }
-		public virtual IHeader? ContentType { get; set; }
-		public virtual bool IsChunked { get; set; }
 		public abstract bool IsRepeatable { get; }
 		public abstract bool IsStreaming { get; }
-		public virtual void ConsumeContent () { }
 		public abstract void WriteTo (Stream? outstream);
 	}
 
@@ -103,13 +87,7 @@ namespace Org.Apache.Http.Entity
 		protected HttpEntityWrapper (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		protected IHttpEntity? WrappedEntity { get; set; }
 		public virtual Stream? Content => WrappedEntity?.Content;
-		public virtual IHeader? ContentEncoding => WrappedEntity?.ContentEncoding;
 		public virtual long ContentLength => WrappedEntity?.ContentLength ?? -1;
-		public virtual IHeader? ContentType => WrappedEntity?.ContentType;
-		public virtual bool IsChunked => WrappedEntity?.IsChunked ?? false;
-		public virtual bool IsRepeatable => WrappedEntity?.IsRepeatable ?? false;
-		public virtual bool IsStreaming => WrappedEntity?.IsStreaming ?? false;
-		public virtual void ConsumeContent () => WrappedEntity?.ConsumeContent ();
 		public virtual void WriteTo (Stream? outstream) => WrappedEntity?.WriteTo (outstream);
 	}
 
@@ -216,8 +194,6 @@ namespace Org.Apache.Http.Client.Entity
 
 namespace Org.Apache.Http.Conn
 {
-	[Register ("org/apache/http/conn/ClientConnectionManager", "", "Org.Apache.Http.Conn.IClientConnectionManagerInvoker")]
-	public partial interface IClientConnectionManager : IJavaObject { }
 }
 
 namespace Org.Apache.Http.Cookies
@@ -269,6 +245,5 @@ namespace Org.Apache.Http.Util
 	public sealed partial class EncodingUtils : Java.Lang.Object
 	{
 		public static string GetString (byte [] data, string charset) => System.Text.Encoding.GetEncoding (charset).GetString (data);
-		public static byte [] GetBytes (string data, string charset) => System.Text.Encoding.GetEncoding (charset).GetBytes (data);
 	}
 }

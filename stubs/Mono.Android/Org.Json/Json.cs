@@ -29,8 +29,6 @@ namespace Org.Json
 		static string Text (JsonNode n) => n is JsonValue v && v.TryGetValue<string> (out var s) ? s : n.ToJsonString ();
 
 		public bool Has (string name) => node.ContainsKey (name);
-		public bool IsNull (string name) => !node.TryGetPropertyValue (name, out var v) || v == null;
-		public int Length () => node.Count;
 		public string GetString (string name) => Text (Get (name));
 		public int GetInt (string name) => (int) GetDouble (name);
 		public long GetLong (string name) => (long) GetDouble (name);
@@ -47,15 +45,7 @@ namespace Org.Json
 		public string OptString (string name) => OptString (name, "");
 		public string OptString (string name, string fallback) => node.TryGetPropertyValue (name, out var v) && v != null ? Text (v) : fallback;
 		public int OptInt (string name) => Has (name) ? GetInt (name) : 0;
-		public JSONObject? OptJSONObject (string name) => node.TryGetPropertyValue (name, out var v) && v is JsonObject o ? new JSONObject (o) : null;
-		public JSONArray? OptJSONArray (string name) => node.TryGetPropertyValue (name, out var v) && v is JsonArray a ? new JSONArray (a) : null;
 		public JSONObject Put (string name, string? value) { node [name] = value; return this; }
-		public JSONObject Put (string name, int value) { node [name] = value; return this; }
-		public JSONObject Put (string name, long value) { node [name] = value; return this; }
-		public JSONObject Put (string name, double value) { node [name] = value; return this; }
-		public JSONObject Put (string name, bool value) { node [name] = value; return this; }
-		public JSONObject Put (string name, Java.Lang.Object? value) { node [name] = value switch { null => null, JSONObject o => JsonNode.Parse (o.ToString ()), JSONArray a => JsonNode.Parse (a.ToString ()), _ => value.ToString () }; return this; }
-		public IEnumerable<string> Keys () => node.Select (kv => kv.Key);
 		public override string ToString () => node.ToJsonString ();
 	}
 
@@ -74,11 +64,6 @@ namespace Org.Json
 		JsonNode Get (int index) => index >= 0 && index < node.Count && node [index] != null ? node [index]! : throw new JSONException ($"Index {index} out of range [0..{node.Count})");
 		public int Length () => node.Count;
 		public string GetString (int index) => Get (index) is JsonValue v && v.TryGetValue<string> (out var s) ? s : Get (index).ToJsonString ();
-		public int GetInt (int index) => Get (index) is JsonValue v && v.TryGetValue<int> (out var i) ? i : int.Parse (GetString (index));
-		public JSONObject GetJSONObject (int index) => Get (index) is JsonObject o ? new JSONObject (o) : throw new JSONException ($"Value at {index} is not a JSONObject");
-		public JSONArray Put (string? value) { node.Add (value); return this; }
-		public JSONArray Put (int value) { node.Add (value); return this; }
-		public JSONArray Put (Java.Lang.Object? value) { node.Add (value is JSONObject o ? JsonNode.Parse (o.ToString ()) : value?.ToString ()); return this; }
 		public override string ToString () => node.ToJsonString ();
 	}
 }

@@ -36,11 +36,6 @@ namespace Com.Tencent.Tauth
 
 		public string AppId { get; }
 
-		/// <summary>The shares asked for, in order.</summary>
-		public IReadOnlyList<ShareRequest> Shares {
-			get { lock (shares) return shares.ToArray (); }
-		}
-
 		const string QQ = "com.tencent.mobileqq";
 		/// <summary>The request code of a share's result (the SDK's REQUEST_QQ_SHARE and REQUEST_QZONE_SHARE).</summary>
 		public const int RequestQQShare = 10103, RequestQzoneShare = 10104;

@@ -57,11 +57,6 @@ namespace Com.Tencent.MM.Sdk.Openapi
 		/// <summary>The app id given to the factory, or the last one registered.</summary>
 		public string AppId { get; private set; }
 
-		/// <summary>The requests sent, in order.</summary>
-		public IReadOnlyList<BaseReq> SentRequests {
-			get { lock (sent) return sent.ToArray (); }
-		}
-
 		public bool RegisterApp (string appId)
 		{
 			AppId = appId;
