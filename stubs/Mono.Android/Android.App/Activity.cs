@@ -36,8 +36,7 @@ namespace Android.App
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Assembly, AllowMultiple = true)]
 	public sealed class MetaDataAttribute : Attribute
 	{
-		public MetaDataAttribute (string name) { Name = name; }
-		public string Name { get; }
+		public MetaDataAttribute (string name) { }
 		public string? Value { get; set; }
 		public string? Resource { get; set; }
 	}
@@ -99,7 +98,6 @@ namespace Android.App
 		public virtual LayoutInflater LayoutInflater => LayoutInflater.From (this);
 		public virtual string? CallingPackage => Caller?.PackageName;
 		public virtual bool IsFinishing { get; private set; }
-		public virtual bool IsDestroyed { get; private set; }
 
 		public virtual void SetContentView (int layoutResID) => Window.SetContentView (layoutResID);
 		public virtual void SetContentView (View view) => Window.SetContentView (view);
@@ -173,7 +171,7 @@ namespace Android.App
 		internal virtual void PerformResume () { resumed = true; OnResume (); OnPostResume (); }
 		internal virtual void PerformPause () { if (!resumed) return; resumed = false; OnPause (); }
 		internal virtual void PerformStop () { if (!started) return; started = false; OnStop (); }
-		internal virtual void PerformDestroy () { IsDestroyed = true; OnDestroy (); }
+		internal virtual void PerformDestroy () { OnDestroy (); }
 		internal void PerformUserLeaveHint () => OnUserLeaveHint ();
 		internal void DeliverResult (int requestCode, Result resultCode, Intent? data) => OnActivityResult (requestCode, resultCode, data);
 		internal void DeliverPermissions (int requestCode, string [] permissions, Android.Content.PM.Permission [] results) => OnRequestPermissionsResult (requestCode, permissions, results);

@@ -16,7 +16,6 @@ namespace Android.App
 		Window? window;
 
 		public Dialog (Context context) { Context = context; }
-		public Dialog (Context context, int themeResId) : this (context) { }
 		protected Dialog (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public Context? Context { get; }
@@ -28,7 +27,6 @@ namespace Android.App
 		public event EventHandler? CancelEvent;
 		public event EventHandler? DismissEvent;
 		public event EventHandler? ShowEvent;
-		public string? Title { get; set; }
 		public virtual void SetCancelable (bool flag) => Cancelable = flag;
 		public virtual void SetCanceledOnTouchOutside (bool cancel) { }
 
@@ -109,12 +107,9 @@ namespace Android.App
 			readonly Context context;
 			string? title, message;
 			bool cancelable = true;
-			View? view;
 			readonly List<(int which, string? text, EventHandler<DialogClickEventArgs>? handler)> buttons = new List<(int, string?, EventHandler<DialogClickEventArgs>?)> ();
-			EventHandler? onCancel;
 
 			public Builder (Context context) { this.context = context; }
-			public Builder (Context context, int themeResId) : this (context) { }
 
 			public virtual Builder SetTitle (string? title) { this.title = title; return this; }
 			public virtual Builder SetMessage (string? message) { this.message = message; return this; }
@@ -123,15 +118,11 @@ namespace Android.App
 
 			public virtual AlertDialog Create ()
 			{
-				var d = new AlertDialog (context) { Title = title };
+				var d = new AlertDialog (context) { };
 				d.SetMessage (message);
 				d.SetCancelable (cancelable);
-				if (view != null)
-					d.panel.AddView (view, 1);
 				foreach (var b in buttons)
 					d.SetButton (b.which, b.text, b.handler);
-				if (onCancel != null)
-					d.CancelEvent += onCancel;
 				return d;
 			}
 		}

@@ -63,8 +63,7 @@ namespace Android.Content
 	[Register ("android/content/ComponentName", DoNotGenerateAcw = true)]
 	public sealed partial class ComponentName : Java.Lang.Object
 	{
-		public ComponentName (string pkg, string cls) { PackageName = pkg; ClassName = cls; }
-		public string PackageName { get; }
+		public ComponentName (string pkg, string cls) { ClassName = cls; }
 		public string ClassName { get; }
 	}
 }

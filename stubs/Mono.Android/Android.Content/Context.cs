@@ -78,13 +78,10 @@ namespace Android.Content
 	[Register ("android/content/ContextWrapper", DoNotGenerateAcw = true)]
 	public partial class ContextWrapper : Context
 	{
-		Context? baseContext;
-
 		public ContextWrapper () { }
-		public ContextWrapper (Context? @base) { baseContext = @base; }
 		protected ContextWrapper (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
-		public virtual Context BaseContext => baseContext ?? this;
+		public virtual Context BaseContext => this;
 	}
 
 	/// <summary>An intent: the component (a managed activity type) or the action with its data and extras.</summary>
@@ -111,7 +108,6 @@ namespace Android.Content
 		public Intent (string? action, Android.Net.Uri? uri) { Action = action; Data = uri; }
 		public Intent (Context packageContext, Type type) { ComponentType = type; }
 		public Intent (Context packageContext, Java.Lang.Class cls) { ComponentType = cls.ManagedType; }
-		public Intent (Intent o) { Action = o.Action; Data = o.Data; Type = o.Type; ComponentType = o.ComponentType; Flags = o.Flags; extras.PutAll (o.extras); categories.AddRange (o.categories); }
 		public Intent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		/// <summary>The activity class the intent names (what Android keeps as the component).</summary>
@@ -166,7 +162,6 @@ namespace Android.Content
 	[Register ("android/content/BroadcastReceiver", DoNotGenerateAcw = true)]
 	public abstract partial class BroadcastReceiver : Java.Lang.Object
 	{
-
 		protected BroadcastReceiver () { }
 		protected BroadcastReceiver (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public abstract void OnReceive (Context? context, Intent? intent);
@@ -261,8 +256,7 @@ namespace Android.Content
 	public partial class ClipData : Java.Lang.Object
 	{
 		readonly List<Item> items = new List<Item> ();
-		public ClipData (string? label, Item item) { Label = label; items.Add (item); }
-		public string? Label { get; }
+		public ClipData (string? label, Item item) { items.Add (item); }
 		public int ItemCount => items.Count;
 		public Item GetItemAt (int index) => items [index];
 		public static ClipData NewPlainText (string? label, string? text) => new ClipData (label, new Item (text));
@@ -271,7 +265,6 @@ namespace Android.Content
 		public partial class Item : Java.Lang.Object
 		{
 			public Item (string? text) { Text = text; }
-			public Item (Android.Net.Uri? uri) { Uri = uri; }
 			public string? Text { get; }
 			public Android.Net.Uri? Uri { get; }
 		}
@@ -293,8 +286,7 @@ namespace Android.Content
 
 	public class DialogClickEventArgs : EventArgs
 	{
-		public DialogClickEventArgs (int which) { Which = which; }
-		public int Which { get; }
+		public DialogClickEventArgs (int which) { }
 	}
 }
 
@@ -320,7 +312,6 @@ namespace Android.Content.PM
 				throw new NameNotFoundException (packageName);
 			var ns = Res.ResourceTable.AndroidNs;
 			return new PackageInfo {
-				PackageName = packageName,
 				Signatures = (flags & PackageInfoFlags.Signatures) != 0 ? new [] { new Signature (System.Text.Encoding.UTF8.GetBytes ("CN=" + packageName)) } : null,
 				VersionName = (string?) m.Attribute (ns + "versionName"),
 				VersionCode = int.TryParse ((string?) m.Attribute (ns + "versionCode"), out var c) ? c : 0,
@@ -339,7 +330,6 @@ namespace Android.Content.PM
 	[Register ("android/content/pm/PackageInfo", DoNotGenerateAcw = true)]
 	public partial class PackageInfo : Java.Lang.Object
 	{
-		public string? PackageName { get; set; }
 		public string? VersionName { get; set; }
 		public int VersionCode { get; set; }
 		public Signature []? Signatures { get; set; }

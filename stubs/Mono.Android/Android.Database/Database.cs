@@ -26,7 +26,6 @@ namespace Android.Database
 		public MatrixCursor (string [] columnNames, IEnumerable<object? []> rows) : this (columnNames) { this.rows.AddRange (rows); }
 		public int Count => rows.Count;
 		public int Position { get; private set; } = -1;
-		public bool IsClosed { get; private set; }
 		public bool MoveToFirst () => MoveToPosition (0);
 		public bool MoveToPosition (int position) { Position = Math.Min (Math.Max (position, -1), rows.Count); return position >= 0 && position < rows.Count; }
 		public int GetColumnIndex (string? columnName) => Array.IndexOf (columns, columnName);
@@ -37,7 +36,7 @@ namespace Android.Database
 		}
 		object? Value (int i) => rows [Position] [i];
 		public string? GetString (int columnIndex) => Value (columnIndex)?.ToString ();
-		public void Close () => IsClosed = true;
+		public void Close () { }
 	}
 }
 

@@ -46,8 +46,7 @@ namespace Android.Graphics
 
 		public int Width => sk.Width;
 		public int Height => sk.Height;
-		public bool IsRecycled { get; private set; }
-		public void Recycle () => IsRecycled = true;
+		public void Recycle () { }
 		public void GetPixels (int [] pixels, int offset, int stride, int x, int y, int width, int height)
 		{
 			for (int row = 0; row < height; row++)
@@ -98,9 +97,8 @@ namespace Android.Graphics
 		public sealed partial class Config : Java.Lang.Enum
 		{
 			readonly string name;
-			readonly int ordinal;
-			Config (string name, int ordinal) { this.name = name; this.ordinal = ordinal; }
-			public Config (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { name = "ARGB_8888"; ordinal = 3; }
+			Config (string name, int ordinal) { this.name = name; }
+			public Config (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { name = "ARGB_8888"; }
 			public static Config? Rgb565 { get; } = new Config ("RGB_565", 2);
 			public static Config? Argb8888 { get; } = new Config ("ARGB_8888", 4);
 			public override string Name () => name;
@@ -110,8 +108,7 @@ namespace Android.Graphics
 		public sealed partial class CompressFormat : Java.Lang.Enum
 		{
 			readonly string name;
-			readonly int ordinal;
-			CompressFormat (string name, int ordinal) { this.name = name; this.ordinal = ordinal; }
+			CompressFormat (string name, int ordinal) { this.name = name; }
 			public static CompressFormat? Jpeg { get; } = new CompressFormat ("JPEG", 0);
 			public static CompressFormat? Png { get; } = new CompressFormat ("PNG", 1);
 			public static CompressFormat? Webp { get; } = new CompressFormat ("WEBP", 2);
@@ -190,7 +187,6 @@ namespace Android.Graphics
 	{
 		public Rect () { }
 		public Rect (int left, int top, int right, int bottom) { Set (left, top, right, bottom); }
-		public Rect (Rect r) : this (r.Left, r.Top, r.Right, r.Bottom) { }
 		public Rect (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public int Left { get; set; }
 		public int Top { get; set; }
@@ -222,7 +218,6 @@ namespace Android.Graphics
 	public partial class Point : Java.Lang.Object
 	{
 		public Point () { }
-		public Point (int x, int y) { X = x; Y = y; }
 		public int X { get; set; }
 		public int Y { get; set; }
 	}
@@ -276,7 +271,6 @@ namespace Android.Graphics
 		readonly SKFont font = new SKFont ();
 
 		public Paint () { }
-		public Paint (PaintFlags flags) { AntiAlias = (flags & PaintFlags.AntiAlias) != 0; }
 
 		public bool AntiAlias { get => sk.IsAntialias; set => sk.IsAntialias = value; }
 		public Color Color { get => new Color ((int) (uint) sk.Color); set => sk.Color = value.Sk; }
@@ -300,26 +294,18 @@ namespace Android.Graphics
 		public sealed partial class Style : Java.Lang.Enum
 		{
 			readonly string name;
-			readonly int ordinal;
-			Style (string name, int ordinal) { this.name = name; this.ordinal = ordinal; }
+			Style (string name, int ordinal) { this.name = name; }
 			public static Style? Fill { get; } = new Style ("FILL", 0);
 			public static Style? Stroke { get; } = new Style ("STROKE", 1);
 			public override string Name () => name;
 		}
 	}
 
-	[Flags]
-	public enum PaintFlags { AntiAlias = 1, FilterBitmap = 2, Dither = 4 }
-
 	[Register ("android/graphics/Canvas", DoNotGenerateAcw = true)]
 	public partial class Canvas : Java.Lang.Object
 	{
 		internal readonly SKCanvas sk;
-		public Canvas (Bitmap bitmap) { sk = new SKCanvas (bitmap.sk); Width = bitmap.Width; Height = bitmap.Height; }
-		internal Canvas (SKCanvas canvas, int width, int height) { sk = canvas; Width = width; Height = height; }
-
-		public int Width { get; }
-		public int Height { get; }
+		public Canvas (Bitmap bitmap) { sk = new SKCanvas (bitmap.sk); }
 		public void DrawARGB (int a, int r, int g, int b) => sk.DrawColor (new SKColor ((byte) r, (byte) g, (byte) b, (byte) a));
 		public void DrawLine (float startX, float startY, float stopX, float stopY, Paint paint) => sk.DrawLine (startX, startY, stopX, stopY, paint.sk);
 		public void DrawRoundRect (RectF rect, float rx, float ry, Paint paint) => sk.DrawRoundRect (rect.Sk, rx, ry, paint.sk);
@@ -363,12 +349,5 @@ namespace Android.Graphics.Drawables
 		public int ResourceId { get; }
 		public string? Name => Android.Content.Res.ResourceTable.Lookup (ResourceId)?.name;
 		public override string ToString () => Name ?? ResourceId.ToString ();
-	}
-
-	[Register ("android/graphics/drawable/AnimationDrawable", DoNotGenerateAcw = true)]
-	public partial class AnimationDrawable : Drawable
-	{
-		readonly System.Collections.Generic.List<(Drawable frame, int duration)> frames = new System.Collections.Generic.List<(Drawable, int)> ();
-		public AnimationDrawable () { }
 	}
 }

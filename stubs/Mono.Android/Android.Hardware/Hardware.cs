@@ -40,10 +40,8 @@ namespace Android.Hardware
 	[Register ("android/hardware/SensorEvent", DoNotGenerateAcw = true)]
 	public partial class SensorEvent : Java.Lang.Object
 	{
-		internal SensorEvent (Sensor sensor, float [] values) { Sensor = sensor; Values = values; Timestamp = DateTime.UtcNow.Ticks * 100; }
-		public Sensor Sensor { get; }
+		internal SensorEvent (Sensor sensor, float [] values) { Values = values; }
 		public IList<float> Values { get; }
-		public long Timestamp { get; }
 	}
 
 	[Register ("android/hardware/SensorEventListener", "", "Android.Hardware.ISensorEventListenerInvoker")]
@@ -90,7 +88,6 @@ namespace Android.Hardware.Fingerprints
 		public static bool HardwarePresent { get; set; } = true;
 		public static bool FingersEnrolled { get; set; } = true;
 		AuthenticationCallback? waiting;
-		Android.OS.CancellationSignal? signal;
 
 		public bool IsHardwareDetected => HardwarePresent;
 		public bool HasEnrolledFingerprints => HardwarePresent && FingersEnrolled;
@@ -98,7 +95,6 @@ namespace Android.Hardware.Fingerprints
 		public void Authenticate (CryptoObject? crypto, Android.OS.CancellationSignal? cancel, FingerprintAuthenticationFlags flags, AuthenticationCallback callback, Android.OS.Handler? handler)
 		{
 			waiting = callback;
-			signal = cancel;
 			if (cancel != null)
 				cancel.CancelEvent += (s, e) => {
 					if (waiting == callback) {

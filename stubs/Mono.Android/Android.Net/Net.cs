@@ -65,8 +65,7 @@ namespace Android.Net
 		public sealed partial class State : Java.Lang.Enum
 		{
 			readonly string name;
-			readonly int ordinal;
-			State (string name, int ordinal) { this.name = name; this.ordinal = ordinal; }
+			State (string name, int ordinal) { this.name = name; }
 			public static State? Connecting { get; } = new State ("CONNECTING", 0);
 			public static State? Connected { get; } = new State ("CONNECTED", 1);
 			public static State? Disconnected { get; } = new State ("DISCONNECTED", 3);
@@ -105,8 +104,6 @@ namespace Android.Locations
 	[Register ("android/location/Location", DoNotGenerateAcw = true)]
 	public partial class Location : Java.Lang.Object
 	{
-		public Location (string provider) { Provider = provider; }
-		public string Provider { get; }
 		public double Latitude { get; set; }
 		public double Longitude { get; set; }
 	}

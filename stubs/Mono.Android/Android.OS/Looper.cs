@@ -13,7 +13,6 @@ namespace Android.OS
 		readonly object gate = new object ();
 		readonly List<(long due, long seq, Action action)> queue = new List<(long, long, Action)> ();
 		long seq;
-		bool quit;
 
 		Looper (System.Threading.Thread thread) { SystemThread = thread; }
 
@@ -79,13 +78,13 @@ namespace Android.OS
 				return queue.Count == 0 ? -1 : Math.Max (0, queue [0].due - Now);
 		}
 
-		/// <summary>Runs the loop until Quit.</summary>
+		/// <summary>Runs the loop.</summary>
 		public void Loop ()
 		{
-			while (!quit) {
+			while (true) {
 				long wait = RunPending ();
 				lock (gate)
-					if (!quit && (queue.Count == 0 || queue [0].due > Now))
+					if (queue.Count == 0 || queue [0].due > Now)
 						Monitor.Wait (gate, wait < 0 ? 100 : (int) Math.Min (wait, 100));
 			}
 		}

@@ -67,12 +67,9 @@ namespace Android.OS
 	public sealed partial class Bundle : BaseBundle, IParcelable, Java.Lang.ICloneable
 	{
 		public Bundle () { }
-		public Bundle (Bundle b) { foreach (var kv in b.map) map [kv.Key] = kv.Value; }
 		public Bundle (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public int DescribeContents () => 0;
 		public void WriteToParcel (Parcel dest, ParcelableWriteFlags flags) { }
-
-		public void PutAll (Bundle b) { foreach (var kv in b.map) map [kv.Key] = kv.Value; }
 		public void PutBundle (string key, Bundle? value) => map [key] = value;
 		public void PutByteArray (string key, byte []? value) => map [key] = value;
 		public void PutSerializable (string key, Java.IO.ISerializable? value) => map [key] = value;

@@ -7,7 +7,6 @@ namespace Android.Runtime
 {
 	public static unsafe class JNIEnv
 	{
-
 		static object? Call (IntPtr self, IntPtr id, JValue* args)
 			=> JniBridge.CallJavaSide (self, JniBridge.ClassNameOf (self), JniBridge.MemberOf (id), Args (JniBridge.MemberOf (id), args));
 

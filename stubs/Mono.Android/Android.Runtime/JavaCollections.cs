@@ -14,7 +14,6 @@ namespace Android.Runtime
 	public class JavaList : Java.Lang.Object, IList
 	{
 		public JavaList () : this (JniBridge.NewHandle (new List<object?> ()), JniHandleOwnership.DoNotTransfer) { }
-		public JavaList (IEnumerable items) : this () { foreach (var i in items) Add (i); }
 		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		protected IList Items => (IList) JniBridge.Resolve (Handle)!;
@@ -48,7 +47,6 @@ namespace Android.Runtime
 	public class JavaList<T> : JavaList, IList<T>
 	{
 		public JavaList () { }
-		public JavaList (IEnumerable<T> items) : base (items) { }
 		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		protected override Type ElementType => typeof (T) == typeof (object) ? typeof (Java.Lang.Object) : typeof (T);

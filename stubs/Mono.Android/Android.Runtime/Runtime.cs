@@ -21,11 +21,9 @@ namespace Android.Runtime
 		{
 			Name = name;
 			Signature = signature;
-			Connector = connector;
 		}
 		public string Name { get; }
 		public string? Signature { get; set; }
-		public string? Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
 	}
 
@@ -35,31 +33,20 @@ namespace Android.Runtime
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface)]
 	public sealed class AnnotationAttribute : Attribute
 	{
-		public AnnotationAttribute (string javaName) { JavaName = javaName; }
-		public string JavaName { get; }
+		public AnnotationAttribute (string javaName) { }
 	}
 
 	[StructLayout (LayoutKind.Explicit)]
 	public struct JValue
 	{
 		[FieldOffset (0)] bool z;
-		[FieldOffset (0)] sbyte b;
-		[FieldOffset (0)] char c;
-		[FieldOffset (0)] short s;
 		[FieldOffset (0)] int i;
 		[FieldOffset (0)] long j;
-		[FieldOffset (0)] float f;
-		[FieldOffset (0)] double d;
 		[FieldOffset (0)] IntPtr l;
 
 		public JValue (bool value) { this = default; z = value; }
-		public JValue (sbyte value) { this = default; b = value; }
-		public JValue (char value) { this = default; c = value; }
-		public JValue (short value) { this = default; s = value; }
 		public JValue (int value) { this = default; i = value; }
 		public JValue (long value) { this = default; j = value; }
-		public JValue (float value) { this = default; f = value; }
-		public JValue (double value) { this = default; d = value; }
 		public JValue (IntPtr value) { this = default; l = value; }
 		public JValue (IJavaObject? value) { this = default; l = value == null ? IntPtr.Zero : value.Handle; }
 	}
@@ -67,7 +54,6 @@ namespace Android.Runtime
 	public class XAPeerMembers : JniPeerMembers
 	{
 		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType) : base (jniPeerTypeName, managedPeerType) { }
-		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface) : base (jniPeerTypeName, managedPeerType, isInterface) { }
 	}
 
 	public static class JNINativeWrapper

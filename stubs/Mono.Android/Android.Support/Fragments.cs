@@ -334,7 +334,6 @@ namespace Android.Support.V4.View
 
 		public partial class PageSelectedEventArgs : EventArgs
 		{
-			public PageSelectedEventArgs (int position) { Position = position; }
 			public int Position { get; }
 		}
 	}

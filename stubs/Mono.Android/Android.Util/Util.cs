@@ -42,11 +42,9 @@ namespace Android.Util
 
 namespace Android.Text
 {
-
 	public class TextChangedEventArgs : EventArgs
 	{
-		public TextChangedEventArgs (string? text) { Text = text; }
-		public string? Text { get; }
+		public TextChangedEventArgs (string? text) { }
 	}
 
 	public class AfterTextChangedEventArgs : EventArgs { }

@@ -24,71 +24,52 @@ namespace Android.Views.Animations
 		public virtual IInterpolator? Interpolator { get; set; }
 		public virtual bool FillAfter { get; set; }
 		public virtual int RepeatCount { get; set; }
-		public bool HasStarted { get; private set; }
-		public bool HasEnded { get; private set; }
 		public event EventHandler<AnimationStartEventArgs>? AnimationStart;
 		public event EventHandler<AnimationEndEventArgs>? AnimationEnd;
-		IAnimationListener? listener;
 		bool ended;
 
 		/// <summary>Starts on a view: start now, end after the duration (never, when it repeats forever).</summary>
 		internal void Run (View view)
 		{
 			ended = false;
-			HasStarted = true;
-			listener?.OnAnimationStart (this);
 			AnimationStart?.Invoke (this, new AnimationStartEventArgs (this));
 			if (RepeatCount == Infinite)
 				return;
 			Android.OS.Looper.MainLooper.Post (() => {
 				if (ended || view.Animation != this)
 					return;
-				HasEnded = true;
-				listener?.OnAnimationEnd (this);
 				AnimationEnd?.Invoke (this, new AnimationEndEventArgs (this));
 			}, StartOffset + Duration * (RepeatCount + 1));
 		}
 
-		[Register ("android/view/animation/Animation$AnimationListener", "", "Android.Views.Animations.Animation/IAnimationListenerInvoker")]
-		public partial interface IAnimationListener : IJavaObject, Java.Interop.IJavaPeerable
-		{
-			void OnAnimationEnd (Animation? animation);
-			void OnAnimationStart (Animation? animation);
-		}
-
 		public partial class AnimationStartEventArgs : EventArgs { public AnimationStartEventArgs (Animation animation) { Animation = animation; } public Animation Animation { get; } }
 		public partial class AnimationEndEventArgs : EventArgs { public AnimationEndEventArgs (Animation animation) { Animation = animation; } public Animation Animation { get; } }
-		public partial class AnimationRepeatEventArgs : EventArgs { public AnimationRepeatEventArgs (Animation animation) { Animation = animation; } public Animation Animation { get; } }
+		public partial class AnimationRepeatEventArgs : EventArgs { public Animation Animation { get; } }
 	}
 	public enum Dimension { Absolute = 0, RelativeToSelf = 1, RelativeToParent = 2 }
 
 	[Register ("android/view/animation/AlphaAnimation", DoNotGenerateAcw = true)]
 	public partial class AlphaAnimation : Animation
 	{
-		public AlphaAnimation (float fromAlpha, float toAlpha) { FromAlpha = fromAlpha; ToAlpha = toAlpha; }
-		public float FromAlpha { get; }
-		public float ToAlpha { get; }
+		public AlphaAnimation (float fromAlpha, float toAlpha) { }
 	}
 
 	[Register ("android/view/animation/ScaleAnimation", DoNotGenerateAcw = true)]
 	public partial class ScaleAnimation : Animation
 	{
 		public ScaleAnimation (float fromX, float toX, float fromY, float toY) { }
-		public ScaleAnimation (float fromX, float toX, float fromY, float toY, Dimension pivotXType, float pivotXValue, Dimension pivotYType, float pivotYValue) { }
 	}
 
 	[Register ("android/view/animation/TranslateAnimation", DoNotGenerateAcw = true)]
 	public partial class TranslateAnimation : Animation
 	{
 		public TranslateAnimation (float fromXDelta, float toXDelta, float fromYDelta, float toYDelta) { }
-		public TranslateAnimation (Dimension fromXType, float fromXValue, Dimension toXType, float toXValue, Dimension fromYType, float fromYValue, Dimension toYType, float toYValue) { }
 	}
 
 	[Register ("android/view/animation/RotateAnimation", DoNotGenerateAcw = true)]
 	public partial class RotateAnimation : Animation
 	{
 		public RotateAnimation (float fromDegrees, float toDegrees) { }
-		public RotateAnimation (float fromDegrees, float toDegrees, Dimension pivotXType, float pivotXValue, Dimension pivotYType, float pivotYValue) { }
 	}
 
 	[Register ("android/view/animation/AnimationSet", DoNotGenerateAcw = true)]
@@ -134,10 +115,8 @@ namespace Android.Views.InputMethods
 	[Register ("android/view/inputmethod/InputMethodManager", DoNotGenerateAcw = true)]
 	public partial class InputMethodManager : Java.Lang.Object
 	{
-		/// <summary>Whether the soft keyboard is up (the host sees it).</summary>
-		public bool IsActive { get; private set; }
-		public bool ShowSoftInput (View? view, ShowFlags flags) { IsActive = true; return true; }
-		public bool HideSoftInputFromWindow (Android.OS.IBinder? windowToken, HideSoftInputFlags flags) { IsActive = false; return true; }
+		public bool ShowSoftInput (View? view, ShowFlags flags) { return true; }
+		public bool HideSoftInputFromWindow (Android.OS.IBinder? windowToken, HideSoftInputFlags flags) { return true; }
 		public bool HideSoftInputFromWindow (Android.OS.IBinder? windowToken, int flags) => HideSoftInputFromWindow (windowToken, (HideSoftInputFlags) flags);
 	}
 }

@@ -43,22 +43,18 @@ namespace Android.Views
 	[Register ("android/view/KeyEvent", DoNotGenerateAcw = true)]
 	public partial class KeyEvent : Java.Lang.Object
 	{
-		public KeyEvent (KeyEventActions action, Keycode code) { Action = action; KeyCode = code; }
-		public KeyEventActions Action { get; }
-		public Keycode KeyCode { get; }
+		public KeyEvent (KeyEventActions action, Keycode code) { }
 	}
 
 	[Register ("android/view/MotionEvent", DoNotGenerateAcw = true)]
 	public sealed partial class MotionEvent : Java.Lang.Object
 	{
 		readonly float x, y;
-		MotionEvent (MotionEventActions action, float x, float y, long time) { Action = action; this.x = x; this.y = y; EventTime = time; DownTime = time; }
+		MotionEvent (MotionEventActions action, float x, float y, long time) { Action = action; this.x = x; this.y = y; }
 		public static MotionEvent Obtain (long downTime, long eventTime, MotionEventActions action, float x, float y, int metaState)
-			=> new MotionEvent (action, x, y, eventTime) { DownTime = downTime };
+			=> new MotionEvent (action, x, y, eventTime) { };
 		public MotionEventActions Action { get; }
 		public MotionEventActions ActionMasked => Action & MotionEventActions.Mask;
-		public long EventTime { get; }
-		public long DownTime { get; private set; }
 		public float GetX () => x;
 		public float GetY () => y;
 		public float X => x;
@@ -137,25 +133,20 @@ namespace Android.Views
 
 		public event EventHandler? Click;
 		public event EventHandler<TouchEventArgs>? Touch;
-		IOnClickListener? clickListener;
-		IOnTouchListener? touchListener;
 
 		/// <summary>A tap, as the user makes it: it reaches the click handlers of an enabled, shown view.</summary>
 		public virtual bool PerformClick ()
 		{
 			if (!Enabled)
 				return false;
-			bool handled = clickListener != null || Click != null;
-			clickListener?.OnClick (this);
+			bool handled = Click != null;
 			Click?.Invoke (this, EventArgs.Empty);
 			return handled;
 		}
 
-		/// <summary>A touch event: the touch listeners, then OnTouchEvent.</summary>
+		/// <summary>A touch event: the touch handlers, then OnTouchEvent.</summary>
 		public virtual bool DispatchTouchEvent (MotionEvent e)
 		{
-			if (touchListener != null && Enabled && touchListener.OnTouch (this, e))
-				return true;
 			if (Touch != null && Enabled) {
 				var args = new TouchEventArgs (true, e);
 				Touch (this, args);
@@ -169,7 +160,7 @@ namespace Android.Views
 		{
 			if (Enabled && Clickable && e.ActionMasked == MotionEventActions.Up)
 				return PerformClick ();
-			return Enabled && Clickable && (clickListener != null || Click != null);
+			return Enabled && Clickable && Click != null;
 		}
 
 		protected virtual void OnDraw (Canvas canvas) { }
@@ -210,23 +201,10 @@ namespace Android.Views
 			yield return this;
 		}
 
-		[Register ("android/view/View$OnClickListener", "", "Android.Views.View/IOnClickListenerInvoker")]
-		public partial interface IOnClickListener : IJavaObject, IJavaPeerable
-		{
-			void OnClick (View? v);
-		}
-
-		[Register ("android/view/View$OnTouchListener", "", "Android.Views.View/IOnTouchListenerInvoker")]
-		public partial interface IOnTouchListener : IJavaObject, IJavaPeerable
-		{
-			bool OnTouch (View? v, MotionEvent? e);
-		}
-
 		public partial class TouchEventArgs : EventArgs
 		{
-			public TouchEventArgs (bool handled, MotionEvent e) { Handled = handled; Event = e; }
+			public TouchEventArgs (bool handled, MotionEvent e) { Handled = handled; }
 			public bool Handled { get; set; }
-			public MotionEvent Event { get; }
 		}
 
 		sealed class WindowTokenBinder : Java.Lang.Object, Android.OS.IBinder
@@ -315,7 +293,6 @@ namespace Android.Views
 			public const int MatchParent = -1;
 			public const int WrapContent = -2;
 			public LayoutParams (int width, int height) { Width = width; Height = height; }
-			public LayoutParams (LayoutParams source) : this (source.Width, source.Height) { }
 			public int Width { get; set; }
 			public int Height { get; set; }
 		}
@@ -324,12 +301,8 @@ namespace Android.Views
 		public partial class MarginLayoutParams : LayoutParams
 		{
 			public MarginLayoutParams (int width, int height) : base (width, height) { }
-			public MarginLayoutParams (LayoutParams source) : base (source) { }
-			public int LeftMargin { get; set; }
-			public int TopMargin { get; set; }
 			public int RightMargin { get; set; }
-			public int BottomMargin { get; set; }
-			public void SetMargins (int left, int top, int right, int bottom) { LeftMargin = left; TopMargin = top; RightMargin = right; BottomMargin = bottom; }
+			public void SetMargins (int left, int top, int right, int bottom) { RightMargin = right; }
 		}
 	}
 
@@ -371,10 +344,8 @@ namespace Android.Views
 	public partial class GestureDetector : Java.Lang.Object
 	{
 		readonly IOnGestureListener listener;
-		MotionEvent? down;
 
 		public GestureDetector (IOnGestureListener listener) { this.listener = listener; }
-		public GestureDetector (Context context, IOnGestureListener listener) : this (listener) { }
 
 		[Register ("android/view/GestureDetector$OnGestureListener", "", "Android.Views.GestureDetector/IOnGestureListenerInvoker")]
 		public partial interface IOnGestureListener : IJavaObject, IJavaPeerable

@@ -31,15 +31,10 @@ namespace Android.Webkit
 
 		public WebView (Context context) : base (context) { }
 		public WebView (Context context, Android.Util.IAttributeSet? attrs) : base (context, attrs) { }
-		public WebView (Context context, Android.Util.IAttributeSet? attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 		protected WebView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public virtual WebSettings Settings { get; } = new WebSettings ();
 		public virtual string? Url => index >= 0 ? history [index] : null;
-		public virtual string? Title { get; private set; }
-		/// <summary>The document the view shows.</summary>
-		public virtual string? Content { get; private set; }
-		public virtual int Progress { get; private set; }
 		public WebChromeClient? ChromeClient { get; private set; }
 		/// <summary>The scripts the app ran in the page, in order.</summary>
 		public IList<string> Scripts { get; } = new List<string> ();
@@ -121,10 +116,7 @@ namespace Android.Webkit
 
 		void Loaded (string url, string? body)
 		{
-			Content = body;
 			var t = body == null ? null : System.Text.RegularExpressions.Regex.Match (body, "<title>(.*?)</title>", System.Text.RegularExpressions.RegexOptions.Singleline | System.Text.RegularExpressions.RegexOptions.IgnoreCase);
-			Title = t != null && t.Success ? t.Groups [1].Value.Trim () : url;
-			Progress = 100;
 			ChromeClient?.OnProgressChanged (this, 100);
 			client.OnPageFinished (this, url);
 		}

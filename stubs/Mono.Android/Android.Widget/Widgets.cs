@@ -1,5 +1,5 @@
 // Stand-in for android.widget (Mono.Android): the widgets the app uses. A widget keeps its state (text,
-// image, progress, adapter); a toast or a popup is reported to the host when shown.
+// image, progress, adapter); a toast is reported to the host when shown.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -28,8 +28,6 @@ namespace Android.Widget
 		public new partial class LayoutParams : MarginLayoutParams
 		{
 			public LayoutParams (int width, int height) : base (width, height) { }
-			public LayoutParams (int width, int height, GravityFlags gravity) : base (width, height) { Gravity = gravity; }
-			public GravityFlags Gravity { get; set; }
 		}
 	}
 
@@ -38,7 +36,6 @@ namespace Android.Widget
 	{
 		public LinearLayout (Context context) : base (context) { }
 		public LinearLayout (Context context, Android.Util.IAttributeSet? attrs) : base (context, attrs) { }
-		public LinearLayout (Context context, Android.Util.IAttributeSet? attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 		protected LinearLayout (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public virtual Orientation Orientation { get; set; }
 
@@ -56,7 +53,6 @@ namespace Android.Widget
 	{
 		public RelativeLayout (Context context) : base (context) { }
 		public RelativeLayout (Context context, Android.Util.IAttributeSet? attrs) : base (context, attrs) { }
-		public RelativeLayout (Context context, Android.Util.IAttributeSet? attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 		protected RelativeLayout (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		[Register ("android/widget/RelativeLayout$LayoutParams", DoNotGenerateAcw = true)]
@@ -71,7 +67,6 @@ namespace Android.Widget
 	{
 		public AbsoluteLayout (Context context) : base (context) { }
 		public AbsoluteLayout (Context context, Android.Util.IAttributeSet? attrs) : base (context, attrs) { }
-		public AbsoluteLayout (Context context, Android.Util.IAttributeSet? attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 		protected AbsoluteLayout (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		[Register ("android/widget/AbsoluteLayout$LayoutParams", DoNotGenerateAcw = true)]
@@ -97,20 +92,17 @@ namespace Android.Widget
 	{
 		public TextView (Context context) : base (context) { }
 		public TextView (Context context, Android.Util.IAttributeSet? attrs) : base (context, attrs) { }
-		public TextView (Context context, Android.Util.IAttributeSet? attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 		protected TextView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public virtual string? Text { get; set; }
 		public virtual string? Hint { get; set; }
 		public virtual GravityFlags Gravity { get; set; }
 		public virtual Android.Text.Method.IMovementMethod? MovementMethod { get; set; }
-		public virtual float TextSize { get; set; } = 14f;
-		public virtual Color CurrentTextColor { get; private set; } = Color.Black;
 
 		public void SetText (string? text, BufferType type) => Text = text;
 		public void SetText (int resid) => Text = Context?.GetString (resid);
-		public virtual void SetTextColor (Color color) => CurrentTextColor = color;
-		public virtual void SetTextSize (Android.Util.ComplexUnitType unit, float size) => TextSize = size;
+		public virtual void SetTextColor (Color color) { }
+		public virtual void SetTextSize (Android.Util.ComplexUnitType unit, float size) { }
 
 		public event EventHandler<Android.Text.TextChangedEventArgs>? TextChanged;
 		public event EventHandler<Android.Text.AfterTextChangedEventArgs>? AfterTextChanged;
@@ -131,7 +123,6 @@ namespace Android.Widget
 	{
 		public EditText (Context context) : base (context) { }
 		public EditText (Context context, Android.Util.IAttributeSet? attrs) : base (context, attrs) { }
-		public EditText (Context context, Android.Util.IAttributeSet? attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 		protected EditText (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
@@ -140,7 +131,6 @@ namespace Android.Widget
 	{
 		public Button (Context context) : base (context) { }
 		public Button (Context context, Android.Util.IAttributeSet? attrs) : base (context, attrs) { }
-		public Button (Context context, Android.Util.IAttributeSet? attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 		protected Button (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
@@ -149,7 +139,6 @@ namespace Android.Widget
 	{
 		public ImageView (Context context) : base (context) { }
 		public ImageView (Context context, Android.Util.IAttributeSet? attrs) : base (context, attrs) { }
-		public ImageView (Context context, Android.Util.IAttributeSet? attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 		protected ImageView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public virtual Drawable? Drawable { get; private set; }
@@ -172,7 +161,6 @@ namespace Android.Widget
 	{
 		public ProgressBar (Context context) : base (context) { }
 		public ProgressBar (Context context, Android.Util.IAttributeSet? attrs) : base (context, attrs) { }
-		public ProgressBar (Context context, Android.Util.IAttributeSet? attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 		public virtual int Progress { get; set; }
 	}
 
@@ -208,8 +196,6 @@ namespace Android.Widget
 
 		public partial class ItemClickEventArgs : EventArgs
 		{
-			public ItemClickEventArgs (AdapterView parent, View view, int position, long id) { Parent = parent; View = view; Position = position; Id = id; }
-			public AdapterView Parent { get; }
 			public View View { get; }
 			public int Position { get; }
 			public long Id { get; }
@@ -239,7 +225,6 @@ namespace Android.Widget
 
 		public ListView (Context context) : base (context) { }
 		public ListView (Context context, Android.Util.IAttributeSet? attrs) : base (context, attrs) { }
-		public ListView (Context context, Android.Util.IAttributeSet? attrs, int defStyleAttr) : base (context, attrs) { }
 
 		public virtual int DividerHeight { get; set; }
 		public virtual IListAdapter? Adapter {
@@ -268,10 +253,7 @@ namespace Android.Widget
 	[Register ("android/widget/PopupWindow", DoNotGenerateAcw = true)]
 	public partial class PopupWindow : Java.Lang.Object
 	{
-		Android.App.Dialog? shown;
 		public PopupWindow () { }
-		public PopupWindow (View contentView, int width, int height) { ContentView = contentView; Width = width; Height = height; }
-		public PopupWindow (Context context) { }
 
 		public virtual View? ContentView { get; set; }
 		public virtual int Width { get; set; }
@@ -280,14 +262,8 @@ namespace Android.Widget
 		public virtual bool Touchable { get; set; } = true;
 		public virtual bool Focusable { get; set; }
 
-		public virtual void Dismiss ()
-		{
-			if (shown == null)
-				return;
-			var d = shown;
-			(d.Window.DecorView as ViewGroup)?.RemoveAllViews ();
-			d.Dismiss ();
-		}
+		/// <summary>The app never shows the popup, so there is nothing to take away.</summary>
+		public virtual void Dismiss () { }
 	}
 
 	[Register ("android/widget/Toast", DoNotGenerateAcw = true)]

@@ -19,7 +19,6 @@ namespace Java.IO
 	{
 		public IOException () { }
 		public IOException (string? message) : base (message) { }
-		public IOException (string? message, Java.Lang.Throwable? cause) : base (message, cause) { }
 		public IOException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
@@ -44,7 +43,6 @@ namespace Java.IO
 	{
 		public File (string path) : base (JniBridge.NewHandle (new FilePath (path)), JniHandleOwnership.DoNotTransfer) { }
 		public File (File? dir, string name) : this (dir == null ? name : System.IO.Path.Combine (dir.Path, name)) { }
-		public File (string? dir, string name) : this (dir == null ? name : System.IO.Path.Combine (dir, name)) { }
 		public File (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public static string Separator => "/";
 

@@ -35,7 +35,6 @@ namespace Java.Interop
 	/// <summary>A Java exception thrown by the Java side; the bridge turns it into its managed peer.</summary>
 	public sealed class JavaSideException : System.Exception
 	{
-		public JavaSideException (JavaSideObject throwable) : base (throwable.ToString ()) { Throwable = throwable; }
 		public JavaSideObject Throwable { get; }
 	}
 }

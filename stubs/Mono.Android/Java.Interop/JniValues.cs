@@ -10,12 +10,10 @@ namespace Java.Interop
 	public struct JniObjectReference
 	{
 		public IntPtr Handle { get; }
-		public JniObjectReferenceType Type { get; }
 
 		public JniObjectReference (IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Invalid)
 		{
 			Handle = handle;
-			Type = type;
 		}
 	}
 
@@ -33,16 +31,10 @@ namespace Java.Interop
 		[FieldOffset (0)] IntPtr l;
 
 		public JniArgumentValue (bool value) { this = default; z = value; }
-		public JniArgumentValue (sbyte value) { this = default; b = value; }
-		public JniArgumentValue (char value) { this = default; c = value; }
-		public JniArgumentValue (short value) { this = default; s = value; }
 		public JniArgumentValue (int value) { this = default; i = value; }
 		public JniArgumentValue (long value) { this = default; j = value; }
 		public JniArgumentValue (float value) { this = default; f = value; }
-		public JniArgumentValue (double value) { this = default; d = value; }
 		public JniArgumentValue (IntPtr value) { this = default; l = value; }
-		public JniArgumentValue (JniObjectReference value) { this = default; l = value.Handle; }
-		public JniArgumentValue (IJavaPeerable? value) { this = default; l = value == null ? IntPtr.Zero : value.PeerReference.Handle; }
 
 		internal object Read (char kind) => kind switch {
 			'Z' => z, 'B' => b, 'C' => c, 'S' => s, 'I' => i, 'J' => j, 'F' => f, 'D' => d, _ => l,
@@ -57,12 +49,10 @@ namespace Java.Interop
 
 	public sealed class JniType
 	{
-		public string Name { get; }
 		public JniObjectReference PeerReference { get; }
 
 		internal JniType (string name)
 		{
-			Name = name;
 			PeerReference = new JniObjectReference (JniBridge.FindClass (name), JniObjectReferenceType.Global);
 		}
 	}
@@ -70,8 +60,7 @@ namespace Java.Interop
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method, AllowMultiple = false)]
 	public sealed class JavaTypeParametersAttribute : Attribute
 	{
-		public string[] TypeParameters { get; }
-		public JavaTypeParametersAttribute (string[] typeParameters) { TypeParameters = typeParameters; }
+		public JavaTypeParametersAttribute (string[] typeParameters) { }
 	}
 
 	public static class JavaObjectExtensions

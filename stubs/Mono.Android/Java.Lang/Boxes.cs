@@ -63,42 +63,36 @@ namespace Java.Lang
 	[Register ("java/lang/Short", DoNotGenerateAcw = true)]
 	public sealed partial class Short : Number
 	{
-		public Short (short value) : base (value) { }
 		public Short (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("java/lang/Byte", DoNotGenerateAcw = true)]
 	public sealed partial class Byte : Number
 	{
-		public Byte (sbyte value) : base (value) { }
 		public Byte (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("java/lang/Float", DoNotGenerateAcw = true)]
 	public sealed partial class Float : Number
 	{
-		public Float (float value) : base (value) { }
 		public Float (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("java/lang/Double", DoNotGenerateAcw = true)]
 	public sealed partial class Double : Number
 	{
-		public Double (double value) : base (value) { }
 		public Double (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
 	public sealed partial class Boolean : ValuePeer
 	{
-		public Boolean (bool value) : base (value) { }
 		public Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("java/lang/Character", DoNotGenerateAcw = true)]
 	public sealed partial class Character : ValuePeer
 	{
-		public Character (char value) : base (value) { }
 		public Character (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }

@@ -8,22 +8,12 @@ namespace Java.Lang
 	[Register ("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]
 	public partial interface IRunnable : IJavaObject, IJavaPeerable
 	{
-		void Run ();
 	}
 
 	[Register ("java/lang/Runnable", DoNotGenerateAcw = true)]
 	internal sealed class IRunnableInvoker : Object, IRunnable
 	{
 		public IRunnableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public void Run () => JniBridge.Call (JniBridge.Resolve (Handle)!, "run.()V");
-	}
-
-	[Register ("java/lang/Runnable", DoNotGenerateAcw = true)]
-	public sealed class Runnable : Object, IRunnable
-	{
-		readonly Action action;
-		public Runnable (Action action) { this.action = action; }
-		public void Run () => action ();
 	}
 
 	/// <summary>A Java class; for a class of the app it also knows the managed type (Xamarin's Class.FromType).</summary>
@@ -136,7 +126,6 @@ namespace Java.Lang
 	public partial class Thread : Object, IRunnable
 	{
 		static readonly System.Runtime.CompilerServices.ConditionalWeakTable<System.Threading.Thread, Thread> peers = new System.Runtime.CompilerServices.ConditionalWeakTable<System.Threading.Thread, Thread> ();
-		readonly System.Action? action;
 		System.Threading.Thread? system;
 
 		/// <summary>The one Java thread object of a running thread.</summary>
@@ -144,10 +133,7 @@ namespace Java.Lang
 		public static Thread CurrentThread () => Of (System.Threading.Thread.CurrentThread);
 		public long Id => system?.ManagedThreadId ?? 0;
 		public Thread () { }
-		public Thread (System.Action action) { this.action = action; }
-		public Thread (IRunnable runnable) { action = runnable.Run; }
 		public Thread (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public virtual void Run () => action?.Invoke ();
 	}
 }
 
@@ -177,8 +163,7 @@ namespace Java.Lang.Reflect
 	[Register ("java/lang/reflect/InvocationTargetException", DoNotGenerateAcw = true)]
 	public partial class InvocationTargetException : Java.Lang.Exception
 	{
-		public InvocationTargetException (System.Exception? target) : base (target?.Message) { Target = target; }
-		public System.Exception? Target { get; }
+		public InvocationTargetException (System.Exception? target) : base (target?.Message) { }
 	}
 }
 

@@ -84,8 +84,6 @@ namespace Java.Lang
 			handle = JniBridge.NewHandle (null, this);
 		}
 
-		public Throwable (Throwable? cause) : this (cause?.ToString (), cause) { }
-
 		public Throwable (IntPtr handle, JniHandleOwnership transfer) : base (JniBridge.Resolve (handle)?.ToString ())
 		{
 			if (handle != IntPtr.Zero)
@@ -117,7 +115,6 @@ namespace Java.Lang
 		public Exception () { }
 		public Exception (string? message) : base (message) { }
 		public Exception (string? message, Throwable? cause) : base (message, cause) { }
-		public Exception (Throwable? cause) : base (cause) { }
 		public Exception (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
@@ -127,7 +124,6 @@ namespace Java.Lang
 		public RuntimeException () { }
 		public RuntimeException (string? message) : base (message) { }
 		public RuntimeException (string? message, Throwable? cause) : base (message, cause) { }
-		public RuntimeException (Throwable? cause) : base (cause) { }
 		public RuntimeException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 

@@ -17,7 +17,6 @@ namespace Java.Util
 	[Register ("java/util/Locale", DoNotGenerateAcw = true)]
 	public sealed partial class Locale : Java.Lang.Object
 	{
-		public Locale (string language) : base (JniBridge.NewHandle (language), JniHandleOwnership.DoNotTransfer) { }
 		public Locale (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
@@ -44,7 +43,6 @@ namespace Java.Sql
 	[Register ("java/sql/Date", DoNotGenerateAcw = true)]
 	public partial class Date : Java.Util.Date
 	{
-		public Date (long date) : base (date) { }
 		public Date (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
@@ -55,7 +53,6 @@ namespace Java.Net
 	[Register ("java/net/URI", DoNotGenerateAcw = true)]
 	public sealed partial class URI : Java.Lang.Object, Java.IO.ISerializable
 	{
-		public URI (string str) : base (JniBridge.NewHandle (new Uri (str, UriKind.RelativeOrAbsolute)), JniHandleOwnership.DoNotTransfer) { }
 		public URI (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public override string ToString () => JniBridge.Resolve (Handle)!.ToString ()!;
 	}
@@ -86,15 +83,11 @@ namespace Java.Util
 	public partial class Timer : Java.Lang.Object
 	{
 		readonly System.Collections.Generic.List<System.Threading.Timer> timers = new System.Collections.Generic.List<System.Threading.Timer> ();
-		bool cancelled;
 		public Timer () { }
-		public Timer (bool isDaemon) { }
 
 		public void Schedule (TimerTask task, long delay) => Schedule (task, delay, -1);
 		public void Schedule (TimerTask task, long delay, long period)
 		{
-			if (cancelled)
-				throw new Java.Lang.IllegalStateException ("Timer already cancelled.");
 			System.Threading.Timer? t = null;
 			t = new System.Threading.Timer (_ => {
 				if (task.Cancelled) {
@@ -146,14 +139,6 @@ namespace Java.Util
 	{
 		public GregorianCalendar () { }
 	}
-
-	[Register ("java/util/UUID", DoNotGenerateAcw = true)]
-	public sealed partial class UUID : Java.Lang.Object
-	{
-		readonly Guid g;
-		UUID (Guid g) { this.g = g; }
-		public override string ToString () => g.ToString ();
-	}
 }
 
 namespace Java.Text
@@ -171,7 +156,6 @@ namespace Java.Text
 	{
 		readonly string pattern;
 		public SimpleDateFormat (string pattern) { this.pattern = pattern.Replace ("S", "f").Replace ("a", "tt").Replace ("E", "ddd").Replace ("'", "\\'"); }
-		public SimpleDateFormat (string pattern, Java.Util.Locale locale) : this (pattern) { }
 		public override string Format (Java.Util.Date date) => DateTimeOffset.FromUnixTimeMilliseconds (date.Time).LocalDateTime.ToString (pattern, System.Globalization.CultureInfo.InvariantCulture);
 		public string Format (Java.Lang.Object date) => ((DateFormat) this).Format ((Java.Util.Date) date);
 		public override Java.Util.Date Parse (string source)

@@ -57,7 +57,6 @@ namespace Org.Apache.Http
 	[Register ("org/apache/http/ProtocolVersion", DoNotGenerateAcw = true)]
 	public partial class ProtocolVersion : Java.Lang.Object, Java.Lang.ICloneable, Java.IO.ISerializable
 	{
-		public ProtocolVersion (string protocol, int major, int minor) { Protocol = protocol; Major = major; Minor = minor; }
 		protected ProtocolVersion (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public string? Protocol { get; }
 		public int Major { get; }
@@ -83,7 +82,6 @@ namespace Org.Apache.Http.Entity
 	[Register ("org/apache/http/entity/HttpEntityWrapper", DoNotGenerateAcw = true)]
 	public partial class HttpEntityWrapper : Java.Lang.Object, IHttpEntity
 	{
-		public HttpEntityWrapper (IHttpEntity? wrapped) { WrappedEntity = wrapped; }
 		protected HttpEntityWrapper (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		protected IHttpEntity? WrappedEntity { get; set; }
 		public virtual Stream? Content => WrappedEntity?.Content;
@@ -170,9 +168,6 @@ namespace Org.Apache.Http
 	[Register ("org/apache/http/HttpHost", DoNotGenerateAcw = true)]
 	public sealed partial class HttpHost : Java.Lang.Object
 	{
-		public HttpHost (string hostname, int port) { HostName = hostname; Port = port; }
-		public string HostName { get; }
-		public int Port { get; }
 	}
 }
 

@@ -17,8 +17,7 @@ namespace Alipay
 	sealed class APApiImlV1 : JavaSideObject
 	{
 		public const string Package = "com.eg.android.AlipayGphone";
-		readonly string appId;
-		public APApiImlV1 (string appId) { this.appId = appId; }
+		public APApiImlV1 (string appId) { }
 
 		public bool isZFBAppInstalled () => ActivityThread.IsInstalled (Package);
 

@@ -85,7 +85,6 @@ namespace Talnenex
 	abstract class BaseResponse : JavaSideObject
 	{
 		public int errCode;
-		public string? errMsg;
 		public string? transaction;
 		public abstract int getType ();
 	}
@@ -96,7 +95,6 @@ namespace Talnenex
 		public SendMessageToTalnenexResponse (Bundle bundle)
 		{
 			errCode = bundle.GetInt ("_talnenex_resp_errcode");
-			errMsg = bundle.GetString ("_talnenex_resp_errstr");
 			transaction = bundle.GetString ("_talnenex_transaction");
 		}
 		public override int getType () => 1;
@@ -114,14 +112,12 @@ namespace Talnenex
 	abstract class BaseMediaObject : JavaSideObject
 	{
 		public string? identify, title, description, actionUrl;
-		public byte []? thumbData;
 
 		/// <summary>The thumbnail, kept as the SDK keeps it: a compressed image.</summary>
 		public void setThumbImage (Bitmap bitmap)
 		{
 			var ms = new System.IO.MemoryStream ();
 			bitmap.Compress (Bitmap.CompressFormat.Jpeg!, 85, ms);
-			thumbData = ms.ToArray ();
 		}
 	}
 
@@ -134,12 +130,10 @@ namespace Talnenex
 	[JavaSide ("com/jalvabex/talnenex/sdk/api/ImageObject")]
 	sealed class ImageObject : BaseMediaObject
 	{
-		public byte []? imageData;
 		public void setImageObject (Bitmap bitmap)
 		{
 			var ms = new System.IO.MemoryStream ();
 			bitmap.Compress (Bitmap.CompressFormat.Jpeg!, 85, ms);
-			imageData = ms.ToArray ();
 		}
 	}
 

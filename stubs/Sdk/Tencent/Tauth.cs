@@ -29,12 +29,9 @@ namespace Com.Tencent.Tauth
 
 		Tencent (string appId)
 		{
-			AppId = appId;
 		}
 
 		public static Tencent CreateInstance (string appId, Context context) => new Tencent (appId);
-
-		public string AppId { get; }
 
 		const string QQ = "com.tencent.mobileqq";
 		/// <summary>The request code of a share's result (the SDK's REQUEST_QQ_SHARE and REQUEST_QZONE_SHARE).</summary>

@@ -15,8 +15,5 @@ namespace Com.Tencent.MM.Sdk.Modelbase
 	{
 		/// <summary>0 = done, -2 = cancelled by the user, -3 = failed (Java field <c>errCode</c>, renamed as in the binding).</summary>
 		public int myErrCode { get; set; }
-
-		/// <summary>The tag of the request this answers.</summary>
-		public string Transaction { get; set; }
 	}
 }

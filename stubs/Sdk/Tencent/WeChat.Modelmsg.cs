@@ -48,12 +48,8 @@ namespace Com.Tencent.MM.Sdk.Modelmsg
 		{
 			using (var stream = new MemoryStream ()) {
 				bitmap.Compress (Bitmap.CompressFormat.Jpeg, 85, stream);
-				ImageData = stream.ToArray ();
 			}
 		}
-
-		/// <summary>The compressed image (Java field <c>imageData</c>).</summary>
-		public byte[] ImageData { get; }
 	}
 
 	/// <summary>Sending a message to WeChat.</summary>

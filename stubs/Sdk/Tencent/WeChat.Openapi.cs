@@ -51,15 +51,10 @@ namespace Com.Tencent.MM.Sdk.Openapi
 		internal WXApiImplV10 (Context context, string appId)
 		{
 			this.context = context;
-			AppId = appId;
 		}
-
-		/// <summary>The app id given to the factory, or the last one registered.</summary>
-		public string AppId { get; private set; }
 
 		public bool RegisterApp (string appId)
 		{
-			AppId = appId;
 			return true;
 		}
 
@@ -68,7 +63,7 @@ namespace Com.Tencent.MM.Sdk.Openapi
 		{
 			if (intent == null || intent.GetIntExtra (CommandType, 0) != CommandSendMessage)
 				return false;
-			handler.OnResp (new SendMessageToWX.Resp { myErrCode = intent.GetIntExtra (ErrCode, 0), Transaction = intent.GetStringExtra (TransactionKey) });
+			handler.OnResp (new SendMessageToWX.Resp { myErrCode = intent.GetIntExtra (ErrCode, 0)});
 			return true;
 		}
 
