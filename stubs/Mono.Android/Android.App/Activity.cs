@@ -9,7 +9,7 @@ using Android.Views;
 
 namespace Android.App
 {
-	public enum Result { Canceled = 0, Ok = -1, FirstUser = 1 }
+	public enum Result { Canceled = 0, Ok = -1 }
 
 	[AttributeUsage (AttributeTargets.Class)]
 	public sealed class ActivityAttribute : Attribute
@@ -30,7 +30,6 @@ namespace Android.App
 	{
 		public bool UsesCleartextTraffic { get; set; }
 		public bool Debuggable { get; set; }
-		public string? Theme { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Assembly, AllowMultiple = true)]
@@ -38,7 +37,6 @@ namespace Android.App
 	{
 		public MetaDataAttribute (string name) { }
 		public string? Value { get; set; }
-		public string? Resource { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class, AllowMultiple = true)]

@@ -105,13 +105,13 @@ namespace Android.App
 		public partial class Builder : Java.Lang.Object
 		{
 			readonly Context context;
-			string? title, message;
+			string? message;
 			bool cancelable = true;
 			readonly List<(int which, string? text, EventHandler<DialogClickEventArgs>? handler)> buttons = new List<(int, string?, EventHandler<DialogClickEventArgs>?)> ();
 
 			public Builder (Context context) { this.context = context; }
 
-			public virtual Builder SetTitle (string? title) { this.title = title; return this; }
+			public virtual Builder SetTitle (string? title) { return this; }
 			public virtual Builder SetMessage (string? message) { this.message = message; return this; }
 			public virtual Builder SetPositiveButton (string? text, EventHandler<DialogClickEventArgs>? handler) { buttons.Add ((-1, text, handler)); return this; }
 			public virtual Builder SetNegativeButton (string? text, EventHandler<DialogClickEventArgs>? handler) { buttons.Add ((-2, text, handler)); return this; }
@@ -128,7 +128,7 @@ namespace Android.App
 		}
 	}
 
-	public enum ProgressDialogStyle { Spinner = 0, Horizontal = 1 }
+	public enum ProgressDialogStyle { Spinner = 0 }
 
 	[Register ("android/app/ProgressDialog", DoNotGenerateAcw = true)]
 	public partial class ProgressDialog : AlertDialog

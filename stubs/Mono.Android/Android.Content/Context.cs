@@ -9,10 +9,10 @@ using Java.Interop;
 
 namespace Android.Content
 {
-	public enum FileCreationMode { Private = 0, WorldReadable = 1, WorldWriteable = 2, Append = 32768, MultiProcess = 4 }
+	public enum FileCreationMode { Append = 32768 }
 
 	[Flags]
-	public enum ActivityFlags { ClearTop = 67108864, NewTask = 268435456, SingleTop = 536870912, NoHistory = 1073741824, GrantReadUriPermission = 1, GrantWriteUriPermission = 2, ClearTask = 32768 }
+	public enum ActivityFlags { ClearTop = 67108864, NewTask = 268435456, GrantReadUriPermission = 1 }
 
 	[Register ("android/content/Context", DoNotGenerateAcw = true)]
 	public abstract partial class Context : Java.Lang.Object
@@ -293,11 +293,10 @@ namespace Android.Content
 namespace Android.Content.PM
 {
 	public enum Permission { Denied = -1, Granted = 0 }
-	public enum ScreenOrientation { Unspecified = -1, Landscape = 0, Portrait = 1, Sensor = 4 }
-	public enum Orientation { Undefined = 0, Portrait = 1, Landscape = 2 }
-	public enum LaunchMode { Multiple = 0, SingleTop = 1, SingleTask = 2, SingleInstance = 3 }
-	[Flags] public enum PackageInfoFlags { None = 0, Activities = 1, Signatures = 64 }
-	[Flags] public enum ConfigChanges { None = 0, Orientation = 128, KeyboardHidden = 32, ScreenSize = 1024 }
+	public enum ScreenOrientation { Portrait = 1 }
+	public enum Orientation { }
+	public enum LaunchMode { SingleTop = 1 }
+	[Flags] public enum PackageInfoFlags { Signatures = 64 }
 
 	[Register ("android/content/pm/PackageManager", DoNotGenerateAcw = true)]
 	public partial class PackageManager : Java.Lang.Object

@@ -119,8 +119,6 @@ namespace Android.Content.Res
 		public Resources () { }
 		public Resources (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
-		public static Resources System { get; } = new Resources ();
-
 		public virtual Android.Util.DisplayMetrics DisplayMetrics { get; } = new Android.Util.DisplayMetrics ();
 		public virtual AssetManager Assets { get; } = new AssetManager ();
 
@@ -137,12 +135,6 @@ namespace Android.Content.Res
 		{
 			public NotFoundException (string message) : base (message) { }
 		}
-	}
-
-	[Register ("android/content/res/Configuration", DoNotGenerateAcw = true)]
-	public sealed partial class Configuration : Java.Lang.Object
-	{
-		public Android.Content.PM.Orientation Orientation { get; set; } = Android.Content.PM.Orientation.Portrait;
 	}
 
 	/// <summary>The app's assets: embedded resources under "assets/".</summary>

@@ -9,8 +9,6 @@ namespace Android.Database
 	[Register ("android/database/Cursor", "", "Android.Database.ICursorInvoker")]
 	public partial interface ICursor : Java.IO.ICloseable, IJavaObject, IJavaPeerable
 	{
-		int Count { get; }
-		int Position { get; }
 		bool MoveToFirst ();
 		int GetColumnIndexOrThrow (string? columnName);
 		string? GetString (int columnIndex);
@@ -24,7 +22,6 @@ namespace Android.Database
 
 		public MatrixCursor (string [] columnNames) { columns = columnNames; }
 		public MatrixCursor (string [] columnNames, IEnumerable<object? []> rows) : this (columnNames) { this.rows.AddRange (rows); }
-		public int Count => rows.Count;
 		public int Position { get; private set; } = -1;
 		public bool MoveToFirst () => MoveToPosition (0);
 		public bool MoveToPosition (int position) { Position = Math.Min (Math.Max (position, -1), rows.Count); return position >= 0 && position < rows.Count; }

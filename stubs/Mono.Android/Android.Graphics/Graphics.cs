@@ -14,7 +14,6 @@ namespace Android.Graphics
 		public Color (int argb) { this.argb = (uint) argb; }
 		public Color (int r, int g, int b) : this (r, g, b, 255) { }
 		public Color (int r, int g, int b, int a) { argb = (uint) ((a & 255) << 24 | (r & 255) << 16 | (g & 255) << 8 | (b & 255)); }
-		public byte B => (byte) argb;
 		public static Color Rgb (int r, int g, int b) => new Color (r, g, b);
 
 		/// <summary>"#RRGGBB" or "#AARRGGBB", as Android parses it.</summary>
@@ -229,15 +228,6 @@ namespace Android.Graphics
 		public Matrix () { }
 		public bool PostRotate (float degrees) { sk = sk.PostConcat (SKMatrix.CreateRotationDegrees (degrees)); return true; }
 		public bool PostScale (float sx, float sy) { sk = sk.PostConcat (SKMatrix.CreateScale (sx, sy)); return true; }
-	}
-
-	public enum TypefaceStyle { Normal = 0, Bold = 1, Italic = 2, BoldItalic = 3 }
-
-	[Register ("android/graphics/Typeface", DoNotGenerateAcw = true)]
-	public partial class Typeface : Java.Lang.Object
-	{
-		public static Typeface Default { get; } = new Typeface ();
-		public static Typeface Create (Typeface? family, TypefaceStyle style) => Default;
 	}
 
 	[Register ("android/graphics/PorterDuff", DoNotGenerateAcw = true)]

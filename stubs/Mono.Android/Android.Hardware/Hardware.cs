@@ -26,9 +26,9 @@ namespace Android.Hardware
 		}
 	}
 
-	public enum SensorType { Accelerometer = 1, MagneticField = 2, Orientation = 3, Gyroscope = 4, Light = 5, Proximity = 8, Gravity = 9, LinearAcceleration = 10 }
-	public enum SensorDelay { Fastest = 0, Game = 1, Ui = 2, Normal = 3 }
-	public enum SensorStatus { NoContact = -1, Unreliable = 0, AccuracyLow = 1, AccuracyMedium = 2, AccuracyHigh = 3 }
+	public enum SensorType { Accelerometer = 1 }
+	public enum SensorDelay { Normal = 3 }
+	public enum SensorStatus { }
 
 	[Register ("android/hardware/Sensor", DoNotGenerateAcw = true)]
 	public sealed partial class Sensor : Java.Lang.Object
@@ -78,7 +78,7 @@ namespace Android.Hardware
 
 namespace Android.Hardware.Fingerprints
 {
-	public enum FingerprintState { ErrorHwUnavailable = 1, ErrorUnableToProcess = 2, ErrorTimeout = 3, ErrorNoSpace = 4, ErrorCanceled = 5, ErrorLockout = 7, AcquiredGood = 0, AcquiredPartial = 1, AcquiredInsufficient = 2, AcquiredImagerDirty = 3, AcquiredTooSlow = 4, AcquiredTooFast = 5 }
+	public enum FingerprintState { ErrorCanceled = 5 }
 	[Flags] public enum FingerprintAuthenticationFlags { None = 0 }
 
 	/// <summary>The fingerprint reader. Whether it is there and has fingers enrolled is the device's state; each touch comes from the host.</summary>

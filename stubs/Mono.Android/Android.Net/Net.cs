@@ -34,7 +34,7 @@ namespace Android.Net
 		}
 	}
 
-	public enum ConnectivityType { Mobile = 0, Wifi = 1, Ethernet = 9 }
+	public enum ConnectivityType { Wifi = 1 }
 
 	[Register ("android/net/ConnectivityManager", DoNotGenerateAcw = true)]
 	public partial class ConnectivityManager : Java.Lang.Object
@@ -50,7 +50,6 @@ namespace Android.Net
 	public partial class NetworkInfo : Java.Lang.Object
 	{
 		public static NetworkInfo Wifi => new NetworkInfo (ConnectivityType.Wifi, "WIFI", "", State.Connected!);
-		public static NetworkInfo Mobile (string subtype) => new NetworkInfo (ConnectivityType.Mobile, "MOBILE", subtype, State.Connected!);
 		internal static NetworkInfo Disconnected => new NetworkInfo (ConnectivityType.Wifi, "WIFI", "", State.Disconnected!);
 
 		readonly State state;
@@ -76,7 +75,7 @@ namespace Android.Net
 
 namespace Android.Telephony
 {
-	public enum NetworkType { Unknown = 0, Gprs = 1, Edge = 2, Umts = 3, Cdma = 4, Evdo0 = 5, EvdoA = 6, OneXrtt = 7, Hsdpa = 8, Hsupa = 9, Hspa = 10, Iden = 11, EvdoB = 12, Lte = 13, Ehrpd = 14, Hspap = 15 }
+	public enum NetworkType { Gprs = 1, Edge = 2, Umts = 3, Cdma = 4, Evdo0 = 5, EvdoA = 6, OneXrtt = 7, Hsdpa = 8, Hsupa = 9, Hspa = 10, Iden = 11, EvdoB = 12, Lte = 13, Ehrpd = 14, Hspap = 15 }
 
 	[Register ("android/telephony/TelephonyManager", DoNotGenerateAcw = true)]
 	public partial class TelephonyManager : Java.Lang.Object
@@ -124,7 +123,6 @@ namespace Android.Provider
 				public static class InterfaceConsts
 				{
 					public const string Data = "_data";
-					public const string Id = "_id";
 				}
 			}
 		}
@@ -139,7 +137,7 @@ namespace Android.Provider
 
 namespace Android.Media
 {
-	public enum Orientation { Undefined = 0, Normal = 1, Rotate180 = 3, Rotate90 = 6, Rotate270 = 8 }
+	public enum Orientation { Rotate180 = 3, Rotate90 = 6, Rotate270 = 8 }
 
 	/// <summary>EXIF of a JPEG: here an image has no EXIF orientation.</summary>
 	[Register ("android/media/ExifInterface", DoNotGenerateAcw = true)]
@@ -148,12 +146,6 @@ namespace Android.Media
 		public const string TagOrientation = "Orientation";
 		public ExifInterface (string filename) { }
 		public int GetAttributeInt (string tag, int defaultValue) => defaultValue;
-	}
-
-	[Register ("android/media/MediaPlayer", DoNotGenerateAcw = true)]
-	public partial class MediaPlayer : Java.Lang.Object
-	{
-		public static MediaPlayer Create (Android.Content.Context context, int resid) => new MediaPlayer ();
 	}
 }
 

@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Android.OS
 {
 	[Flags]
-	public enum ParcelableWriteFlags { None = 0, ReturnValue = 1 }
+	public enum ParcelableWriteFlags { }
 
 	[Register ("android/os/Parcelable", "", "Android.OS.IParcelableInvoker")]
 	public partial interface IParcelable : IJavaObject, IJavaPeerable
@@ -51,7 +51,6 @@ namespace Android.OS
 		public BaseBundle () { }
 		protected BaseBundle (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public bool IsEmpty => map.Count == 0;
-		public int Size () => map.Count;
 		T Value<T> (string key, T defaultValue) => map.TryGetValue (key, out var v) && v is T t ? t : defaultValue;
 
 		public void PutString (string key, string? value) => map [key] = value;
@@ -96,10 +95,9 @@ namespace Android.OS
 		/// <summary>A device as shipped: not rooted (ro.secure=1).</summary>
 		public static Dictionary<string, string> Values { get; } = new Dictionary<string, string> { ["ro.secure"] = "1", ["ro.debuggable"] = "0" };
 		public static string Get (string key) => Values.TryGetValue (key, out var v) ? v : "";
-		public static void Set (string key, string val) => Values [key] = val;
 	}
 
-	public enum BuildVersionCodes { Base = 1, Lollipop = 21, M = 23, N = 24, O = 26, P = 28, Q = 29 }
+	public enum BuildVersionCodes { N = 24 }
 
 	[Register ("android/os/Build", DoNotGenerateAcw = true)]
 	public partial class Build : Java.Lang.Object

@@ -28,7 +28,6 @@ namespace Android.Support.V4.App
 		public Android.Content.Res.Resources Resources => (Activity ?? throw new Java.Lang.IllegalStateException ($"Fragment {this} not attached to a context.")).Resources;
 		public Android.Views.View? View { get; private set; }
 		public string? Tag { get; internal set; }
-		public int Id => containerId;
 		public bool RetainInstance { get; set; }
 		public bool IsAdded => manager != null && manager.added.Contains (this);
 		public bool IsHidden { get; internal set; }
@@ -36,8 +35,6 @@ namespace Android.Support.V4.App
 
 		/// <summary>Added, not hidden, its view shown in the window, as Android's isVisible().</summary>
 		public bool IsVisible => IsAdded && !IsHidden && View != null && View.WindowToken != null && View.Visibility == ViewStates.Visible;
-
-		public virtual void OnAttach (Context context) => OnAttach ((Android.App.Activity) context);
 		public virtual void OnAttach (Android.App.Activity activity) { }
 		public virtual void OnCreate (Bundle? savedInstanceState) { }
 		public virtual Android.Views.View? OnCreateView (LayoutInflater inflater, ViewGroup? container, Bundle? savedInstanceState) => null;
@@ -203,7 +200,6 @@ namespace Android.Support.V4.App
 
 		public FragmentTransaction Add (int containerViewId, Fragment fragment) => Add (containerViewId, fragment, null);
 		public FragmentTransaction Add (int containerViewId, Fragment fragment, string? tag) { ops.Add (() => manager.DoAdd (fragment, containerViewId, tag)); return this; }
-		public FragmentTransaction Add (Fragment fragment, string? tag) => Add (0, fragment, tag);
 		public FragmentTransaction Replace (int containerViewId, Fragment fragment) => Replace (containerViewId, fragment, null);
 		public FragmentTransaction Replace (int containerViewId, Fragment fragment, string? tag) { ops.Add (() => manager.DoReplace (containerViewId, fragment, tag)); return this; }
 		public FragmentTransaction Remove (Fragment fragment) { ops.Add (() => manager.DoRemove (fragment)); return this; }

@@ -11,9 +11,7 @@ namespace Android.Util
 		static readonly bool on = System.Environment.GetEnvironmentVariable ("WELDAVAN_LOGCAT") != null;
 		static int Write (string level, string? tag, string? msg) { if (on) Console.Error.WriteLine ($"{level}/{tag}: {msg}"); return 0; }
 		public static int Debug (string? tag, string msg) => Write ("D", tag, msg);
-		public static int Info (string? tag, string msg) => Write ("I", tag, msg);
 		public static int Error (string? tag, string msg) => Write ("E", tag, msg);
-		public static int Error (string? tag, string format, params object [] args) => Write ("E", tag, string.Format (format, args));
 	}
 
 	[Flags] public enum Base64Flags { Default = 0, NoPadding = 1, NoWrap = 2, Crlf = 4, UrlSafe = 8 }

@@ -42,11 +42,10 @@ namespace Android.Views.Animations
 			}, StartOffset + Duration * (RepeatCount + 1));
 		}
 
-		public partial class AnimationStartEventArgs : EventArgs { public AnimationStartEventArgs (Animation animation) { Animation = animation; } public Animation Animation { get; } }
-		public partial class AnimationEndEventArgs : EventArgs { public AnimationEndEventArgs (Animation animation) { Animation = animation; } public Animation Animation { get; } }
-		public partial class AnimationRepeatEventArgs : EventArgs { public Animation Animation { get; } }
+		public partial class AnimationStartEventArgs : EventArgs { public AnimationStartEventArgs (Animation animation) { } }
+		public partial class AnimationEndEventArgs : EventArgs { public AnimationEndEventArgs (Animation animation) { } }
 	}
-	public enum Dimension { Absolute = 0, RelativeToSelf = 1, RelativeToParent = 2 }
+	public enum Dimension { }
 
 	[Register ("android/view/animation/AlphaAnimation", DoNotGenerateAcw = true)]
 	public partial class AlphaAnimation : Animation
@@ -109,8 +108,8 @@ namespace Android.Views.Animations
 
 namespace Android.Views.InputMethods
 {
-	[Flags] public enum ShowFlags { Implicit = 1, Forced = 2 }
-	[Flags] public enum HideSoftInputFlags { None = 0, ImplicitOnly = 1, NotAlways = 2 }
+	[Flags] public enum ShowFlags { Forced = 2 }
+	[Flags] public enum HideSoftInputFlags { }
 
 	[Register ("android/view/inputmethod/InputMethodManager", DoNotGenerateAcw = true)]
 	public partial class InputMethodManager : Java.Lang.Object

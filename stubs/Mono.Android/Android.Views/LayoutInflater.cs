@@ -21,7 +21,6 @@ namespace Android.Views
 
 		public static LayoutInflater From (Context context) => new LayoutInflater (context);
 		public static LayoutInflater FromContext (Context context) => From (context);
-		public Context Context => context;
 
 		public virtual View? Inflate (int resource, ViewGroup? root) => Inflate (resource, root, root != null);
 

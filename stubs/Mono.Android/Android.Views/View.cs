@@ -18,7 +18,7 @@ namespace Android.Util
 		string? GetAttributeValue (string? namespaceUri, string? name);
 	}
 
-	public enum ComplexUnitType { Px = 0, Dip = 1, Sp = 2, Pt = 3, In = 4, Mm = 5 }
+	public enum ComplexUnitType { Dip = 1 }
 }
 
 namespace Android.Views
@@ -26,19 +26,19 @@ namespace Android.Views
 	public enum ViewStates { Visible = 0, Invisible = 4, Gone = 8 }
 
 	[Flags]
-	public enum GravityFlags { NoGravity = 0, Left = 3, Right = 5, Top = 48, Bottom = 80, CenterHorizontal = 1, CenterVertical = 16, Center = 17, FillParent = 119, Start = 8388611, End = 8388613 }
+	public enum GravityFlags { Center = 17 }
 
 	[Flags]
-	public enum SoftInput { StateUnspecified = 0, AdjustUnspecified = 0, AdjustResize = 16, AdjustPan = 32, AdjustNothing = 48, StateHidden = 2, StateAlwaysHidden = 3 }
+	public enum SoftInput { AdjustResize = 16, AdjustPan = 32 }
 
 	[Flags]
-	public enum WindowManagerFlags { KeepScreenOn = 128, Fullscreen = 1024, ForceNotFullscreen = 2048, Secure = 8192, TranslucentStatus = 67108864, DrawsSystemBarBackgrounds = -2147483648 }
+	public enum WindowManagerFlags { Fullscreen = 1024 }
 
-	public enum Keycode { Unknown = 0, Home = 3, Back = 4, Menu = 82, Search = 84, VolumeUp = 24, VolumeDown = 25, Enter = 66 }
-	public enum KeyEventActions { Down = 0, Up = 1, Multiple = 2 }
+	public enum Keycode { Back = 4 }
+	public enum KeyEventActions { Down = 0 }
 
 	[Flags]
-	public enum MotionEventActions { Down = 0, Up = 1, Move = 2, Cancel = 3, Outside = 4, PointerDown = 5, PointerUp = 6, Mask = 255 }
+	public enum MotionEventActions { Down = 0, Up = 1, Move = 2, Mask = 255 }
 
 	[Register ("android/view/KeyEvent", DoNotGenerateAcw = true)]
 	public partial class KeyEvent : Java.Lang.Object
@@ -57,7 +57,6 @@ namespace Android.Views
 		public MotionEventActions ActionMasked => Action & MotionEventActions.Mask;
 		public float GetX () => x;
 		public float GetY () => y;
-		public float X => x;
 	}
 
 	[Register ("android/view/View", DoNotGenerateAcw = true)]
@@ -321,7 +320,6 @@ namespace Android.Views
 		}
 
 		public View DecorView => decor;
-		public Context Context => context;
 		public WindowManagerFlags Flags { get; private set; }
 
 		public void SetContentView (int layoutResID)
@@ -343,9 +341,7 @@ namespace Android.Views
 	[Register ("android/view/GestureDetector", DoNotGenerateAcw = true)]
 	public partial class GestureDetector : Java.Lang.Object
 	{
-		readonly IOnGestureListener listener;
-
-		public GestureDetector (IOnGestureListener listener) { this.listener = listener; }
+		public GestureDetector (IOnGestureListener listener) { }
 
 		[Register ("android/view/GestureDetector$OnGestureListener", "", "Android.Views.GestureDetector/IOnGestureListenerInvoker")]
 		public partial interface IOnGestureListener : IJavaObject, IJavaPeerable

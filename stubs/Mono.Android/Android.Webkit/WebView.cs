@@ -14,8 +14,8 @@ using Android.Runtime;
 
 namespace Android.Webkit
 {
-	public enum ClientError { Unknown = -1, HostLookup = -2, Authentication = -4, Connect = -6, Io = -7, Timeout = -8, BadUrl = -12, File = -13, FileNotFound = -14 }
-	public enum CacheModes { Default = -1, NoCache = 2, CacheElseNetwork = 1, CacheOnly = 3 }
+	public enum ClientError { Connect = -6, Timeout = -8, BadUrl = -12 }
+	public enum CacheModes { Default = -1 }
 
 	[AttributeUsage (AttributeTargets.Method)]
 	public sealed class JavascriptInterfaceAttribute : Attribute { }
@@ -43,8 +43,6 @@ namespace Android.Webkit
 		public virtual void SetWebChromeClient (WebChromeClient? client) => ChromeClient = client;
 		public virtual void AddJavascriptInterface (Java.Lang.Object obj, string interfaceName) => interfaces [interfaceName] = obj;
 		public virtual void ClearCache (bool includeDiskFiles) { }
-		public virtual void OnPause () { }
-		public virtual void OnResume () { }
 
 		public virtual void LoadUrl (string url)
 		{

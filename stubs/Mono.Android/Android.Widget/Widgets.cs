@@ -13,7 +13,7 @@ using Java.Interop;
 namespace Android.Widget
 {
 	public enum Orientation { Horizontal = 0, Vertical = 1 }
-	public enum ScrollState { Idle = 0, TouchScroll = 1, Fling = 2 }
+	public enum ScrollState { }
 	public enum ToastLength { Short = 0, Long = 1 }
 
 	[Register ("android/widget/FrameLayout", DoNotGenerateAcw = true)]
@@ -115,7 +115,7 @@ namespace Android.Widget
 			AfterTextChanged?.Invoke (this, new Android.Text.AfterTextChangedEventArgs ());
 		}
 
-		public enum BufferType { Normal = 0, Spannable = 1, Editable = 2 }
+		public enum BufferType { Normal = 0 }
 	}
 
 	[Register ("android/widget/EditText", DoNotGenerateAcw = true)]
@@ -146,7 +146,7 @@ namespace Android.Widget
 		public virtual void SetImageDrawable (Drawable? drawable) => Drawable = drawable;
 		public virtual void SetScaleType (ScaleType scaleType) { }
 
-		public enum ScaleType { Matrix = 0, FitXy = 1, FitStart = 2, FitCenter = 3, FitEnd = 4, Center = 5, CenterCrop = 6, CenterInside = 7 }
+		public enum ScaleType { CenterCrop = 6 }
 	}
 
 	[Register ("android/widget/ImageButton", DoNotGenerateAcw = true)]
@@ -193,13 +193,6 @@ namespace Android.Widget
 		protected AdapterView (Context context) : base (context) { }
 		protected AdapterView (Context context, Android.Util.IAttributeSet? attrs) : base (context, attrs) { }
 		protected AdapterView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
-		public partial class ItemClickEventArgs : EventArgs
-		{
-			public View View { get; }
-			public int Position { get; }
-			public long Id { get; }
-		}
 	}
 
 	[Register ("android/widget/AbsListView", DoNotGenerateAcw = true)]

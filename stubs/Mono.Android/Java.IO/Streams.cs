@@ -82,7 +82,6 @@ namespace Java.Nio.Channels
 		internal readonly FileStream s;
 		internal FileChannel (FileStream s) { this.s = s; }
 		public long Size () => s.Length;
-		public long Position () => s.Position;
 
 		/// <summary>Copies <paramref name="count"/> bytes from <paramref name="position"/> to the target channel.</summary>
 		public long TransferTo (long position, long count, IWritableByteChannel target)

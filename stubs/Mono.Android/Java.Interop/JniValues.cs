@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace Java.Interop
 {
-	public enum JniObjectReferenceType { Invalid = 0, Local = 1, Global = 2, WeakGlobal = 3 }
+	public enum JniObjectReferenceType { Invalid = 0, Local = 1, Global = 2 }
 
 	public struct JniObjectReference
 	{

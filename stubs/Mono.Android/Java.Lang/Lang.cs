@@ -126,12 +126,10 @@ namespace Java.Lang
 	public partial class Thread : Object, IRunnable
 	{
 		static readonly System.Runtime.CompilerServices.ConditionalWeakTable<System.Threading.Thread, Thread> peers = new System.Runtime.CompilerServices.ConditionalWeakTable<System.Threading.Thread, Thread> ();
-		System.Threading.Thread? system;
 
 		/// <summary>The one Java thread object of a running thread.</summary>
-		public static Thread Of (System.Threading.Thread t) => peers.GetValue (t, x => new Thread { system = x });
+		public static Thread Of (System.Threading.Thread t) => peers.GetValue (t, x => new Thread ());
 		public static Thread CurrentThread () => Of (System.Threading.Thread.CurrentThread);
-		public long Id => system?.ManagedThreadId ?? 0;
 		public Thread () { }
 		public Thread (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}

@@ -68,19 +68,16 @@ namespace Java.Lang
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Throwable", typeof (Throwable));
 		IntPtr handle;
-		readonly string? message;
 
 		public Throwable () : this ((string?) null) { }
 
 		public Throwable (string? message) : base (message)
 		{
-			this.message = message;
 			handle = JniBridge.NewHandle (null, this);
 		}
 
 		public Throwable (string? message, Throwable? cause) : base (message, cause)
 		{
-			this.message = message;
 			handle = JniBridge.NewHandle (null, this);
 		}
 

@@ -112,7 +112,7 @@ namespace Java.Util
 		public abstract void Run ();
 	}
 
-	public enum CalendarField { Era = 0, Year = 1, Month = 2, WeekOfYear = 3, Date = 5, DayOfMonth = 5, DayOfYear = 6, DayOfWeek = 7, HourOfDay = 11, Hour = 10, Minute = 12, Second = 13, Millisecond = 14 }
+	public enum CalendarField { Year = 1, Month = 2, Date = 5, DayOfYear = 6, DayOfWeek = 7, HourOfDay = 11, Hour = 10, Minute = 12, Second = 13, Millisecond = 14 }
 
 	[Register ("java/util/Calendar", DoNotGenerateAcw = true)]
 	public abstract partial class Calendar : Java.Lang.Object
@@ -125,12 +125,6 @@ namespace Java.Util
 			CalendarField.DayOfYear => time.DayOfYear, CalendarField.DayOfWeek => (int) time.DayOfWeek + 1,
 			CalendarField.HourOfDay => time.Hour, CalendarField.Hour => time.Hour % 12, CalendarField.Minute => time.Minute,
 			CalendarField.Second => time.Second, CalendarField.Millisecond => time.Millisecond, _ => 0,
-		};
-		public void Add (CalendarField field, int amount) => time = field switch {
-			CalendarField.Year => time.AddYears (amount), CalendarField.Month => time.AddMonths (amount),
-			CalendarField.Date or CalendarField.DayOfYear or CalendarField.DayOfWeek => time.AddDays (amount),
-			CalendarField.HourOfDay or CalendarField.Hour => time.AddHours (amount), CalendarField.Minute => time.AddMinutes (amount),
-			CalendarField.Second => time.AddSeconds (amount), _ => time.AddMilliseconds (amount),
 		};
 	}
 

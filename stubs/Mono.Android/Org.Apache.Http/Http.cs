@@ -9,13 +9,11 @@ namespace Org.Apache.Http
 	[Register ("org/apache/http/Header", "", "Org.Apache.Http.IHeaderInvoker")]
 	public partial interface IHeader : IJavaObject, IJavaPeerable
 	{
-		string? Value { get; }
 	}
 
 	[Register ("org/apache/http/NameValuePair", "", "Org.Apache.Http.INameValuePairInvoker")]
 	public partial interface INameValuePair : IJavaObject, IJavaPeerable
 	{
-		string? Value { get; }
 	}
 
 	[Register ("org/apache/http/HttpEntity", "", "Org.Apache.Http.IHttpEntityInvoker")]
@@ -24,12 +22,6 @@ namespace Org.Apache.Http
 		Stream? Content { get; }
 		long ContentLength { get; }
 		void WriteTo (Stream? outstream);
-	}
-
-	[Register ("org/apache/http/StatusLine", "", "Org.Apache.Http.IStatusLineInvoker")]
-	public partial interface IStatusLine : IJavaObject, IJavaPeerable
-	{
-		ProtocolVersion? ProtocolVersion { get; }
 	}
 
 	[Register ("org/apache/http/HttpMessage", "", "Org.Apache.Http.IHttpMessageInvoker")]
