@@ -1,4 +1,4 @@
-// Stand-in for android.content (Mono.Android): contexts, intents, preferences, receivers, clipboard.
+// Stand-in for android.content (Mono.Android): contexts, intents, preferences, clipboard, the receiver base class.
 using System;
 using System.Collections.Generic;
 using System.IO;
