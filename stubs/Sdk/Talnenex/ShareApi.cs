@@ -113,12 +113,8 @@ namespace Talnenex
 	{
 		public string? identify, title, description, actionUrl;
 
-		/// <summary>The thumbnail, kept as the SDK keeps it: a compressed image.</summary>
-		public void setThumbImage (Bitmap bitmap)
-		{
-			var ms = new System.IO.MemoryStream ();
-			bitmap.Compress (Bitmap.CompressFormat.Jpeg!, 85, ms);
-		}
+		/// <summary>The thumbnail: nothing here reads it (the Talnenex app is not rebuilt), so it is not kept.</summary>
+		public void setThumbImage (Bitmap bitmap) { }
 	}
 
 	[JavaSide ("com/jalvabex/talnenex/sdk/api/TextObject")]
@@ -130,11 +126,7 @@ namespace Talnenex
 	[JavaSide ("com/jalvabex/talnenex/sdk/api/ImageObject")]
 	sealed class ImageObject : BaseMediaObject
 	{
-		public void setImageObject (Bitmap bitmap)
-		{
-			var ms = new System.IO.MemoryStream ();
-			bitmap.Compress (Bitmap.CompressFormat.Jpeg!, 85, ms);
-		}
+		public void setImageObject (Bitmap bitmap) { }
 	}
 
 	[JavaSide ("com/jalvabex/talnenex/sdk/api/WebpageObject")]

@@ -1,6 +1,5 @@
 // Stand-in for the WeChat (Tencent MM) open SDK, package com.tencent.mm.sdk.modelmsg: the messages the app
 // shares to WeChat. The SDK has no binding in the tree.
-using System.IO;
 using Android.Graphics;
 using Com.Tencent.MM.Sdk.Modelbase;
 
@@ -41,15 +40,10 @@ namespace Com.Tencent.MM.Sdk.Modelmsg
 		public string Text { get; set; }
 	}
 
-	/// <summary>An image. As in the SDK, the bitmap is compressed at once (JPEG, quality 85), so the caller may recycle it.</summary>
+	/// <summary>An image: nothing here reads it (WeChat is not rebuilt), so the picture is not kept.</summary>
 	public class WXImageObject : WXMediaMessage.IMediaObject
 	{
-		public WXImageObject (Bitmap bitmap)
-		{
-			using (var stream = new MemoryStream ()) {
-				bitmap.Compress (Bitmap.CompressFormat.Jpeg, 85, stream);
-			}
-		}
+		public WXImageObject (Bitmap bitmap) { }
 	}
 
 	/// <summary>Sending a message to WeChat.</summary>
