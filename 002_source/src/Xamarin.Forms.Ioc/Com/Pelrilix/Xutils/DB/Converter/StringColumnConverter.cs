@@ -178,17 +178,19 @@ namespace Com.Pelrilix.Xutils.DB.Converter {
 
 		Java.Lang.Object global::Com.Pelrilix.Xutils.DB.Converter.IColumnConverter.FieldValue2ColumnValue (Java.Lang.Object p0)
 		{
-			return FieldValue2ColumnValue (p0.ToString ());
+			return FieldValue2ColumnValue (p0 == null ? null : p0.ToString ());
 		}
 
 		Java.Lang.Object global::Com.Pelrilix.Xutils.DB.Converter.IColumnConverter.GetFieldValue (global::Android.Database.ICursor p0, int p1)
 		{
-			return GetFieldValue (p0, p1).ToString ();
+			string __v = GetFieldValue (p0, p1);
+			return __v == null ? null : (Java.Lang.Object) __v;
 		}
 
 		Java.Lang.Object global::Com.Pelrilix.Xutils.DB.Converter.IColumnConverter.GetFieldValue (string p0)
 		{
-			return GetFieldValue (p0).ToString ();
+			string __v = GetFieldValue (p0);
+			return __v == null ? null : (Java.Lang.Object) __v;
 		}
 	}
 }
