@@ -152,7 +152,10 @@ namespace weldavan.android.ui
         {
             log.Debug("OnSaveInstanceState");
             base.OnSaveInstanceState(outState);
-            outState.PutString("funcCode", Controller.FuncCode);
+            if (Controller != null)
+            {
+                outState.PutString("funcCode", Controller.FuncCode);
+            }
         }
         public override void OnActivityCreated(Bundle savedInstanceState)
         {
