@@ -152,6 +152,16 @@ namespace Android.OS
 	public sealed partial class CancellationSignal : Java.Lang.Object
 	{
 		public event EventHandler? CancelEvent;
+		public bool IsCanceled { get; private set; }
+
+		/// <summary>Cancels once: the listeners hear it, as the reader's waiting authentication does.</summary>
+		public void Cancel ()
+		{
+			if (IsCanceled)
+				return;
+			IsCanceled = true;
+			CancelEvent?.Invoke (this, EventArgs.Empty);
+		}
 	}
 
 	/// <summary>The vibrator is a device: it notes each vibration where the host can see it.</summary>

@@ -152,6 +152,14 @@ namespace weldavan.android.ui
             mKeyManager = (KeyguardManager)Activity.GetSystemService(Context.KeyguardService);
             base.OnCreate(savedInstanceState);
         }
+        public override void OnDestroyView()
+        {
+            if (!mCancellationSignal.IsCanceled)
+            {
+                mCancellationSignal.Cancel();
+            }
+            base.OnDestroyView();
+        }
         protected override void InitializeComponent(View view)
         {
             Homelayout = view.FindViewById<RelativeLayout>(Resource.Id.FingerPrintHomeLayout);
@@ -171,7 +179,7 @@ namespace weldavan.android.ui
 
         public bool checkTouchAvailable()
         {
-            if (!manager.IsHardwareDetected)
+            if (manager == null || !manager.IsHardwareDetected)
             {
                 ShowDialog("提示", "没有指纹识别模块", "确认", null, (string acpet) => {
                     Controller.Close();
@@ -193,6 +201,10 @@ namespace weldavan.android.ui
             FingerCallback callback = new FingerCallback();
             callback.ViewController = this;
             Homelayout.Visibility = ViewStates.Visible;
+            if (mCancellationSignal.IsCanceled)
+            {
+                mCancellationSignal = new Android.OS.CancellationSignal();
+            }
             manager.Authenticate(null, mCancellationSignal, FingerprintAuthenticationFlags.None, callback, null);
         }
 
