@@ -28,6 +28,7 @@ namespace Android.Support.V4.App
 		public Android.Content.Res.Resources Resources => (Activity ?? throw new Java.Lang.IllegalStateException ($"Fragment {this} not attached to a context.")).Resources;
 		public Android.Views.View? View { get; private set; }
 		public string? Tag { get; internal set; }
+		public Bundle? Arguments { get; set; }
 		public bool RetainInstance { get; set; }
 		public bool IsAdded => manager != null && manager.added.Contains (this);
 		public bool IsHidden { get; internal set; }

@@ -14,6 +14,10 @@ namespace weldavan.android.src.ui.main
         string accept;
         string cancel;
         Action<string> callback;
+        public CommonDialogFragment()
+        {
+        }
+
         public CommonDialogFragment(string title, string msg, string accept, string cancel, Action<string> callback)
         {
             this.title = title;
@@ -21,10 +25,23 @@ namespace weldavan.android.src.ui.main
             this.accept = accept;
             this.cancel = cancel;
             this.callback = callback;
+            Bundle args = new Bundle();
+            args.PutString("title", title);
+            args.PutString("msg", msg);
+            args.PutString("accept", accept);
+            args.PutString("cancel", cancel);
+            Arguments = args;
         }
 
         public override Dialog OnCreateDialog(Bundle savedInstanceState)
         {
+            if (Arguments != null)
+            {
+                title = Arguments.GetString("title");
+                msg = Arguments.GetString("msg");
+                accept = Arguments.GetString("accept");
+                cancel = Arguments.GetString("cancel");
+            }
             AlertDialog.Builder builder = new AlertDialog.Builder(Activity);
             if (!string.IsNullOrEmpty(title))
             {
@@ -38,14 +55,14 @@ namespace weldavan.android.src.ui.main
             {
                 builder.SetPositiveButton(accept, (sender, e) =>
                 {
-                    callback(accept);
+                    callback?.Invoke(accept);
                 });
             }
             if (!string.IsNullOrEmpty(cancel))
             {
                 builder.SetNegativeButton(cancel, (sender, e) =>
                 {
-                    callback(cancel);
+                    callback?.Invoke(cancel);
                 });
             }
 
