@@ -31,7 +31,7 @@ namespace weldavan.android.src.ui.util
         public static string SetProp(string PropertyName, string PropertyValue)
         {
             return SetMethod.Invoke(null, new Java.Lang.String(PropertyName),
-                new Java.Lang.String(PropertyValue)).ToString();
+                new Java.Lang.String(PropertyValue))?.ToString();
         }
     }
 }
