@@ -341,7 +341,25 @@ namespace Android.Views
 	[Register ("android/view/GestureDetector", DoNotGenerateAcw = true)]
 	public partial class GestureDetector : Java.Lang.Object
 	{
-		public GestureDetector (IOnGestureListener listener) { }
+		readonly IOnGestureListener listener;
+		MotionEvent? down, last;
+
+		public GestureDetector (IOnGestureListener listener) { this.listener = listener; }
+
+		/// <summary>A press goes to OnDown; each move after it to OnScroll, with the distance since the last event.</summary>
+		public bool OnTouchEvent (MotionEvent ev)
+		{
+			switch (ev.ActionMasked) {
+			case MotionEventActions.Down:
+				down = last = ev;
+				return listener.OnDown (ev);
+			case MotionEventActions.Move when down != null:
+				var from = last!;
+				last = ev;
+				return listener.OnScroll (down, ev, from.GetX () - ev.GetX (), from.GetY () - ev.GetY ());
+			}
+			return false;
+		}
 
 		[Register ("android/view/GestureDetector$OnGestureListener", "", "Android.Views.GestureDetector/IOnGestureListenerInvoker")]
 		public partial interface IOnGestureListener : IJavaObject, IJavaPeerable

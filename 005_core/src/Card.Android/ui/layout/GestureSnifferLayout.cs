@@ -58,6 +58,7 @@ namespace weldavan.android.ui
         }
         public override bool OnInterceptTouchEvent(MotionEvent ev)
         {
+            mGestureDetector.OnTouchEvent(ev);
             return !EnableChildTouch;
         }
 
