@@ -695,7 +695,7 @@ namespace weldavan.android.ui
                         StartActivity(intent);
                         this.Finish();
                     }
-                    catch (Java.Lang.Exception ex)
+                    catch (Exception ex)
                     {
                         log.Debug("Error:" + ex.Message);
                     }
@@ -703,7 +703,7 @@ namespace weldavan.android.ui
                 System.Uri uri = new System.Uri(str);
                 webClient.DownloadDataAsync(uri);
             }
-            catch (Java.Lang.Exception e)
+            catch (Exception e)
             {
                 log.Debug("Error:" + e.Message);
             }
