@@ -181,8 +181,7 @@ namespace weldavan.android
 
             //设置缩略图
             Bitmap thumbData = Bitmap.CreateScaledBitmap(bmp, 150, 150, true);
-            bmp.Recycle();
-            msg.ThumbData =BmpToByteArray(thumbData,true);
+            msg.ThumbData =BmpToByteArray(thumbData, thumbData != bmp);
             //包装一个req对象用于转换                      
             SendMessageToWX.Req req = new SendMessageToWX.Req();
             req.Transaction = BuildTransaction("webpage");
