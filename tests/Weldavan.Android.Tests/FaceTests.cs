@@ -43,7 +43,7 @@ namespace Weldavan.Android.Tests
 			using var host = Home (server);
 			Assert.Contains ("* js: errorHandle('FACE01','未收到人脸照片')", host.Send ("js teltevan_android_js_object.requestFaceInfo {\"BRANCHID\":\"1001\"}"));
 			server.Dispose ();
-			Assert.Contains ("* js: errorHandle(,'网络异常，请稍后尝试。')", host.Send ("js teltevan_android_js_object.requestFaceInfoZX02 {\"BRANCHID\":\"1001\"}"));
+			Assert.Contains ("* js: errorHandle('','网络异常，请稍后尝试。')", host.Send ("js teltevan_android_js_object.requestFaceInfoZX02 {\"BRANCHID\":\"1001\"}"));
 		}
 
 		[Fact]

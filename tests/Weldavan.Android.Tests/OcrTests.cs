@@ -92,6 +92,8 @@ namespace Weldavan.Android.Tests
 				((string) json ["cardName"], (string) json ["cardSex"], (string) json ["cardNation"], (string) json ["cardAddress"], (string) json ["cardID"]));
 			Assert.Equal (("1990", "03", "07"), ((string) json ["cardYear"], (string) json ["cardMonth"], (string) json ["cardDay"]));
 			AssertPicture (json ["cardImage"], 428, 270);
+			var undated = app.PageGets ("scanIdCardFrontResult", HomeFragment.REQUEST_CODE_IDCARD_SIDE_FRONT, new ResultData { IsFront = true, Name = "李四", Birthday = "1990-03-07", TrimImagePath = Picture (428, 270) });
+			Assert.Equal ("李四", (string) undated ["cardName"]);
 		}
 
 		[Fact]
@@ -124,7 +126,7 @@ namespace Weldavan.Android.Tests
 				using var back = SKBitmap.Decode (app.Server.Pictures ["A100_FM.jpg"]);
 				Assert.Equal ((428, 400), (front.Width, back.Width));
 			}
-			Assert.Equal ("errorHandle(,'上传图片失败，请稍后尝试。')", app.PageCalls ("createPicture", upload.Replace ("uploadPicture", "nowhere")));
+			Assert.Equal ("errorHandle('','上传图片失败，请稍后尝试。')", app.PageCalls ("createPicture", upload.Replace ("uploadPicture", "nowhere")));
 		}
 
 		[Fact]

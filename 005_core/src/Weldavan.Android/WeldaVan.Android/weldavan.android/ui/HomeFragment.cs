@@ -710,8 +710,8 @@ namespace weldavan.android.ui
             webView.Settings.TextZoom = 100;//设置字体缩放比
             webView.Settings.DomStorageEnabled = true;
             webView.Settings.SetAppCacheEnabled(true);
-            webView.Settings.AllowFileAccessFromFileURLs = true;
-            webView.Settings.AllowUniversalAccessFromFileURLs = true;
+            webView.Settings.AllowFileAccessFromFileURLs = false;
+            webView.Settings.AllowUniversalAccessFromFileURLs = false;
             webView.Settings.DatabaseEnabled = true;
             webView.Settings.DomStorageEnabled = true;
             webView.ClearCache(true);
@@ -1349,7 +1349,7 @@ namespace weldavan.android.ui
                 {
                     Activity.RunOnUiThread(new Action(() =>
                     {
-                        webView.LoadUrl("javascript:errorHandle(,'网络异常，请稍后尝试。')");
+                        webView.LoadUrl("javascript:errorHandle('','网络异常，请稍后尝试。')");
                     }));
                     return;
                 }
@@ -1358,7 +1358,7 @@ namespace weldavan.android.ui
             {
                 Activity.RunOnUiThread(new Action(() =>
                 {
-                    webView.LoadUrl("javascript:errorHandle(,'网络异常，请稍后尝试。')");
+                    webView.LoadUrl("javascript:errorHandle('','网络异常，请稍后尝试。')");
                 }));
             }
         }
@@ -1481,7 +1481,7 @@ namespace weldavan.android.ui
                 {
                     RunInMainThread(new Action(() =>
                     {
-                        webView.LoadUrl("javascript:errorHandle(,'上传图片失败，请稍后尝试。')");
+                        webView.LoadUrl("javascript:errorHandle('','上传图片失败，请稍后尝试。')");
                     }));
 
                 }
@@ -1514,9 +1514,12 @@ namespace weldavan.android.ui
                     if (idCardEntity.cardDate != null)
                     {
                         Java.Util.Calendar calendar = strToCalendar(idCardEntity.cardDate, dateFormatYMD3);
-                        idCardEntity.cardYear = calendar.Get(CalendarField.Year) + "";
-                        idCardEntity.cardMonth = fillZero(calendar.Get(CalendarField.Month) + 1);
-                        idCardEntity.cardDay = fillZero(calendar.Get(CalendarField.Date));
+                        if (calendar != null)
+                        {
+                            idCardEntity.cardYear = calendar.Get(CalendarField.Year) + "";
+                            idCardEntity.cardMonth = fillZero(calendar.Get(CalendarField.Month) + 1);
+                            idCardEntity.cardDay = fillZero(calendar.Get(CalendarField.Date));
+                        }
                     }
                     idCardEntity.cardSex = data.GetStringExtra("com.telranex.ocrlib.sex");
                     idCardEntity.cardNation = data.GetStringExtra("com.telranex.ocrlib.nation");
@@ -2077,10 +2080,10 @@ namespace weldavan.android.ui
                     string[] pars = cookie.Split(";");
                     foreach (string par in pars)
                     {
-                        string[] kvs = par.Split("=");
+                        string[] kvs = par.Split(new char[] { '=' }, 2);
                         if (kvs != null && kvs.Length > 1)
                         {
-                            BasicClientCookie cook = new BasicClientCookie(kvs[0], kvs[1]);
+                            BasicClientCookie cook = new BasicClientCookie(kvs[0].Trim(), kvs[1]);
                             ViewController.cookieStore.AddCookie(cook);
                         }
                     }
