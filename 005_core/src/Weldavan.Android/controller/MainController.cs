@@ -23,6 +23,8 @@ namespace weldavan.core.controller
 
         private static MainController _instance;
 
+        private UnhandledExceptionEventHandler unhandledExceptionHandler;
+
         public override string FuncCode
         {
             get { return ""; }
@@ -39,6 +41,11 @@ namespace weldavan.core.controller
 
         public static void freeInstance()
         {
+            if (_instance != null)
+            {
+                GlobalEventCenter.Instance.GlobalEvent -= _instance.HandleGlobalEvent;
+                AppDomain.CurrentDomain.UnhandledException -= _instance.unhandledExceptionHandler;
+            }
             _instance = null;
         }
 
@@ -57,7 +64,7 @@ namespace weldavan.core.controller
 
             GlobalEventCenter.Instance.GlobalEvent += this.HandleGlobalEvent;
 
-            AppDomain.CurrentDomain.UnhandledException += (sender, e) =>
+            unhandledExceptionHandler = (sender, e) =>
             {
                 log.Debug(e.ExceptionObject.ToString());
                 IDictionary<string, string> dict = new Dictionary<string, string>();
@@ -65,11 +72,12 @@ namespace weldavan.core.controller
                 dict.Add("GlobalCatchExceptions", e.ExceptionObject.GetType().FullName);
                 this.SubmitTrackInfo("App-Exception", dict);
             };
+            AppDomain.CurrentDomain.UnhandledException += unhandledExceptionHandler;
         }
 
         public void pushTrack(string exception)
         {
-            this.GetExceptionSubmitInfo(exception);
+            fundBiz.Track(this.GetExceptionSubmitInfo(exception), false);
         }
 
         public TrackSubmitInfo GetExceptionSubmitInfo(string exception)
@@ -227,7 +235,7 @@ namespace weldavan.core.controller
 
         private void RemoveCurrentFunction(string funcCode)
         {
-            if (funcCode == ControllerStack.Peek().FuncCode)
+            if (ControllerStack.Count > 0 && funcCode == ControllerStack.Peek().FuncCode)
             {
                 ControllerStack.Pop();
             }
