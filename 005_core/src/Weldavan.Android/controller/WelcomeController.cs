@@ -148,14 +148,6 @@ namespace weldavan.core.controller
                 fundBiz.SaveOptions();
             }
 
-            if (string.IsNullOrEmpty(GlobalData.Instance.ClientSign))
-            {
-                string str = PlatformTools.GetClientSign();
-                str = str + "_android_" + GlobalData.Instance.ClientVersion + "_" + GlobalData.Instance.ClientSignKey;
-                GlobalData.Instance.ClientSign = FundBiz.GetPureMD5(str);
-                log.Error("clientSign generated");
-            }
-
             GlobalData.Instance.Options.RunTimes += 1;
             GlobalData.Instance.Options.ReviewRunTimes += 1;
             WeldavanLog.LogInstance.Debug("runtimes:" + GlobalData.Instance.Options.RunTimes);
@@ -175,6 +167,14 @@ namespace weldavan.core.controller
                 str2 = str2 + numArray[i];
             }
             GlobalData.Instance.ClientVersion = str2;
+
+            if (string.IsNullOrEmpty(GlobalData.Instance.ClientSign))
+            {
+                string str = PlatformTools.GetClientSign();
+                str = str + "_android_" + GlobalData.Instance.ClientVersion + "_" + GlobalData.Instance.ClientSignKey;
+                GlobalData.Instance.ClientSign = FundBiz.GetPureMD5(str);
+                log.Error("clientSign generated");
+            }
             this.HomeView.RefreshUI();
             
         }
@@ -408,7 +408,7 @@ namespace weldavan.core.controller
             }
         }
 
-        public void CheckVersion()
+        public async void CheckVersion()
         {
             try
             {
@@ -459,7 +459,7 @@ namespace weldavan.core.controller
 
                 string url = GlobalData.Instance.InitConfig.ServerUrlPrefix + "/app/ClientUpdateInfo.do?" + fundBiz.GetUrlEnd();
                 log.Debug("start check version: " + DateTime.Now.ToString("HH:mm:ss"));
-                string value = WebUtils.RequestUrl(url);
+                string value = await WebUtils.RequestUrlAsync(url);
                 log.Debug("finish check version: " + DateTime.Now.ToString("HH:mm:ss"));
 
                 string resStr = value;
