@@ -93,6 +93,8 @@ namespace weldavan.android.ui
             base.OnStop();
             if (sensorManager != null)
                 sensorManager.UnregisterListener(this);
+            if (timer != null)
+                timer.Stop();
         }
 
         public override void OnResume()
@@ -100,6 +102,8 @@ namespace weldavan.android.ui
             base.OnResume();
             if (sensorManager != null)//注册listener，第三个参数是检测的精确度  
                 sensorManager.RegisterListener(this, sensorManager.GetDefaultSensor(SensorType.Accelerometer), SensorDelay.Normal);
+            if (timer != null)
+                timer.Start();
         }
 
         public void OnAccuracyChanged(Sensor sensor, [GeneratedEnum] SensorStatus accuracy)
@@ -138,7 +142,10 @@ namespace weldavan.android.ui
             timer = new Timer(200);
             timer.Elapsed += (sender, e1) =>
             {
-                this.Activity.RunOnUiThread(()=>
+                var activity = this.Activity;
+                if (activity == null)
+                    return;
+                activity.RunOnUiThread(()=>
                 {
                     //加上下面关于options的减少内存溢出的设置
                     BitmapFactory.Options options = new BitmapFactory.Options();
