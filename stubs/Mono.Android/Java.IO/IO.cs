@@ -43,6 +43,7 @@ namespace Java.IO
 	{
 		public File (string path) : base (JniBridge.NewHandle (new FilePath (path)), JniHandleOwnership.DoNotTransfer) { }
 		public File (File? dir, string name) : this (dir == null ? name : System.IO.Path.Combine (dir.Path, name)) { }
+		public File (string parent, string name) : this (new File (parent), name) { }
 		public File (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public static string Separator => "/";
 

@@ -51,8 +51,8 @@ namespace com.teltevan.companybank.utils
         public static File getDiskCacheDir(Context context, String uniqueName)
         {
             File file = new File(
-                    checkSDCard() ? getExternalCacheDir(context).Path
-                            : getAppCacheDir(context));
+                    (checkSDCard() ? getExternalCacheDir(context).Path
+                            : getAppCacheDir(context)) + File.Separator + uniqueName);
             if (!file.Exists()) {
                 file.Mkdirs();
             }
@@ -215,8 +215,9 @@ namespace com.teltevan.companybank.utils
             String Result = "";
             try {
                 Stream InputStream = context.Resources.Assets.Open(fileName);
-                byte[] buffer = new byte[(int) InputStream.Length];
-                InputStream.Read(buffer, 0, buffer.Length);
+                MemoryStream memoryStream = new MemoryStream();
+                InputStream.CopyTo(memoryStream);
+                byte[] buffer = memoryStream.ToArray();
                 Result = Org.Apache.Http.Util.EncodingUtils.GetString(buffer, "UTF-8");
                 InputStream.Close();
                 buffer = null;
@@ -259,7 +260,7 @@ namespace com.teltevan.companybank.utils
                 //取得字符流
                 int byteCount = content.Length;
                 try {
-                    File file = new File(fileName);
+                    File file = TextUtils.IsEmpty(directoryPath) ? new File(fileName) : new File(directoryPath, fileName);
                     if ((file.Exists() == false)) {
                         file.CreateNewFile();
                     }
@@ -404,7 +405,7 @@ namespace com.teltevan.companybank.utils
                         if (!delFile.IsDirectory) {
                             delFile.Delete();
                         } else if (delFile.IsDirectory) {
-                            deleteFile(delpath + "/" + fileName);
+                            deleteAllFile(delpath + "/" + fileName);
                         }
                     }
                     file.Delete();
