@@ -1,4 +1,4 @@
-// Stand-in for the Java side of the Alipay share SDK (com.alipay.share.sdk.openapi), which 008 binds: a share
+// Stand-in for the Java side of the Alipay share SDK (com.alipay.share.sdk.openapi), which Com/Alipay binds: a share
 // service. Alipay answers the app by starting its share callback activity; the API reads that answer
 // (extras of the SDK's own names) and hands it to the activity's event handler.
 using Android.App;

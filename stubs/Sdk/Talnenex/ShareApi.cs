@@ -1,4 +1,4 @@
-// Stand-in for the Java side of the Talnenex share SDK (com.jalvabex.talnenex.sdk), which 007 binds: a
+// Stand-in for the Java side of the Talnenex share SDK (com.jalvabex.talnenex.sdk), which Com/Jalvabex binds: a
 // share/sign-in service. A share request hands the user to the Talnenex app (when installed); the app answers
 // by starting the caller's activity that takes ACTION_SDK_REQ_ACTIVITY, and the API reads that answer.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for the Java side of the Telranex face library (com.telranex.facelib.impl), which 001 binds:
+// Stand-in for the Java side of the Telranex face library (com.telranex.facelib.impl), which Com/Telranex/Facelib binds:
 // IBank.getInstance gives the library's FacelibInterface. Its liveness check is a camera and a face
 // detector, which are not rebuilt: a prompt asks the user to face the camera (and blink, for "BLINK"); the
 // next picture the camera sees passes, as a JPEG in the one FaceInfo of the result (code 0), and the

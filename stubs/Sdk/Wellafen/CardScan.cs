@@ -1,5 +1,5 @@
-// Stand-in for the Java side of the Wellafen ID-card scan SDK (com.wellafen.idcardscan.sdk, bound by 003) and
-// bank-card engine (com.wellafen.ccrengine, bound by 004): a camera and an OCR engine, which are not rebuilt.
+// Stand-in for the Java side of the Wellafen ID-card scan SDK (com.wellafen.idcardscan.sdk, bound in Com/Wellafen/Idcardscan) and
+// bank-card engine (com.wellafen.ccrengine, bound in Com/Wellafen/Ccrengine): a camera and an OCR engine, which are not rebuilt.
 // Each scan activity first has its app key (EXTRA_KEY_APP_KEY) checked by the SDK's licence server; that
 // server cannot be had here, so the check always refuses: the activity ends RESULT_CANCELED with
 // EXTRA_KEY_RESULT_ERROR_CODE 102 (ERROR_APP_KEY). The results the scans hand back are plain data holders.

@@ -1,4 +1,4 @@
-// Stand-in for the Java side of xUtils' HTTP part (com.pelrilix.xutils, bound by 002): a synchronous request
+// Stand-in for the Java side of xUtils' HTTP part (com.pelrilix.xutils, bound in Com/Pelrilix/Xutils): a synchronous request
 // with a form (URL-encoded, or multipart when it holds a file) and the cookies of a cookie store, handed on
 // to System.Net.Http. The answer is a ResponseStream of the status's reason phrase and the body; when no
 // answer comes (the server cannot be reached), its reason phrase says why and it has no body.
