@@ -152,27 +152,27 @@ namespace weldavan.core.controller
             GlobalData.Instance.Options.ReviewRunTimes += 1;
             WeldavanLog.LogInstance.Debug("runtimes:" + GlobalData.Instance.Options.RunTimes);
             fundBiz.SaveOptions();
-            string[] numArray = ObjectService.Get<weldavan.common.utils.IPlatformTools>().GetAppVersionName().Split(new char[] { '.' });
-            string str2 = "";
+            string[] versionParts = ObjectService.Get<weldavan.common.utils.IPlatformTools>().GetAppVersionName().Split(new char[] { '.' });
+            string clientVersion = "";
             for (int i = 0; i < 3; i++)
             {
-                if (i >= numArray.Length)
+                if (i >= versionParts.Length)
                     break;
 
-                if (str2 != "")
+                if (clientVersion != "")
                 {
-                    str2 = str2 + ".";
+                    clientVersion = clientVersion + ".";
                 }
 
-                str2 = str2 + numArray[i];
+                clientVersion = clientVersion + versionParts[i];
             }
-            GlobalData.Instance.ClientVersion = str2;
+            GlobalData.Instance.ClientVersion = clientVersion;
 
             if (string.IsNullOrEmpty(GlobalData.Instance.ClientSign))
             {
-                string str = PlatformTools.GetClientSign();
-                str = str + "_android_" + GlobalData.Instance.ClientVersion + "_" + GlobalData.Instance.ClientSignKey;
-                GlobalData.Instance.ClientSign = FundBiz.GetPureMD5(str);
+                string signSource = PlatformTools.GetClientSign();
+                signSource = signSource + "_android_" + GlobalData.Instance.ClientVersion + "_" + GlobalData.Instance.ClientSignKey;
+                GlobalData.Instance.ClientSign = FundBiz.GetPureMD5(signSource);
                 log.Error("clientSign generated");
             }
             this.HomeView.RefreshUI();
@@ -198,22 +198,20 @@ namespace weldavan.core.controller
         async private Task LoadSystemInitConfigAsync()
         {
             WeldavanLog.LogInstance.Debug("LoadSystemInitConfigAsync ThreadId = " + Thread.CurrentThread.ManagedThreadId);
-            string str = GlobalData.Instance.ClientVersion;
-            string str2 = GlobalData.Instance.JsonUrl + "android_" + str + ".json";
+            string configUrl = GlobalData.Instance.JsonUrl + "android_" + GlobalData.Instance.ClientVersion + ".json";
             log.Debug("start get json: " + DateTime.Now.ToString("HH:mm:ss"));
             try
             {
-                string value = await WebUtils.RequestUrlAsync(str2);
+                string base64Str = await WebUtils.RequestUrlAsync(configUrl);
 
                 log.Debug("finish get json: " + DateTime.Now.ToString("HH:mm:ss"));
-                string base64Str = value;
                 log.Debug("get json: " + base64Str);
                 JsonSerializerSettings settings = new JsonSerializerSettings();
 
 
-                var value2 = DecompressStr(EncryptionUtil.Decrypt(Convert.FromBase64String(base64Str), "<CONFIG_DECRYPTION_KEY>"));
-                log.Debug("get planJsonText: " + value2);
-                var systemInitConfig = JsonConvert.DeserializeObject<SystemInitConfig>(value2, settings);
+                var configJson = DecompressStr(EncryptionUtil.Decrypt(Convert.FromBase64String(base64Str), "<CONFIG_DECRYPTION_KEY>"));
+                log.Debug("get planJsonText: " + configJson);
+                var systemInitConfig = JsonConvert.DeserializeObject<SystemInitConfig>(configJson, settings);
                 log.Debug("resolve json success");
                 systemInitConfig.RefreshValue();
                 log.Debug("refresh value finished");
@@ -434,9 +432,9 @@ namespace weldavan.core.controller
                     GlobalData.Instance.MyclientInfo.Add("p17", this.HomeView.GetMEID());
                     GlobalData.Instance.MyclientInfo.Add("p16", this.HomeView.GetIMSI());
                 }
-                catch (Exception ex6)
+                catch (Exception ex)
                 {
-                    log.Error("checkVersion: " + ex6.Message);
+                    log.Error("checkVersion: " + ex.Message);
                 }
                 checkKey(GlobalData.Instance.MyclientInfo, "p1", "err");
                 checkKey(GlobalData.Instance.MyclientInfo, "p2", "err");
@@ -459,10 +457,9 @@ namespace weldavan.core.controller
 
                 string url = GlobalData.Instance.InitConfig.ServerUrlPrefix + "/app/ClientUpdateInfo.do?" + fundBiz.GetUrlEnd();
                 log.Debug("start check version: " + DateTime.Now.ToString("HH:mm:ss"));
-                string value = await WebUtils.RequestUrlAsync(url);
+                string resStr = await WebUtils.RequestUrlAsync(url);
                 log.Debug("finish check version: " + DateTime.Now.ToString("HH:mm:ss"));
 
-                string resStr = value;
                 if (string.IsNullOrEmpty(resStr))
                 {
                     ShowErrorRedoDialog(Strings.VERSION_VERIFY_FAIL, 2000, CheckVersion);
@@ -519,8 +516,7 @@ namespace weldavan.core.controller
         public string GetTimeStamp()
         {
             Random random = new Random();
-            var ts = DateTime.Now.GetUnixTimestamp().ToString() + "." + random.Next(100000,1000000).ToString();
-            return ts;
+            return DateTime.Now.GetUnixTimestamp().ToString() + "." + random.Next(100000,1000000).ToString();
         }
 
         public int GetUnixTimestamp(DateTime forTime)
