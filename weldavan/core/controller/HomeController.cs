@@ -95,7 +95,7 @@ namespace weldavan.core.controller
 
 		#endregion
 
-		Thread t1;
+		Thread trackUploadThread;
 
 		public override void OnViewAppear(IBaseView view) 
 		{
@@ -410,15 +410,15 @@ namespace weldavan.core.controller
 
 		private void clientVersionQuery(Dictionary<string,string> callParams,string callBack)
 		{
-			string c = GlobalData.Instance.ClientVersion;
-			string retCode = callBack + "(\"" + c + "\")";
+			string clientVersion = GlobalData.Instance.ClientVersion;
+			string retCode = callBack + "(\"" + clientVersion + "\")";
 			Debug (retCode);
 			HomeView.ExecJs (retCode);
 		}
 
 		private void GetPageDataRecord(Dictionary<string,string> callParams,string callBack)
 		{
-			t1 = new Thread (delegate () {
+			trackUploadThread = new Thread (delegate () {
 				GlobalData.Instance.MyclientInfo ["p12"] = GetTimeStamp ();
 				string postUrl = GlobalData.Instance.InitConfig.ServerUrlPrefix + "/app/userTrack!ajaxTrack.do?" + fundBiz.GetUrlEnd () + "&trackData=" + callParams ["trackData"];
 				try {
@@ -447,8 +447,8 @@ namespace weldavan.core.controller
 					log.Debug ("---上传运行信息失败---" + e.Message);
 				}
 			});
-			t1.IsBackground = true;
-			t1.Start ();
+			trackUploadThread.IsBackground = true;
+			trackUploadThread.Start ();
 		}
 
 		private void QueryCurrClientVersion(Dictionary<string,string> callParams,string callBack)
@@ -460,8 +460,8 @@ namespace weldavan.core.controller
 				bool_code = "1";
 			}
 
-			string c = GlobalData.Instance.ClientVersion + ","+ bool_code;
-			string retCode = callBack + "(" + c + ")";
+			string versionAndFlag = GlobalData.Instance.ClientVersion + ","+ bool_code;
+			string retCode = callBack + "(" + versionAndFlag + ")";
 			Debug (retCode);
 			HomeView.ExecJs (retCode);
 		}
@@ -624,9 +624,9 @@ namespace weldavan.core.controller
 			GlobalNotifyEvent (this, new GlobalEventFunctionArgs (GlobalEventEnum.Function_Start,"004",otherParams));
 		}
 
-		public void SetFingerPrintCallBack(FingerPrintController c, string token)
+		public void SetFingerPrintCallBack(FingerPrintController controller, string token)
 		{
-			c.Close();
+			controller.Close();
 			GlobalData.Instance.showGesturePassword = false;
 			//不管成功失败都返回失败
 			string result = @"{""code"": 0001, ""tipMessage"": """"}";
@@ -635,9 +635,9 @@ namespace weldavan.core.controller
 			HomeView.ExecJs (retCode);
 		}
 
-		public void CheckFingerPrintCallBack(FingerPrintController c, bool isSuccess)
+		public void CheckFingerPrintCallBack(FingerPrintController controller, bool isSuccess)
 		{
-			c.Close();
+			controller.Close();
 			GlobalData.Instance.showGesturePassword = false;
 			//不管成功失败都返回失败
 			string result = @"{""code"": 0001, ""tipMessage"": """"}";
@@ -646,9 +646,9 @@ namespace weldavan.core.controller
 			HomeView.ExecJs (retCode);
 		}
 
-		public void CancelFingerPrintCallBack(FingerPrintController c)
+		public void CancelFingerPrintCallBack(FingerPrintController controller)
 		{
-			c.Close();
+			controller.Close();
 			GlobalData.Instance.showGesturePassword = false;
 			//不管成功失败都返回失败
 			string result = @"{""code"": 0001, ""tipMessage"": """"}";
@@ -716,10 +716,10 @@ namespace weldavan.core.controller
 		}
 
 
-		public void ScanSuccussCallBack (QRCodeScanController c,string scanMessage)
+		public void ScanSuccussCallBack (QRCodeScanController controller,string scanMessage)
 		{
-			if (c != null) {
-				c.Close ();
+			if (controller != null) {
+				controller.Close ();
 			}
 			if(String.IsNullOrEmpty(scanMessage)) {
 				return;
@@ -1125,20 +1125,20 @@ namespace weldavan.core.controller
 		public void LoadFuncTestHtml() {
 			using (Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(GlobalData.Instance.DefaultNamespace + ".src.res.FuncTest.html")) {
 				using (StreamReader sr = new StreamReader(stream, Encoding.UTF8)) {
-					string str = sr.ReadToEnd();
-					StringBuilder strBile = new StringBuilder ();
+					string html = sr.ReadToEnd();
+					StringBuilder optionsHtml = new StringBuilder ();
 					foreach (string key in GlobalData.Instance.FunctionStataDictionary.Keys) {
-						string v = GlobalData.Instance.InitConfig.ClientScheme + key + GlobalData.Instance.FunctionStataDictionary [key];
-						if (v.IndexOf ("?", StringComparison.CurrentCultureIgnoreCase) > 0) {
-							v += "&nativeCallBack=funcCallBack";
+						string funcUrl = GlobalData.Instance.InitConfig.ClientScheme + key + GlobalData.Instance.FunctionStataDictionary [key];
+						if (funcUrl.IndexOf ("?", StringComparison.CurrentCultureIgnoreCase) > 0) {
+							funcUrl += "&nativeCallBack=funcCallBack";
 						} else {
-							v += "?nativeCallBack=funcCallBack";
+							funcUrl += "?nativeCallBack=funcCallBack";
 						}
-						strBile.Append("<option value='" + v + "'>" + key + "</option>");
+						optionsHtml.Append("<option value='" + funcUrl + "'>" + key + "</option>");
 					}
-					str=str.Replace ("<option value='test'>test</option>", strBile.ToString ());
+					html=html.Replace ("<option value='test'>test</option>", optionsHtml.ToString ());
 
-					HomeView.LoadHtmlString (str);
+					HomeView.LoadHtmlString (html);
 				}
 			}
 		}
