@@ -273,37 +273,37 @@ namespace weldavan.android.ui
         }
 
         public void getLngAndLat2() {
-            double x = 0;
-            double y = 0;
+            double latitude = 0;
+            double longitude = 0;
             LocationManager manager = (LocationManager) Activity.GetSystemService(Context.LocationService);
             if (manager.IsProviderEnabled("gps"))
             {
                 Android.Locations.Location location = manager.GetLastKnownLocation("gps");
                 if (location != null)
                 {
-                    x = location.Latitude;
-                    y = location.Longitude;
+                    latitude = location.Latitude;
+                    longitude = location.Longitude;
                 }
                 else
                 {
-                    Android.Locations.Location location1 = manager.GetLastKnownLocation("network");
-                    if (location1 != null)
+                    Android.Locations.Location networkLocation = manager.GetLastKnownLocation("network");
+                    if (networkLocation != null)
                     {
-                        x = location1.Latitude;
-                        y = location1.Longitude;
+                        latitude = networkLocation.Latitude;
+                        longitude = networkLocation.Longitude;
                     }
                 }
             }
             else
             {
-                Android.Locations.Location location1 = manager.GetLastKnownLocation("network");
-                if (location1 != null)
+                Android.Locations.Location networkLocation = manager.GetLastKnownLocation("network");
+                if (networkLocation != null)
                 {
-                    x = location1.Latitude;
-                    y = location1.Longitude;
+                    latitude = networkLocation.Latitude;
+                    longitude = networkLocation.Longitude;
                 }
             }
-            GetLngAndLatCallBack(Controller.LngAndLatCallbackString, x+"", y + "", Controller.LngAndLatdata);
+            GetLngAndLatCallBack(Controller.LngAndLatCallbackString, latitude+"", longitude + "", Controller.LngAndLatdata);
         }
 
         public string getRealPathFromUriAboveApi19(Context context, Android.Net.Uri uri)
@@ -918,9 +918,9 @@ namespace weldavan.android.ui
             StartActivityForResult(intent, requestCode);
         }
 
-        public void UpdateApp(string str)
+        public void UpdateApp(string updateUrl)
         {
-            ((MainActivity)Activity).UpdateApp(str, download);
+            ((MainActivity)Activity).UpdateApp(updateUrl, download);
         }
 
         private void client_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
@@ -1055,23 +1055,23 @@ namespace weldavan.android.ui
             scanner.CustomOverlay = LayoutInflater.From(Activity).Inflate(Resource.Layout.scan, null);
 
             ImageView line = scanner.CustomOverlay.FindViewById<ImageView>(Resource.Id.line);
-            Android.Views.Animations.Animation Animations = Android.Views.Animations.AnimationUtils.LoadAnimation(Activity, Resource.Animation.translate);
+            Android.Views.Animations.Animation animation = Android.Views.Animations.AnimationUtils.LoadAnimation(Activity, Resource.Animation.translate);
 
-            Button btnCanEventle = scanner.CustomOverlay.FindViewById<Button>(Resource.Id.btn_back);
-            if (btnCanEventle.Tag == null)
+            Button btnCancel = scanner.CustomOverlay.FindViewById<Button>(Resource.Id.btn_back);
+            if (btnCancel.Tag == null)
             {
-                btnCanEventle.Tag = 1;
-                btnCanEventle.Click += (sender2, e2) =>
+                btnCancel.Tag = 1;
+                btnCancel.Click += (sender, e) =>
                 {
                     scanner.Cancel();
                 };
 
             }
 
-            line.StartAnimation(Animations); //开始动画
-            line.Animation.AnimationEnd += (sender1, e1) =>
+            line.StartAnimation(animation); //开始动画
+            line.Animation.AnimationEnd += (sender, e) =>
             {
-                line.StartAnimation(Animations);//重复动画
+                line.StartAnimation(animation);//重复动画
             };
 
             scanner.ScanContinuously(options, HandleScanResult);
