@@ -677,7 +677,7 @@ namespace weldavan.android.ui
         protected override void InitializeComponent(View view)
         {
             base.InitializeComponent(view);
-            face = IBank.GetInstance((Context)Activity);
+            face = IBank.GetInstance(Activity);
             TitleView = view.FindViewById<RelativeLayout>(Resource.Id.relativeTitle);
             Btn_share = view.FindViewById<ImageButton>(Resource.Id.btn_share);
             buttonBack = view.FindViewById<ImageButton>(Resource.Id.btn_back);
@@ -961,9 +961,9 @@ namespace weldavan.android.ui
             SetDictValue(info.Data,"ClientOs", "android");
             SetDictValue(info.Data,"ClientOsVersion", Android.OS.Build.VERSION.Release + " " + Build.Id);
             IPlatformTools tools = ObjectService.Get<IPlatformTools>();
-            SetDictValue(info.Data, "ClientScreenWidth", tools.GetScreenWidth().ToString() ?? "");
-            SetDictValue(info.Data, "ClientScreenHeight", tools.GetScreenHeight().ToString() ?? "");
-            SetDictValue(info.Data, "ClientScreenDensity", tools.GetScreenScale().ToString() ?? "");
+            SetDictValue(info.Data, "ClientScreenWidth", tools.GetScreenWidth().ToString());
+            SetDictValue(info.Data, "ClientScreenHeight", tools.GetScreenHeight().ToString());
+            SetDictValue(info.Data, "ClientScreenDensity", tools.GetScreenScale().ToString());
         }
 
         // 补充网络状态。
@@ -1011,7 +1011,7 @@ namespace weldavan.android.ui
 
         public static string fillZero(int number)
         {
-            return number >= 10 ? number.ToString() ?? "" : "0" + number;
+            return number >= 10 ? number.ToString() : "0" + number;
         }
 
         public void OpenUrl(string url)
@@ -1546,7 +1546,7 @@ namespace weldavan.android.ui
             }
             else if (requestCode == REQUEST_CODE_IDCARD_SIDE_BACK)
             {
-                ocr.ScanIDCardActivityResult(resultCode.GetHashCode(), data);
+                ocr.ScanIDCardActivityResult(resultCode, data);
                 if (idCardEntity == null)
                 {
                     idCardEntity = new IDCardEntity();
@@ -1574,7 +1574,7 @@ namespace weldavan.android.ui
                 {
                     bankEntity = new BankEntity();
                 }
-                ocr.ScanBankCardActivityResult(resultCode.GetHashCode(), data);
+                ocr.ScanBankCardActivityResult(resultCode, data);
                 if (data != null)
                 {
                     bankEntity.bankcardNumber = data.GetStringExtra("com.telranex.ocrlib.number")?.Replace(" ", "");

@@ -197,7 +197,7 @@ namespace weldavan.android.src.ui.common
 
         public void ScanBankCardActivityResult(int resultCode, Intent intent)
         {
-            Android.Util.Log.Debug("resultCode", resultCode.ToString() ?? "");
+            Android.Util.Log.Debug("resultCode", resultCode.ToString());
             if (resultCode == (int)Result.Ok)
             {   //成功获得卡信息
                 Com.Wellafen.Ccrengine.CCREngine.ResultData resultData = (Com.Wellafen.Ccrengine.CCREngine.ResultData)intent
