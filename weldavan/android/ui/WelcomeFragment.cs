@@ -105,20 +105,20 @@ namespace weldavan.android.ui
         {
             for (int i = 0; i < Controller.UiData.PageList.Count; i++)
             {
-                ImageView p = new ImageView(Context);
+                ImageView dot = new ImageView(Context);
                 LinearLayout.LayoutParams layoutParams = new LinearLayout.LayoutParams(10, 10);
                 layoutParams.Weight = 1;
                 layoutParams.RightMargin = 4;
-                p.LayoutParameters = layoutParams;
+                dot.LayoutParameters = layoutParams;
                 if (i == 0)
                 {
-                    p.SetBackgroundResource(Resource.Mipmap.orange_point_circle);
+                    dot.SetBackgroundResource(Resource.Mipmap.orange_point_circle);
                 }
                 else
                 {
-                    p.SetBackgroundResource(Resource.Mipmap.orange_point_ring);
+                    dot.SetBackgroundResource(Resource.Mipmap.orange_point_ring);
                 }
-                this.pageLine.AddView(p);
+                this.pageLine.AddView(dot);
             }
             progressbar_start_loading.Visibility = ViewStates.Gone;
             relativeGuide.Visibility = ViewStates.Visible;
@@ -174,9 +174,9 @@ namespace weldavan.android.ui
             btnGohome.Visibility = ViewStates.Visible;
         }
 
-        public void UpdateApp(string str)
+        public void UpdateApp(string updateUrl)
         {
-            ((MainActivity)Activity).UpdateApp(str, download);
+            ((MainActivity)Activity).UpdateApp(updateUrl, download);
         }
 
         //下载apk文件完成后回调
@@ -247,12 +247,12 @@ namespace weldavan.android.ui
             {
                 return false;
             }
-            NetworkInfo[] _networkInfo = manager.GetAllNetworkInfo();
-            if (_networkInfo != null && _networkInfo.Length > 0)
+            NetworkInfo[] networkInfos = manager.GetAllNetworkInfo();
+            if (networkInfos != null && networkInfos.Length > 0)
             {
-                for (int i = 0; i < _networkInfo.Length; ++i)
+                for (int i = 0; i < networkInfos.Length; ++i)
                 {
-                    if (_networkInfo[i].GetState() == NetworkInfo.State.Connected)
+                    if (networkInfos[i].GetState() == NetworkInfo.State.Connected)
                     {
                         return true;
                     }
@@ -304,8 +304,8 @@ namespace weldavan.android.ui
                     }
                 }
 
-                TelephonyManager manager2 = (TelephonyManager)Activity.GetSystemService(Context.TelephonyService);
-                NetworkType netWorkType = manager2.NetworkType;
+                TelephonyManager telephonyManager = (TelephonyManager)Activity.GetSystemService(Context.TelephonyService);
+                NetworkType netWorkType = telephonyManager.NetworkType;
                 switch (netWorkType)
                 {
                     case NetworkType.Cdma:
@@ -345,8 +345,8 @@ namespace weldavan.android.ui
             try
             {
                 TelephonyManager TelephonyMgr = (TelephonyManager)Activity.GetSystemService(Context.TelephonyService);
-                string szImsi = TelephonyMgr.SimOperatorName;
-                switch (szImsi)
+                string operatorName = TelephonyMgr.SimOperatorName;
+                switch (operatorName)
                 {
                     case "中国移动":
                         return "0";
