@@ -108,8 +108,8 @@ namespace weldavan.android.ui
             }
             else
             {
-                var str = savedInstanceState.GetInt("test");
-                log.Debug("test=" + str);
+                var test = savedInstanceState.GetInt("test");
+                log.Debug("test=" + test);
             }
 
             try
@@ -193,8 +193,8 @@ namespace weldavan.android.ui
                     if (toast == null && MainController.getInstance().CurrentController().Backtype == "1")
                     {
                         toast = new Toast(this);
-                        var v = LayoutInflater.Inflate(Resource.Layout.ExitAppToast, null);
-                        toast.View = v;
+                        var toastView = LayoutInflater.Inflate(Resource.Layout.ExitAppToast, null);
+                        toast.View = toastView;
                     }
 
                     if (MainController.getInstance().CurrentController().Backtype == "1")
@@ -447,19 +447,19 @@ namespace weldavan.android.ui
 
         public override void InnerCloseChildUI(IBaseView childView, ShowPosition position, bool animated)
         {
-            bool b = false;
+            bool isInStack = false;
             Instance.HideSoftInput();
             if (position == ShowPosition.Child)
             {
-                foreach (var t in middleFragmentStack.ToArray())
+                foreach (var fragment in middleFragmentStack.ToArray())
                 {
-                    if (t == childView)
+                    if (fragment == childView)
                     {
-                        b = true;
+                        isInStack = true;
                         break;
                     }
                 }
-                if (b)
+                if (isInStack)
                 {
                     while (middleFragmentStack.Peek() != childView)
                     {
@@ -468,7 +468,7 @@ namespace weldavan.android.ui
                     middleFragmentStack.Pop();
                 }
 
-                var childViel = middleFragmentStack.Peek();
+                var newTopView = middleFragmentStack.Peek();
                 var fragmentTransaction = this.SupportFragmentManager.BeginTransaction();
 
                 if (!animated)
@@ -480,7 +480,7 @@ namespace weldavan.android.ui
                     outanim(fragmentTransaction);
                 }
 
-                fragmentTransaction.Replace(Resource.Id.middleZone, childViel as Android.Support.V4.App.Fragment);
+                fragmentTransaction.Replace(Resource.Id.middleZone, newTopView as Android.Support.V4.App.Fragment);
                 WeldavanLog.LogInstance.Debug("fragmentManager Replace");
                 fragmentTransaction.CommitAllowingStateLoss();
             }
@@ -655,10 +655,10 @@ namespace weldavan.android.ui
             StartActivity(intent);
         }
 
-        public void UpdateApp1(string str, ProgressBar download)
+        public void UpdateApp1(string url, ProgressBar download)
         {
 
-            log.Debug("start download [" + str + "]");
+            log.Debug("start download [" + url + "]");
             var localFilepath = GetExternalFilesDir("update")?.ToString() + "/update.apk";
             log.Debug("local file [" + localFilepath + "]");
 
@@ -700,7 +700,7 @@ namespace weldavan.android.ui
                         log.Debug("Error:" + ex.Message);
                     }
                 };
-                System.Uri uri = new System.Uri(str);
+                System.Uri uri = new System.Uri(url);
                 webClient.DownloadDataAsync(uri);
             }
             catch (Exception e)
