@@ -293,9 +293,9 @@ namespace weldavan.android.ui
             nine.SetBackgroundResource(Resource.Drawable.bg_gesture);
         }
 
-        public void ChangeHint(string str)
+        public void ChangeHint(string hint)
         {
-            resetmessage.Text = str;
+            resetmessage.Text = hint;
             resetmessage.SetTextColor(Color.Red);
         }
 

@@ -144,24 +144,24 @@ namespace weldavan.android.ui
                 case MotionEventActions.Move:
                     TouchPoint.X = (int)e.GetX();
                     TouchPoint.Y = (int)e.GetY();
-                    PointNo p2 = getPointAt((int)e.GetX(), (int)e.GetY());
-                    if (currentPoint == null && p2 == null)
+                    PointNo touchedPoint = getPointAt((int)e.GetX(), (int)e.GetY());
+                    if (currentPoint == null && touchedPoint == null)
                     {
                         return true;
                     }
                     if (currentPoint == null)
                     {
-                        currentPoint = p2;
+                        currentPoint = touchedPoint;
 
                         currentPoint.setHighLighted(true, 0);
                         passWordSb.Append(currentPoint.num);
                     }
 
 
-                    if (p2 != null && !currentPoint.equals(p2) && !p2.isHighLighted())
+                    if (touchedPoint != null && !currentPoint.equals(touchedPoint) && !touchedPoint.isHighLighted())
                     {
-                        int middleX = (currentPoint.centerX + p2.centerX) / 2;
-                        int middleY = (currentPoint.centerY + p2.centerY) / 2;
+                        int middleX = (currentPoint.centerX + touchedPoint.centerX) / 2;
+                        int middleY = (currentPoint.centerY + touchedPoint.centerY) / 2;
 
                         PointNo middlePoint = getMiddlePointAt(middleX, middleY);
                         if (middlePoint != null)
@@ -170,13 +170,13 @@ namespace weldavan.android.ui
                             passWordSb.Append(middlePoint.num);
                         }
 
-                        p2.setHighLighted(true, 0);
+                        touchedPoint.setHighLighted(true, 0);
 
-                        Line line = new Line(currentPoint, p2);
+                        Line line = new Line(currentPoint, touchedPoint);
 
                         lineList.Add(line);
 
-                        currentPoint = p2;
+                        currentPoint = touchedPoint;
 
                         passWordSb.Append(currentPoint.num);
                     }

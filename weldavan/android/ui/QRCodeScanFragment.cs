@@ -40,8 +40,8 @@ namespace weldavan.android.ui
 
             scanner = new MobileBarcodeScanner();
             scanner.UseCustomOverlay = true;//是否使用自定义的扫描界面或影响界面
-            MobileBarcodeScanningOptions s = new MobileBarcodeScanningOptions();
-            s.DelayBetweenContinuousScans = 3000;
+            MobileBarcodeScanningOptions options = new MobileBarcodeScanningOptions();
+            options.DelayBetweenContinuousScans = 3000;
             scanner.CustomOverlay = LayoutInflater.From(Activity).Inflate(
                 Resource.Layout.customoverlay, null);
             ImageView line = scanner.CustomOverlay.FindViewById<ImageView>(Resource.Id.img_line);
@@ -51,17 +51,17 @@ namespace weldavan.android.ui
             if (btn_cannel.Tag == null)
             {
                 btn_cannel.Tag = 1;
-                btn_cannel.Click += delegate (object sender2, EventArgs e2)
+                btn_cannel.Click += delegate (object sender, EventArgs e)
                 {
                     scanner.Cancel();
                 };
             }
             line.StartAnimation(animation);
-            line.Animation.AnimationEnd += delegate (object sender1, Android.Views.Animations.Animation.AnimationEndEventArgs e1)
+            line.Animation.AnimationEnd += delegate (object sender, Android.Views.Animations.Animation.AnimationEndEventArgs e)
             {
                 line.StartAnimation(animation);
             };
-            scanner.ScanContinuously(s, HandleScanResult);
+            scanner.ScanContinuously(options, HandleScanResult);
         }
 
         private void HandleScanResult(Result result)

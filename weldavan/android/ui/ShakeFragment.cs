@@ -112,12 +112,12 @@ namespace weldavan.android.ui
 
         public void OnSensorChanged(SensorEvent e)
         {
-            float gravity = e.Values[0];//x轴重力感应数值 
-            float gravity2 = e.Values[1];//y轴重力感应数值 
-            float gravity3 = e.Values[2];//z轴重力感应数值
+            float gravityX = e.Values[0];//x轴重力感应数值 
+            float gravityY = e.Values[1];//y轴重力感应数值 
+            float gravityZ = e.Values[2];//z轴重力感应数值
             //一般在这三个方向的重力感应值超过19即可以检测到摇晃   
             int maxshaking = 19;
-            if ((Math.Abs(gravity) > maxshaking || Math.Abs(gravity2) > maxshaking || Math.Abs(gravity3) > maxshaking))
+            if ((Math.Abs(gravityX) > maxshaking || Math.Abs(gravityY) > maxshaking || Math.Abs(gravityZ) > maxshaking))
             {
                 vibrator.Vibrate(200);
                 if (timer == null)

@@ -206,12 +206,12 @@ namespace weldavan.core.controller
                     fundBiz.SaveOptions();
 
                     // 上送日志
-                    IDictionary<string, string> trackHashMapss = new Dictionary<string, string>();
-                    trackHashMapss.Add("Place", "GestureVirifictionController");
-                    trackHashMapss.Add("NotifyType", "NOTIFY_CONFIRM");
-                    trackHashMapss.Add("WorkMode", "GestureWorkMode.SetNew");
-                    trackHashMapss.Add("Info", "设置新的手势密码成功");
-                    MainController.getInstance().SubmitTrackInfo("Gesture-Status", trackHashMapss);
+                    IDictionary<string, string> trackHashMap = new Dictionary<string, string>();
+                    trackHashMap.Add("Place", "GestureVirifictionController");
+                    trackHashMap.Add("NotifyType", "NOTIFY_CONFIRM");
+                    trackHashMap.Add("WorkMode", "GestureWorkMode.SetNew");
+                    trackHashMap.Add("Info", "设置新的手势密码成功");
+                    MainController.getInstance().SubmitTrackInfo("Gesture-Status", trackHashMap);
                 }
             }
             else if (1001 == notifyType)
