@@ -102,18 +102,18 @@ namespace weldavan.android.ui.util
         /// <returns>如果是手机没有被修改，那么ro.secure对应的值  1 ，否则 0 </returns>
         private static int getroSecureProp()
         {
-            int roSecureObj = 1;  //  默认是1
-            string mSecure = SysProp.GetProp("ro.secure");
+            int roSecure = 1;  //  默认是1
+            string secureProp = SysProp.GetProp("ro.secure");
           
-            if (mSecure == null)
-                roSecureObj = 1;
-            else if ("0".Equals(mSecure))
+            if (secureProp == null)
+                roSecure = 1;
+            else if ("0".Equals(secureProp))
             {
-                roSecureObj = 0;
+                roSecure = 0;
             }
             else
-                roSecureObj = 1;
-            return roSecureObj;
+                roSecure = 1;
+            return roSecure;
         }
         /// <summary>
         /// 典型的su或者busybox等文件是否存在
@@ -144,22 +144,22 @@ namespace weldavan.android.ui.util
             View view = activity.Window.DecorView;
             view.DrawingCacheEnabled = true;
             view.BuildDrawingCache();
-            Bitmap b1;
+            Bitmap screenshot;
             if (isShowStatusBar)
             {
-                b1 = Bitmap.CreateBitmap(view.DrawingCache, 0, 0, view.MeasuredWidth, view.MeasuredHeight);
+                screenshot = Bitmap.CreateBitmap(view.DrawingCache, 0, 0, view.MeasuredWidth, view.MeasuredHeight);
             }
             else
             {
                 Rect frame = new Rect();
                 view.GetWindowVisibleDisplayFrame(frame);
                
-                b1 = Bitmap.CreateBitmap(view.DrawingCache, 0, frame.Top, view.MeasuredWidth, view.MeasuredHeight - frame.Top);
+                screenshot = Bitmap.CreateBitmap(view.DrawingCache, 0, frame.Top, view.MeasuredWidth, view.MeasuredHeight - frame.Top);
             }
 
             view.DrawingCacheEnabled = false;
             view.DestroyDrawingCache();
-            return b1;
+            return screenshot;
             
         }
 

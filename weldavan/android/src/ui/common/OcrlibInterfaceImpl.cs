@@ -33,16 +33,16 @@ namespace weldavan.android.src.ui.common
 
         }
 
-        private static IOcrlibInterface thiz = null;
+        private static IOcrlibInterface instance = null;
 
         public static IOcrlibInterface getInstance(Context context)
         {
             sContext = context;
-            if (thiz == null)
+            if (instance == null)
             {
-                thiz = new OcrlibInterfaceImpl();
+                instance = new OcrlibInterfaceImpl();
             }
-            return thiz;
+            return instance;
         }
 
         public void SetDebug(bool p0)
@@ -99,9 +99,9 @@ namespace weldavan.android.src.ui.common
                 BitmapFactory.Options option = new BitmapFactory.Options();
                 option.InPreferredConfig = Bitmap.Config.Argb8888;
                 bmp = BitmapFactory.DecodeFile(pathName, option);
-                System.IO.MemoryStream ba = new System.IO.MemoryStream();
-                bmp.Compress(Bitmap.CompressFormat.Jpeg, 100, ba);
-                bytes = ba.ToArray();
+                System.IO.MemoryStream stream = new System.IO.MemoryStream();
+                bmp.Compress(Bitmap.CompressFormat.Jpeg, 100, stream);
+                bytes = stream.ToArray();
             }
             catch (System.Exception e)
             {
@@ -121,32 +121,32 @@ namespace weldavan.android.src.ui.common
         {
             if (resultCode == (int)Result.Ok)
             {//成功获得身份证图像
-                ResultData otheridCardResult = (ResultData)intent
+                ResultData idCardResult = (ResultData)intent
                         .GetSerializableExtra("EXTRA_KEY_RESULT");
 
-                byte[] bytes = loadBitmap(otheridCardResult.TrimImagePath);
+                byte[] bytes = loadBitmap(idCardResult.TrimImagePath);
 
                 intent.PutExtra("com.telranex.ocrlib.picture", bytes);
 
-                if (otheridCardResult.IsFront == true)
+                if (idCardResult.IsFront == true)
                 {//判断是否身份证正面图像
                  //身份证图像正面
 
 
-                    intent.PutExtra("com.telranex.ocrlib.name", otheridCardResult.Name);
-                    intent.PutExtra("com.telranex.ocrlib.sex", otheridCardResult.Sex);
-                    byte[] bytes_face = loadBitmap(otheridCardResult.AvatarPath);
+                    intent.PutExtra("com.telranex.ocrlib.name", idCardResult.Name);
+                    intent.PutExtra("com.telranex.ocrlib.sex", idCardResult.Sex);
+                    byte[] bytes_face = loadBitmap(idCardResult.AvatarPath);
                     intent.PutExtra("com.telranex.ocrlib.avatar", bytes_face);
-                    intent.PutExtra("com.telranex.ocrlib.nation", otheridCardResult.National);
-                    intent.PutExtra("com.telranex.ocrlib.date", otheridCardResult.Birthday);
-                    intent.PutExtra("com.telranex.ocrlib.address", otheridCardResult.Address);
-                    intent.PutExtra("com.telranex.ocrlib.id", otheridCardResult.Id);
+                    intent.PutExtra("com.telranex.ocrlib.nation", idCardResult.National);
+                    intent.PutExtra("com.telranex.ocrlib.date", idCardResult.Birthday);
+                    intent.PutExtra("com.telranex.ocrlib.address", idCardResult.Address);
+                    intent.PutExtra("com.telranex.ocrlib.id", idCardResult.Id);
                 }
                 else
                 {
                     //身份证图像反面
-                    intent.PutExtra("com.telranex.ocrlib.authority", otheridCardResult.Issueauthority);
-                    intent.PutExtra("com.telranex.ocrlib.validity", otheridCardResult.Validity);
+                    intent.PutExtra("com.telranex.ocrlib.authority", idCardResult.Issueauthority);
+                    intent.PutExtra("com.telranex.ocrlib.validity", idCardResult.Validity);
                 }
             }
             else if (resultCode == (int)Result.Canceled)
