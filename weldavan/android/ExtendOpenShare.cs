@@ -31,12 +31,12 @@ namespace weldavan.android
         private ITalnenexShareAPI mTalnenexShareAPI;
         public Activity ac = null;
         public OSMessage MessageDetail = null;
-        public ExtendOpenShare(Activity a,OSMessage OsMessage)
+        public ExtendOpenShare(Activity activity,OSMessage message)
         {
-            ac = a;
-            MessageDetail = OsMessage;
+            ac = activity;
+            MessageDetail = message;
             //实例化微信对象
-            WXapi = WXAPIFactory.CreateWXAPI(a, "YOUR_WECHAT_APP_ID",false);
+            WXapi = WXAPIFactory.CreateWXAPI(activity, "YOUR_WECHAT_APP_ID",false);
             WXapi.RegisterApp("YOUR_WECHAT_APP_ID");
             //qq
             mTencent = Tencent.CreateInstance("YOUR_QQ_APP_ID", Application.Context);
@@ -64,7 +64,6 @@ namespace weldavan.android
                 return;
             }
             ClipboardManager cm =(ClipboardManager) ac.GetSystemService(Context.ClipboardService);
-            string temp = MessageDetail.Description;
 
 
             ClipData myClip = ClipData.NewPlainText("text",MessageDetail.Description);
@@ -150,11 +149,10 @@ namespace weldavan.android
             msg.Title = MessageDetail.Title;
             msg.Description = MessageDetail.Description;
 
-            Bitmap thumbData = Bitmap.CreateScaledBitmap(MessageDetail.BmpImg, 150, 150, true);
+            Bitmap thumbBitmap = Bitmap.CreateScaledBitmap(MessageDetail.BmpImg, 150, 150, true);
             var stream = new System.IO.MemoryStream();
-            thumbData.Compress(Bitmap.CompressFormat.Png, 0, stream);
-            byte[] bytes = stream.ToArray();
-            msg.ThumbData = bytes;
+            thumbBitmap.Compress(Bitmap.CompressFormat.Png, 0, stream);
+            msg.ThumbData = stream.ToArray();
 
             //包装一个req对象用于转换                      
             SendMessageToWX.Req req = new SendMessageToWX.Req();
@@ -180,8 +178,8 @@ namespace weldavan.android
             msg.myMediaObject = imgObj;
 
             //设置缩略图
-            Bitmap thumbData = Bitmap.CreateScaledBitmap(bmp, 150, 150, true);
-            msg.ThumbData =BmpToByteArray(thumbData, thumbData != bmp);
+            Bitmap thumbBitmap = Bitmap.CreateScaledBitmap(bmp, 150, 150, true);
+            msg.ThumbData =BmpToByteArray(thumbBitmap, thumbBitmap != bmp);
             //包装一个req对象用于转换                      
             SendMessageToWX.Req req = new SendMessageToWX.Req();
             req.Transaction = BuildTransaction("webpage");
@@ -274,17 +272,17 @@ namespace weldavan.android
         #region   私有方法
         private static byte[] BmpToByteArray(Bitmap bmp, bool needRecycle)
         {
-            System.IO.MemoryStream baos = new System.IO.MemoryStream();
+            System.IO.MemoryStream stream = new System.IO.MemoryStream();
 
-            bmp.Compress(Bitmap.CompressFormat.Png, 100, baos);
+            bmp.Compress(Bitmap.CompressFormat.Png, 100, stream);
             if (needRecycle)
             {
                 bmp.Recycle();
             }
-            byte[] result = baos.ToArray();
+            byte[] result = stream.ToArray();
             try
             {
-                baos.Close();
+                stream.Close();
             }
             catch (System.Exception e)
             {
