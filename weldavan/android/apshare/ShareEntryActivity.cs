@@ -10,7 +10,7 @@ namespace weldavan.android.apshare
     [Activity(Label = "ShareEntryActivity", Name = "com.teltevan.zzb.activity.apshare.ShareEntryActivity", Exported = true, LaunchMode = global::Android.Content.PM.LaunchMode.SingleTop, Theme = "@android:style/Theme.NoTitleBar.Fullscreen")]
     public class ShareEntryActivity : Activity, IAPAPIEventHandler
     {
-        IAPApi IPA;
+        IAPApi apApi;
 
         public ShareEntryActivity()
         {
@@ -22,8 +22,8 @@ namespace weldavan.android.apshare
 
             SetContentView(Resource.Layout.empty);
 
-            this.IPA = APAPIFactory.CreateZFBApi(Application.Context, "YOUR_ALIPAY_APP_ID", false);
-            this.IPA.HandleIntent(this.Intent, this);
+            this.apApi = APAPIFactory.CreateZFBApi(Application.Context, "YOUR_ALIPAY_APP_ID", false);
+            this.apApi.HandleIntent(this.Intent, this);
         }
 
 
@@ -65,7 +65,7 @@ namespace weldavan.android.apshare
         protected override void OnNewIntent(Intent intent)
         {
             base.OnNewIntent(intent);
-            this.IPA.HandleIntent(intent, this);
+            this.apApi.HandleIntent(intent, this);
 
         }
     }

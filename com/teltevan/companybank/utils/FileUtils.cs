@@ -433,23 +433,23 @@ namespace com.teltevan.companybank.utils
             if (!dirFile.Exists() || !dirFile.IsDirectory) {
                 return false;
             }
-            bool flag = true;
+            bool deleted = true;
             //删除文件夹下的所有文件(包括子目录)
             File[] files = dirFile.ListFiles();
             if (files != null && files.Length > 0) {
                 for (int i = 0; i < files.Length; i++) {
                     //删除子文件
                     if (files[i].IsFile) {
-                        flag = deleteFile(files[i].AbsolutePath);
-                        if (!flag) break;
+                        deleted = deleteFile(files[i].AbsolutePath);
+                        if (!deleted) break;
                     } //删除子目录
                     else {
-                        flag = deleteDirectory(files[i].AbsolutePath);
-                        if (!flag) break;
+                        deleted = deleteDirectory(files[i].AbsolutePath);
+                        if (!deleted) break;
                     }
                 }
             }
-            if (!flag) return false;
+            if (!deleted) return false;
             //删除当前目录
             if (dirFile.Delete()) {
                 return true;
@@ -569,12 +569,12 @@ namespace com.teltevan.companybank.utils
          * @return
          */
         public static bool existInAsset(Context context, String fileName) {
-            bool flag = false;
+            bool found = false;
             try {
                 String[] filelist = context.Assets.List(getFilePath(fileName));
                 foreach (String name in filelist) {
                     if(name.Equals(getFileName(fileName))) {
-                    	flag = true;
+                    	found = true;
                     	break;
                     }
                 }
@@ -582,7 +582,7 @@ namespace com.teltevan.companybank.utils
                 System.Console.WriteLine(e.ToString());
                 System.Console.Write(e.StackTrace);
             }
-            return flag;
+            return found;
         }
 
         /**
@@ -680,7 +680,7 @@ namespace com.teltevan.companybank.utils
                 DateTime date = DateTimeOffset.FromUnixTimeMilliseconds(DateTimeHelperClass.CurrentUnixTimeMillis()).LocalDateTime; // 获取当前时间
                 time = date.ToString("U");
                 //每次写入时，都换行写
-                String strContent = "-------" + "当前时间===" + time + "\r\n" + strcontent + "\r\n";
+                String logLine = "-------" + "当前时间===" + time + "\r\n" + strcontent + "\r\n";
                 String strFilePath = Android.OS.Environment.ExternalStorageDirectory + "/" + "lunxun.text";
                 File file = new File(strFilePath);
                 if (!file.Exists()) {
@@ -689,7 +689,7 @@ namespace com.teltevan.companybank.utils
                 }
                 RandomAccessFile raf = new RandomAccessFile(file, "rw");
                 raf.Seek(file.Length());
-                raf.Write(StringHelperClass.GetBytes(strContent));
+                raf.Write(StringHelperClass.GetBytes(logLine));
                 raf.Close();
             } catch (Exception e) {
                 Log.Error("TestFile", "Error on write File.");
@@ -777,7 +777,7 @@ namespace com.teltevan.companybank.utils
          */
         public static bool writeBitmap2DiskCache(Context context,Bitmap bitmap,string path,String fileName)
         {
-            bool flag = false;
+            bool saved = false;
             try 
             {
                 String filePatch = getDiskCacheDir(context).ToString() + File.Separator + path + File.Separator;
@@ -792,14 +792,14 @@ namespace com.teltevan.companybank.utils
                 bitmap.Compress(Bitmap.CompressFormat.Jpeg, 80 , fos);
                 fos.Flush();
                 fos.Close();
-                flag = true;
+                saved = true;
             }catch(Exception e)
             {
                 System.Console.WriteLine(e.ToString());
                 System.Console.Write(e.StackTrace);
-                flag = false;
+                saved = false;
             }
-            return flag;
+            return saved;
         }
         /**
          * 从本应用的缓存文件夹中读取bitmap
