@@ -58,14 +58,14 @@ namespace weldavan.android.ui
             AlphaAnimation alpha = new AlphaAnimation(fromalpha, toalpha);
             alpha.Duration = (long)duration;
             alpha.Interpolator = interpolator;
-            MyTimerTask c = new MyTimerTask();
-            c.run += () => {
+            MyTimerTask task = new MyTimerTask();
+            task.run += () => {
                 RunInMainThread(() =>
                 {
                     view.StartAnimation(alpha);
                 });
               };
-            new Java.Util.Timer().Schedule(c, (long)delay);
+            new Java.Util.Timer().Schedule(task, (long)delay);
 
             alpha.AnimationEnd += (sender, e) =>
             {

@@ -56,15 +56,15 @@ namespace weldavan.android.ui
                 ViewController.Message.Text = "";
                 base.OnAuthenticationSucceeded(result);
 
-                MyTimerTask c = new MyTimerTask();
-                c.run += () => {
+                MyTimerTask task = new MyTimerTask();
+                task.run += () => {
                     ViewController.RunInMainThread(() =>
                     {
                         Controller.Close();
 
                     });
                 };
-                new Java.Util.Timer().Schedule(c, 2000);
+                new Java.Util.Timer().Schedule(task, 2000);
             }
             public override void OnAuthenticationFailed()
             {
@@ -94,8 +94,8 @@ namespace weldavan.android.ui
                 {
                     ViewController.RunInMainThread(() =>
                     {
-                        MyTimerTask c = new MyTimerTask();
-                        c.run += () => {
+                        MyTimerTask task = new MyTimerTask();
+                        task.run += () => {
                             ViewController.RunInMainThread(() =>
                             {
                                 ViewController.Title.Text = "验证失败";
@@ -109,15 +109,15 @@ namespace weldavan.android.ui
                                 }
                             });
                         };
-                        new Java.Util.Timer().Schedule(c, 600);
+                        new Java.Util.Timer().Schedule(task, 600);
                     });
                 }
                 base.OnAuthenticationError(errorCode, errString);
             }
             private void Reset()
             {
-                MyTimerTask c = new MyTimerTask();
-                c.run += () => {
+                MyTimerTask task = new MyTimerTask();
+                task.run += () => {
                     ViewController.RunInMainThread(() =>
                     {
                         ViewController.FingerLogo.SetBackgroundResource(Resource.Mipmap.icon_zhiwentouch);
@@ -126,7 +126,7 @@ namespace weldavan.android.ui
                         ViewController.Title.SetTextColor(Color.Black);
                     });
                 };
-                new Java.Util.Timer().Schedule(c, 500);
+                new Java.Util.Timer().Schedule(task, 500);
             }
 
         }

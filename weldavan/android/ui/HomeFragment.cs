@@ -1719,7 +1719,7 @@ namespace weldavan.android.ui
                     System.Timers.Timer t = new System.Timers.Timer();
                     t.AutoReset = false;  //每到指定时间Elapsed事件是触发一次（false），还是一直触发（true）
                     t.Interval = 2000;
-                    t.Elapsed += (sender, ex) =>
+                    t.Elapsed += (sender, e) =>
                     {
                         waitExiting = false;
                     };

@@ -837,7 +837,7 @@ namespace weldavan.core.controller
 				if (String.IsNullOrEmpty (content)) {
 					HomeView.ShowDialog ("提示", "版本校验失败，请稍后再试", "确定", "", (String obj) => {
 						var retryTimer = new System.Timers.Timer { AutoReset = false, Interval = 2000 };
-						retryTimer.Elapsed += (sender, ex) => CheckClient ();
+						retryTimer.Elapsed += (sender, e) => CheckClient ();
 						retryTimer.Enabled = true;
 					});
 				} else {
@@ -861,7 +861,7 @@ namespace weldavan.core.controller
 			} catch (Exception) {
 				HomeView.ShowDialog ("提示", "服务器繁忙，请稍后再试", "确定", "", (String obj) => {
 					var retryTimer = new System.Timers.Timer { AutoReset = false, Interval = 2000 };
-					retryTimer.Elapsed += (sender, ex) => CheckClient ();
+					retryTimer.Elapsed += (sender, e) => CheckClient ();
 					retryTimer.Enabled = true;
 				});
 			}

@@ -303,7 +303,7 @@ namespace weldavan.core.controller
                 var timer = new System.Timers.Timer();
                 timer.AutoReset = false;
                 timer.Interval = delayTime;
-                timer.Elapsed += (sender, ex) =>
+                timer.Elapsed += (sender, e) =>
                 {
                     callback();
                 };
@@ -322,7 +322,7 @@ namespace weldavan.core.controller
                 var timer = new System.Timers.Timer();
                 timer.AutoReset = false;
                 timer.Interval = delayTime;
-                timer.Elapsed += (sender, ex) =>
+                timer.Elapsed += (sender, e) =>
                 {
                     callback();
                 };
@@ -341,7 +341,7 @@ namespace weldavan.core.controller
                 var timer = new System.Timers.Timer();
                 timer.AutoReset = false;
                 timer.Interval = delayTime;
-                timer.Elapsed += (sender, ex) =>
+                timer.Elapsed += (sender, e) =>
                 {
                     callback();
                 };
