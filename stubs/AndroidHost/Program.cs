@@ -177,10 +177,10 @@ namespace AndroidHost
 				Android.App.ActivityThread.InstalledPackages.Add (rest);
 				return false;
 			case "start":
-				var parts2 = rest.Split (' ', StringSplitOptions.RemoveEmptyEntries);
+				var startArgs = rest.Split (' ', StringSplitOptions.RemoveEmptyEntries);
 				device.On (() => {
-					var intent = new Android.Content.Intent { ComponentType = Android.App.ActivityThread.FindActivity (parts2 [0]) ?? throw new ArgumentException ("the app has no activity " + parts2 [0]) };
-					foreach (var kv in parts2.Skip (1).Select (p => p.Split ('=', 2)))
+					var intent = new Android.Content.Intent { ComponentType = Android.App.ActivityThread.FindActivity (startArgs [0]) ?? throw new ArgumentException ("the app has no activity " + startArgs [0]) };
+					foreach (var kv in startArgs.Skip (1).Select (p => p.Split ('=', 2)))
 						if (int.TryParse (kv [1], out var n))
 							intent.PutExtra (kv [0], n);
 						else

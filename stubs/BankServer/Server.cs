@@ -73,8 +73,7 @@ namespace BankServer
 				c.Response.OutputStream.Write (body);
 			} catch (Exception e) {
 				c.Response.StatusCode = 500;
-				var b = Encoding.UTF8.GetBytes (e.Message);
-				c.Response.OutputStream.Write (b);
+				c.Response.OutputStream.Write (Encoding.UTF8.GetBytes (e.Message));
 			} finally {
 				c.Response.Close ();
 			}
@@ -157,19 +156,19 @@ namespace BankServer
 		public static string FaceInfo (IReadOnlyDictionary<string, string> form)
 		{
 			string Field (string name) => form.TryGetValue (name, out var v) ? v : "";
-			JsonObject Refuse (string code, string message) => new JsonObject { ["Res_Rtn_Code"] = code, ["Res_Rtn_Msg"] = message };
+			JsonObject Reply (string code, string message) => new JsonObject { ["Res_Rtn_Code"] = code, ["Res_Rtn_Msg"] = message };
 			if (Field ("SEC_VERSION") != "STANDIN-BASE64-1")
-				return Refuse ("SEC001", "安全库版本不支持").ToJsonString ();
+				return Reply ("SEC001", "安全库版本不支持").ToJsonString ();
 			if (Field ("base64_Ecrp_Txn_Inf") == "")
-				return Refuse ("FACE01", "未收到人脸照片").ToJsonString ();
+				return Reply ("FACE01", "未收到人脸照片").ToJsonString ();
 			var photo = new byte [Field ("base64_Ecrp_Txn_Inf").Length];
 			if (!Convert.TryFromBase64String (Field ("base64_Ecrp_Txn_Inf"), photo, out int length) || !IsPicture (photo.AsSpan (0, length)))
-				return Refuse ("FACE02", "人脸照片无法识别").ToJsonString ();
+				return Reply ("FACE02", "人脸照片无法识别").ToJsonString ();
 			var info = new JsonObject {
 				["TXCODE"] = Field ("TXCODE"), ["BRANCHID"] = Field ("BRANCHID"), ["SYSTEM_TIME"] = Field ("SYSTEM_TIME"),
 				["Face_MD5"] = Convert.ToHexStringLower (MD5.HashData (photo.AsSpan (0, length))),
 			};
-			var answer = Refuse ("000000", "交易成功");
+			var answer = Reply ("000000", "交易成功");
 			answer ["Ret_Enc_Inf"] = Convert.ToBase64String (Encoding.UTF8.GetBytes (info.ToJsonString ()));
 			return answer.ToJsonString ();
 		}

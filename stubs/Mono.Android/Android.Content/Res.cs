@@ -82,11 +82,7 @@ namespace Android.Content.Res
 		public static string? IdName (int id) => Lookup (id) is (string k, string n) && k == "id" ? n : null;
 
 		/// <summary>An embedded resource file of the app, e.g. "layout/Main.xml"; null when there is none.</summary>
-		public static Stream? Open (string logicalName)
-		{
-			var asm = Assembly;
-			return asm?.GetManifestResourceStream (logicalName);
-		}
+		public static Stream? Open (string logicalName) => Assembly?.GetManifestResourceStream (logicalName);
 
 		public static Stream? OpenFile (int id)
 		{

@@ -128,7 +128,7 @@ namespace Android.OS
 		readonly System.IO.DriveInfo drive;
 		public StatFs (string path) { drive = new System.IO.DriveInfo (System.IO.Path.GetPathRoot (System.IO.Path.GetFullPath (path))!); }
 		public int BlockSize => 4096;
-		public int AvailableBlocks => (int) Math.Min (int.MaxValue, drive.AvailableFreeSpace / 4096);
+		public int AvailableBlocks => (int) Math.Min (int.MaxValue, drive.AvailableFreeSpace / BlockSize);
 	}
 
 	[Register ("android/os/StrictMode", DoNotGenerateAcw = true)]

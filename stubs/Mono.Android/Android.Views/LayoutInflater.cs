@@ -59,8 +59,7 @@ namespace Android.Views
 			var tag = e.Name.LocalName;
 			if (tag == "include" && Ref (e.Attribute ("layout")?.Value) is ("layout", string included)) {
 				var inner = ResourceTable.Xml ($"layout/{included}.xml")!.Root!;
-				var v = Make (context, inner);
-				return v;
+				return Make (context, inner);
 			}
 			var type = Resolve (tag) ?? throw new Java.Lang.ClassNotFoundException ($"Didn't find class \"{tag}\"");
 			var attrs = new XmlAttributeSet (e);
@@ -143,11 +142,11 @@ namespace Android.Views
 			if (view is Android.Widget.LinearLayout l)
 				l.Orientation = attrs.GetAttributeValue (AndroidNs, "orientation") == "vertical" ? Android.Widget.Orientation.Vertical : Android.Widget.Orientation.Horizontal;
 			var bg = attrs.GetAttributeValue (AndroidNs, "background");
-			if (Ref (bg) is (string bk, string bn) && (bk == "drawable" || bk == "mipmap"))
-				view.SetBackgroundResource (ResourceTable.Identifier (bk, bn));
+			if (Ref (bg) is (string bgKind, string bgName) && (bgKind == "drawable" || bgKind == "mipmap"))
+				view.SetBackgroundResource (ResourceTable.Identifier (bgKind, bgName));
 			var src = attrs.GetAttributeValue (AndroidNs, "src");
-			if (view is Android.Widget.ImageView iv && Ref (src) is (string sk, string sname))
-				iv.SetImageResource (ResourceTable.Identifier (sk, sname));
+			if (view is Android.Widget.ImageView iv && Ref (src) is (string srcKind, string srcName))
+				iv.SetImageResource (ResourceTable.Identifier (srcKind, srcName));
 		}
 	}
 

@@ -114,7 +114,6 @@ namespace Android.Webkit
 
 		void Loaded (string url, string? body)
 		{
-			var t = body == null ? null : System.Text.RegularExpressions.Regex.Match (body, "<title>(.*?)</title>", System.Text.RegularExpressions.RegexOptions.Singleline | System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 			ChromeClient?.OnProgressChanged (this, 100);
 			client.OnPageFinished (this, url);
 		}

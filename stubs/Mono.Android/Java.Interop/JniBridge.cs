@@ -244,8 +244,8 @@ namespace Java.Interop
 			lock (gate) {
 				if (javaSide != null && scannedAssemblies == assemblies.Length)
 					return;
-				var js = new Dictionary<string, Type> ();
-				var bt = new Dictionary<string, List<Type>> ();
+				var javaSideTypes = new Dictionary<string, Type> ();
+				var boundTypes = new Dictionary<string, List<Type>> ();
 				foreach (var asm in assemblies) {
 					if (!Ours (asm))
 						continue;
@@ -253,16 +253,16 @@ namespace Java.Interop
 					try { types = asm.GetTypes (); } catch (ReflectionTypeLoadException ex) { types = ex.Types.Where (t => t != null).ToArray ()!; }
 					foreach (var t in types) {
 						if (t.GetCustomAttribute<JavaSideAttribute> (false) is JavaSideAttribute a && typeof (JavaSideObject).IsAssignableFrom (t))
-							js [a.Name] = t;
+							javaSideTypes [a.Name] = t;
 						else if (t.GetCustomAttribute<RegisterAttribute> (false) is RegisterAttribute r && typeof (IJavaObject).IsAssignableFrom (t)) {
-							if (!bt.TryGetValue (r.Name, out var l))
-								bt [r.Name] = l = new List<Type> ();
+							if (!boundTypes.TryGetValue (r.Name, out var l))
+								boundTypes [r.Name] = l = new List<Type> ();
 							l.Add (t);
 						}
 					}
 				}
-				javaSide = js;
-				bound = bt;
+				javaSide = javaSideTypes;
+				bound = boundTypes;
 				scannedAssemblies = assemblies.Length;
 			}
 		}
@@ -393,8 +393,7 @@ namespace Java.Interop
 			var ctor = t.GetConstructors ().Where (c => Fits (c.GetParameters (), ParseSignature (signature).parameters, values))
 				.OrderByDescending (c => c.GetCustomAttributes<JavaSideAttribute> ().Any (a => a.Name == "<init>." + signature)).FirstOrDefault ()
 				?? throw new JniBridgeException ($"JNI stand-in: {className}.<init>{signature} is not on the Java side ({t})");
-			var obj = Invoke (ctor, null, values);
-			return HandleOf (obj);
+			return HandleOf (Invoke (ctor, null, values));
 		}
 
 		public static object? InvokeInstance (IntPtr self, string className, string member, JniArgumentValue* args)
@@ -420,9 +419,9 @@ namespace Java.Interop
 					return Invoke (m, target, values);
 			} else if (e.Peer != null && e.ClassName == null && target == null) {
 				// an object that lives only in C# (the app's or this platform stand-in's): the Java call is its C# member
-				var mm = FindManaged (e.Peer.GetType (), member, out _);
-				if (mm != null)
-					return InvokeManaged (e.Peer, mm, values);
+				var managed = FindManaged (e.Peer.GetType (), member, out _);
+				if (managed != null)
+					return InvokeManaged (e.Peer, managed, values);
 			} else if (target is string s && member == "toString.()Ljava/lang/String;")
 				return s;
 			throw new JniBridgeException ($"JNI stand-in: {className}.{member} is not on the Java side of {(target == null ? e.ClassName ?? e.Peer?.GetType ().ToString () : target.GetType ().ToString ())}");
@@ -577,7 +576,6 @@ namespace Java.Interop
 				foreach (var mi in b.GetMethods (all)) {
 					var r = mi.GetCustomAttribute<RegisterAttribute> (false);
 					if (r != null && r.Name == name && r.Signature == signature) {
-						found = mi;
 						var impl = Implementation (type, mi);
 						overridden = impl.DeclaringType!.GetCustomAttribute<RegisterAttribute> (false) == null;
 						found = impl;
