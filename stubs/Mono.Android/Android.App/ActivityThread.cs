@@ -1,5 +1,5 @@
 // Stand-in for android.app.ActivityThread: the app's process on the device. It starts the Application and
-// activities as Android does, keeps the activity stack, dialogs, toasts and the files of the app, and tells
+// activities as Android does, keeps the activity stack, dialogs and the files of the app, and tells
 // the host what the user would see (Report). The host (stubs/AndroidHost) drives it.
 using System;
 using System.Collections.Generic;
@@ -32,7 +32,7 @@ namespace Android.App
 			return d;
 		}
 
-		/// <summary>Everything the user would notice besides the screen: toasts, dialogs, vibrations, page scripts.</summary>
+		/// <summary>Everything the user would notice besides the screen: toasts, vibrations, page scripts.</summary>
 		public static event Action<string>? Reported;
 		public static void Report (string text) => Reported?.Invoke (text);
 

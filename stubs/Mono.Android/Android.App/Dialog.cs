@@ -1,5 +1,5 @@
 // Stand-in for android.app dialogs (Mono.Android): a dialog is a window over the activity; showing it
-// reports its texts and buttons, and the host answers it by tapping a button by its text.
+// puts it on the screen with its texts and buttons, and the host answers it by tapping a button by its text.
 using System;
 using System.Collections.Generic;
 using System.Linq;

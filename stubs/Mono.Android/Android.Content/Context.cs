@@ -303,7 +303,7 @@ namespace Android.Content.PM
 	{
 		internal static PackageManager Instance { get; } = new PackageManager ();
 
-		/// <summary>The app's own package, from its manifest; other apps are not installed here.</summary>
+		/// <summary>The app's own package, from its manifest; other apps' package info is not kept here.</summary>
 		public virtual PackageInfo GetPackageInfo (string packageName, PackageInfoFlags flags)
 		{
 			var m = Res.ResourceTable.Manifest?.Root;

@@ -104,7 +104,7 @@ namespace Android.Hardware.Fingerprints
 				};
 		}
 
-		/// <summary>A finger touches the reader: it matches an enrolled finger or not; or the reader fails.</summary>
+		/// <summary>A finger touches the reader: it matches an enrolled finger or not.</summary>
 		public void Touch (bool matches)
 		{
 			var cb = waiting;

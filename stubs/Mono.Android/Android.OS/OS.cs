@@ -35,7 +35,7 @@ namespace Android.OS
 	[Register ("android/os/IBinder", "", "Android.OS.IBinderInvoker")]
 	public partial interface IBinder : IJavaObject, IJavaPeerable { }
 
-	/// <summary>The Java side of a Parcel is the list of values written to it.</summary>
+	/// <summary>A parcel; nothing is written to it here.</summary>
 	[Register ("android/os/Parcel", DoNotGenerateAcw = true)]
 	public sealed partial class Parcel : Java.Lang.Object
 	{
@@ -171,7 +171,7 @@ namespace Android.OS
 		public virtual void Vibrate (long milliseconds) => Android.App.ActivityThread.Report ($"vibrate {milliseconds} ms");
 	}
 
-	/// <summary>Runs DoInBackground on the thread pool and OnPostExecute on the main thread.</summary>
+	/// <summary>The base the app's tasks derive from; nothing here runs them.</summary>
 	[Register ("android/os/AsyncTask", DoNotGenerateAcw = true)]
 	public abstract partial class AsyncTask : Java.Lang.Object
 	{

@@ -303,7 +303,7 @@ namespace Android.Support.V4.View
 		public virtual void DestroyItem (ViewGroup container, int position, Java.Lang.Object @object) { }
 	}
 
-	/// <summary>Pages: the current one is made by the adapter; the host may swipe to another.</summary>
+	/// <summary>Pages: the current one is made by the adapter.</summary>
 	[Register ("android/support/v4/view/ViewPager", DoNotGenerateAcw = true)]
 	public partial class ViewPager : ViewGroup
 	{

@@ -133,7 +133,7 @@ namespace Android.Views
 		public event EventHandler? Click;
 		public event EventHandler<TouchEventArgs>? Touch;
 
-		/// <summary>A tap, as the user makes it: it reaches the click handlers of an enabled, shown view.</summary>
+		/// <summary>A tap, as the user makes it: it reaches the click handlers of an enabled view.</summary>
 		public virtual bool PerformClick ()
 		{
 			if (!Enabled)
