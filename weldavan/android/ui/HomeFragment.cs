@@ -74,13 +74,13 @@ namespace weldavan.android.ui
         static string TAG = "DateUtil";
         public static SimpleDateFormat DATE_FORMAT_DATE = new SimpleDateFormat("yyyy-MM-dd");
         public static SimpleDateFormat DATE_FORMAT_DATE_CN = new SimpleDateFormat("yyyy年MM月dd日");
-        public static int REQUEST_CODE_IDCARD_SIDE_FRONT = 1;
-        public static int REQUEST_CODE_IDCARD_SIDE_BACK = 2;
-        public static int REQUEST_CODE_BANK_CARD = 3;
+        public const int REQUEST_CODE_IDCARD_SIDE_FRONT = 1;
+        public const int REQUEST_CODE_IDCARD_SIDE_BACK = 2;
+        public const int REQUEST_CODE_BANK_CARD = 3;
         public static int WEBVIEW_ACTIVITY_CODE = 4;
         public static int READ_PHONE_STATE_CODE = 5;
         public static int OCR_CAMERA_REQUEST_CODE = 6;
-        public static int FACE_CAMERA_REQUEST_CODE = 7;
+        public const int FACE_CAMERA_REQUEST_CODE = 7;
 
         public const int NONE = 0;
         public const int RESULT_CAPTURE_IMAGE = 1;
@@ -654,16 +654,16 @@ namespace weldavan.android.ui
                 default:
                     if (grantResults.Length > 0 && grantResults[0] == Permission.Granted) {
                         switch (requestCode) {
-                            case 3:
+                            case REQUEST_CODE_BANK_CARD:
                                 scanBandCard();
                                 break;
-                            case 2:
+                            case REQUEST_CODE_IDCARD_SIDE_BACK:
                                 scanIDCard(HomeFragment.REQUEST_CODE_IDCARD_SIDE_BACK);
                                 break;
-                            case 1:
+                            case REQUEST_CODE_IDCARD_SIDE_FRONT:
                                 scanIDCard(HomeFragment.REQUEST_CODE_IDCARD_SIDE_FRONT);
                                 break;
-                            case 7:
+                            case FACE_CAMERA_REQUEST_CODE:
                                 startfaceScan();
                                 break;
                         }
@@ -1995,16 +1995,16 @@ namespace weldavan.android.ui
                     return;
                 }
                 switch (requestCode) {
-                    case 7:
+                    case FACE_CAMERA_REQUEST_CODE:
                         ViewController.startfaceScan();
                         break;
-                    case 1:
+                    case REQUEST_CODE_IDCARD_SIDE_FRONT:
                         ViewController.scanIDCard(REQUEST_CODE_IDCARD_SIDE_FRONT);
                         break;
-                    case 2:
+                    case REQUEST_CODE_IDCARD_SIDE_BACK:
                         ViewController.scanIDCard(REQUEST_CODE_IDCARD_SIDE_BACK);
                         break;
-                    case 3:
+                    case REQUEST_CODE_BANK_CARD:
                         ViewController.scanBandCard();
                         break;
                 }
