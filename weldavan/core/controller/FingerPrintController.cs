@@ -5,7 +5,7 @@ namespace weldavan.core.controller
 {
     ///<summary>
     ///指纹验证：界面出现后开始验证。验证成功后界面关闭本控制器，此时开通指纹登录（生成并保存 FingerPrintPasswordToken）或报告验证通过；
-    ///设备不支持时界面也会关闭本控制器，此时报告验证失败；用户取消时报告取消。有回调时由回调关闭本控制器。
+    ///设备不支持时界面也会关闭本控制器，此时报告验证失败；用户取消（取消按钮或标题栏左键）时报告取消。有回调时由回调关闭本控制器。
     ///</summary>
     public class FingerPrintController : BaseController<IFingerPrintView>
     {
@@ -66,6 +66,11 @@ namespace weldavan.core.controller
             {
                 base.Close();
             }
+        }
+
+        public override void OnTitleLeftButtonClicked(object sender, EventArgs e)
+        {
+            CancleCheck();
         }
 
         public override void Close()
