@@ -83,8 +83,8 @@ namespace weldavan.android.ui
         public const int FACE_CAMERA_REQUEST_CODE = 7;
 
         public const int NONE = 0;
-        public const int RESULT_CAPTURE_IMAGE = 1;
-        public const int RESULT_LOAD_LOCALIMAGE = 2;
+        public const int RESULT_CAPTURE_IMAGE = 8;
+        public const int RESULT_LOAD_LOCALIMAGE = 9;
         public const int PHOTOZOOM = 3;
         public const int PHOTORESOULT = 4;
         public const int FILECHOOSER_RESULTCODE = 5;
@@ -303,7 +303,7 @@ namespace weldavan.android.ui
                     longitude = networkLocation.Longitude;
                 }
             }
-            GetLngAndLatCallBack(Controller.LngAndLatCallbackString, latitude+"", longitude + "", Controller.LngAndLatdata);
+            GetLngAndLatCallBack(Controller.LngAndLatCallbackString, longitude+"", latitude + "", Controller.LngAndLatdata);
         }
 
         public string getRealPathFromUriAboveApi19(Context context, Android.Net.Uri uri)
